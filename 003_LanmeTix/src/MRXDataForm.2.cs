@@ -19,7 +19,7 @@ using System.IO;
 
 namespace LanmeTix
 {
-    public partial class MRXDataForm : System.Windows.Forms.Form
+    public partial class CALVERENDataForm : System.Windows.Forms.Form
     {
         /// <summary>
         /// Builds the placemark description for one grid row and writes it into kmlDataString.

@@ -12,15 +12,15 @@ using GartaLor.SelectionData;
 using GartaLor.CommonData;
 using GartaLor.ExceptionLog;
 using GartaLor.LanguageData;
-using GartaLor.MRXData;
+using GartaLor.CALVERENData;
 using GartaLor.MRXLoggingData;
 using GartaLor.MRXRegistry;
 
-using LanmeTix.MRXDataTable;
+using LanmeTix.CALVERENDataTable;
 
 namespace LanmeTix
 {
-    public partial class MRXDataForm : Form
+    public partial class CALVERENDataForm : Form
     {
         /// <summary>
         /// Rebuilds the shared data table from scratch: it reads every unit log file, keeps only
@@ -37,70 +37,70 @@ namespace LanmeTix
                 // Rows, columns, sort and row filter are all reset before the columns are
                 // re-added. A sort or filter left over from an earlier load could name a column
                 // that does not exist yet.
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Clear();
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Clear();
-                MRXDataTable.MRXDataTable.Instance.mDataTable.DefaultView.Sort = string.Empty;
-                MRXDataTable.MRXDataTable.Instance.mDataTable.DefaultView.RowFilter = string.Empty;
-                DataColumn serialColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Serial, typeof(string));
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Schema, typeof(string));
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Description, typeof(string));
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Clear();
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Clear();
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.DefaultView.Sort = string.Empty;
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.DefaultView.RowFilter = string.Empty;
+                DataColumn serialColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Serial, typeof(string));
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Schema, typeof(string));
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Description, typeof(string));
                 // This column is typed CDate rather than string, so the grid can sort it by date
                 // instead of by text in the chosen date format.
-                DataColumn localDate = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(firstDateColumn, typeof(CDate));
-                DataColumn localTime = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(dateFormatColumn, typeof(string));
-                DataColumn rtcUpdateColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_RTCUpdate, typeof(string));
-                DataColumn modeColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_ModeColumn, typeof(string));
-                DataColumn accessoryColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Accessory, typeof(string));
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_OperatingModeColumn, typeof(string));
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Overload, typeof(string));
-                DataColumn volumeColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Volume, typeof(string));
-                DataColumn batteryColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Battery, typeof(string));
-                DataColumn sondeLineColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SondeLine, typeof(string));
-                DataColumn accessoryTypeColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_AccessoryType, typeof(string));
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_AntennaMode, typeof(string));
-                DataColumn leftRightArrowColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_LeftRightArrowsColumn, typeof(string));
-                DataColumn compassAngleColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_CompassAngle, typeof(string));
-                DataColumn sondeTypeColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SondeType, typeof(string));
-                DataColumn locatingFrequencyColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_LocatingFrequency, typeof(string));
-                DataColumn serialNumberColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SerialNumber, typeof(string));
-                DataColumn signalStrengthColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SignalStrength, typeof(string));
-                DataColumn depthColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Depth, typeof(string));
-                DataColumn currentColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Current, typeof(string));
-                DataColumn cdPhaseColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_CdPhase, typeof(string));
-                DataColumn faultFindArrowColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_FaultFindArrow, typeof(string));
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_UserWarnings, typeof(string));
-                DataColumn soundingColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Sounding, typeof(string));
-                DataColumn gainColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Gain, typeof(string));
-                DataColumn dopColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_DopStatus, typeof(string));
-                DataColumn audioColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_AudioIndication, typeof(string));
-                DataColumn gpsModeColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_GpsModeColumn, typeof(string));
-                DataColumn cdResetColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_CDReset, typeof(string));
-                DataColumn keyStrokesColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Keystrokes, typeof(string));
-                DataColumn menuActiveColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_MenuActiveColumn, typeof(string));
-                DataColumn bluetoothOnColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_BluetoothOnColumn, typeof(string));
-                DataColumn sideStepCalColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SideStepCal, typeof(string));
-                DataColumn languageColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Language, typeof(string));
-                DataColumn unitsColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Units, typeof(string));
-                DataColumn powerSettingColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_PowerSettingColumn, typeof(string));
-                DataColumn compassEnabledColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_CompassEnabledColumn, typeof(string));
-                MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Marker, typeof(string));
-                DataColumn markerDepthColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_MarkerDepth, typeof(string));
-                DataColumn markerSignalColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_MarkerSignal, typeof(string));
-                DataColumn markerGainColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_MarkerGain, typeof(string));
-                DataColumn utcDateColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(secondDateColumn, typeof(string));
-                DataColumn utcTimeColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_UTCTime, typeof(string));
-                DataColumn dilutionColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Dilution, typeof(string));
-                DataColumn altitudeColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Altitude, typeof(string));
-                DataColumn geoidColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Geoid, typeof(string));
-                DataColumn diffTimeColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_DiffTime, typeof(string));
-                DataColumn diffRefColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_DiffRef, typeof(string));
-                DataColumn geoidUnitsColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_GeoidUnits, typeof(string));
-                DataColumn gpsFixColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_GpsFixColumn, typeof(string));
-                DataColumn satCountColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SatCountColumn, typeof(string));
-                DataColumn altUnitsColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_AltitudeUnits, typeof(string));
-                DataColumn latColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Latitude, typeof(string));
-                DataColumn longColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Longitude, typeof(string));
-                DataColumn timeRefColumn = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_TimeRef, typeof(string));
+                DataColumn localDate = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(firstDateColumn, typeof(CDate));
+                DataColumn localTime = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(dateFormatColumn, typeof(string));
+                DataColumn rtcUpdateColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_RTCUpdate, typeof(string));
+                DataColumn modeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_ModeColumn, typeof(string));
+                DataColumn accessoryColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Accessory, typeof(string));
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_OperatingModeColumn, typeof(string));
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Overload, typeof(string));
+                DataColumn volumeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Volume, typeof(string));
+                DataColumn batteryColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Battery, typeof(string));
+                DataColumn sondeLineColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SondeLine, typeof(string));
+                DataColumn accessoryTypeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_AccessoryType, typeof(string));
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_AntennaMode, typeof(string));
+                DataColumn leftRightArrowColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_LeftRightArrowsColumn, typeof(string));
+                DataColumn compassAngleColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_CompassAngle, typeof(string));
+                DataColumn sondeTypeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SondeType, typeof(string));
+                DataColumn locatingFrequencyColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_LocatingFrequency, typeof(string));
+                DataColumn serialNumberColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SerialNumber, typeof(string));
+                DataColumn signalStrengthColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SignalStrength, typeof(string));
+                DataColumn depthColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Depth, typeof(string));
+                DataColumn currentColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Current, typeof(string));
+                DataColumn cdPhaseColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_CdPhase, typeof(string));
+                DataColumn faultFindArrowColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_FaultFindArrow, typeof(string));
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_UserWarnings, typeof(string));
+                DataColumn soundingColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Sounding, typeof(string));
+                DataColumn gainColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Gain, typeof(string));
+                DataColumn dopColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_DopStatus, typeof(string));
+                DataColumn audioColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_AudioIndication, typeof(string));
+                DataColumn gpsModeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_GpsModeColumn, typeof(string));
+                DataColumn cdResetColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_CDReset, typeof(string));
+                DataColumn keyStrokesColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Keystrokes, typeof(string));
+                DataColumn menuActiveColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_MenuActiveColumn, typeof(string));
+                DataColumn bluetoothOnColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_BluetoothOnColumn, typeof(string));
+                DataColumn sideStepCalColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SideStepCal, typeof(string));
+                DataColumn languageColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Language, typeof(string));
+                DataColumn unitsColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Units, typeof(string));
+                DataColumn powerSettingColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_PowerSettingColumn, typeof(string));
+                DataColumn compassEnabledColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_CompassEnabledColumn, typeof(string));
+                CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Marker, typeof(string));
+                DataColumn markerDepthColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_MarkerDepth, typeof(string));
+                DataColumn markerSignalColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_MarkerSignal, typeof(string));
+                DataColumn markerGainColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_MarkerGain, typeof(string));
+                DataColumn utcDateColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(secondDateColumn, typeof(string));
+                DataColumn utcTimeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_UTCTime, typeof(string));
+                DataColumn dilutionColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Dilution, typeof(string));
+                DataColumn altitudeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Altitude, typeof(string));
+                DataColumn geoidColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Geoid, typeof(string));
+                DataColumn diffTimeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_DiffTime, typeof(string));
+                DataColumn diffRefColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_DiffRef, typeof(string));
+                DataColumn geoidUnitsColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_GeoidUnits, typeof(string));
+                DataColumn gpsFixColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_GpsFixColumn, typeof(string));
+                DataColumn satCountColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_SatCountColumn, typeof(string));
+                DataColumn altUnitsColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_AltitudeUnits, typeof(string));
+                DataColumn latColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Latitude, typeof(string));
+                DataColumn longColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Longitude, typeof(string));
+                DataColumn timeRefColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_TimeRef, typeof(string));
 
                 // Get the timezone info.
                 string timeZoneId = string.Empty;
@@ -124,7 +124,7 @@ namespace LanmeTix
 
                 string progressText = string.Empty;
 
-                string[] fileList = MRXData.Instance.LoggingData.SerialNumberFiles();
+                string[] fileList = CALVERENData.Instance.LoggingData.SerialNumberFiles();
                 int numberFiles = 0;
                 int numberOfFiles = fileList.Length;
                 int numberLogs = 0;
@@ -147,11 +147,11 @@ namespace LanmeTix
                     Selection selection = selections.Find(delegate(Selection sel) { return sel.SerialNumber == serialNumber; });
                     if (null != selection)
                     {
-                        bool fileRead = MRXData.Instance.ReadLoggingFile(fileName);
+                        bool fileRead = CALVERENData.Instance.ReadLoggingFile(fileName);
 
                         int currentLog = 0;
-                        int numberOfLogs = MRXData.Instance.LoggingData.UnitLoggingData.Count;
-                        foreach (UnitLoggingData logData in MRXData.Instance.LoggingData.UnitLoggingData)
+                        int numberOfLogs = CALVERENData.Instance.LoggingData.UnitLoggingData.Count;
+                        foreach (UnitLoggingData logData in CALVERENData.Instance.LoggingData.UnitLoggingData)
                         {
                             UnitLoggingData data = logData;
                             ++currentLog;
@@ -186,7 +186,7 @@ namespace LanmeTix
                                 continue;
                             }
 
-                            DataRow dataRow = MRXDataTable.MRXDataTable.Instance.mDataTable.NewRow();
+                            DataRow dataRow = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.NewRow();
                             dataRow[serialColumn] = serialNumber;
                             dataRow[MRXDataFormDefs.ColumnTag.MRXDataForm_Schema] = data.Schema.ToString();
                             dataRow[MRXDataFormDefs.ColumnTag.MRXDataForm_Description] = data.UserData.Description;
@@ -329,7 +329,7 @@ namespace LanmeTix
                             dataRow[longColumn] = data.GpsData.Longitude.ToString("0.0000000");
                             dataRow[timeRefColumn] = (UnitLoggingData.TimeReference)data.GpsData.TimeReference;
 
-                            MRXDataTable.MRXDataTable.Instance.mDataTable.Rows.Add(dataRow);
+                            CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Rows.Add(dataRow);
 
                             // numberLogs counts across all files and includes logs skipped by the
                             // filters above. For example, 150000 skipped logs plus 50000 kept rows
@@ -357,8 +357,8 @@ namespace LanmeTix
 
                 // The cached row and column counts are taken after field selection, so they
                 // reflect the final table.
-                MRXDataTable.MRXDataTable.Instance.mRows = MRXDataTable.MRXDataTable.Instance.mDataTable.Rows.Count;
-                MRXDataTable.MRXDataTable.Instance.mColumns = MRXDataTable.MRXDataTable.Instance.mDataTable.Columns.Count;
+                CALVERENDataTable.CALVERENDataTable.Instance.mRows = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Rows.Count;
+                CALVERENDataTable.CALVERENDataTable.Instance.mColumns = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Count;
             }
             catch (Exception exception)
             {

@@ -18,7 +18,7 @@ namespace LanmeTix
     /// <summary>
     /// データ出力クラス
     /// </summary>
-    public partial class MRXDataForm : System.Windows.Forms.Form
+    public partial class CALVERENDataForm : System.Windows.Forms.Form
     {
         /// <summary>
         /// データ更新
@@ -195,6 +195,17 @@ namespace LanmeTix
             {
                 ExceptionLog.Instance.Write("MRXDataFormクラス Output_Excel2007 メソッド", Ex);
             }
+        }
+
+        // TODO issue 6: the Excel 2003 export. An empty body, so that Output builds.
+        private void Output_Excel2003(object sender, OutputEventArgs e)
+        {
+        }
+
+        // TODO issue 8: reload after the watchdog saw the logs change. An empty body, so that
+        // UpdateData builds.
+        private void DataChange()
+        {
         }
      }
 }

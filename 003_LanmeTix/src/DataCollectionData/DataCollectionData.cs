@@ -70,6 +70,13 @@ namespace LanmeTix.DataCollectionData
         {
             try
             {
+                // One shown field per grid column, in the form's column order.
+                string szFields = string.Empty;
+                for (int i = 0; i < MRXDataFormDefs.ColumnTag.All.Length; i++)
+                {
+                    szFields += this.CreateField(MRXDataFormDefs.ColumnTag.All[i], i);
+                }
+
                 // The stylesheet processing instruction must come after the XML declaration and
                 // before the root element. Otherwise the document is not well formed. Its href is
                 // one data URI split over two string pieces with a line break inside, so both
@@ -83,39 +90,7 @@ namespace LanmeTix.DataCollectionData
                     "<CreationTimeDate>09/15/2019 14:08:54</CreationTimeDate>" + Environment.NewLine +
                     "<TestTypeName>" + Environment.NewLine +
                         "<TestType>" + Environment.NewLine +
-                            this.CreateField("Family", (int)FieldIndex.Family) +
-                            this.CreateField("TestType", (int)FieldIndex.TestType) +
-                            this.CreateField("Enabled", (int)FieldIndex.Enabled) +
-                            this.CreateField("CreationTime", (int)FieldIndex.CreationTime) +
-                            this.CreateField("CreationTimeFormatted", (int)FieldIndex.CreationTimeFormatted) +
-                            this.CreateField("LastFileProcessed", (int)FieldIndex.LastFileProcessed) +
-                            this.CreateField("KCITestProxyIPAddress",  (int)FieldIndex.KCITestProxyIPAddress) +
-                            this.CreateField("KCITestProxyTCPIP", (int)FieldIndex.KCITestProxyTCPIP) +
-                            this.CreateField("KCITestProxyUsername", (int)FieldIndex.KCITestProxyUsername) +
-                            this.CreateField("KCITestProxyPassword", (int)FieldIndex.KCITestProxyPassword) +
-                            this.CreateField("Tool1IPAddress", (int)FieldIndex.Tool1IPAddress) +
-                            this.CreateField("Tool1TCPIP", (int)FieldIndex.Tool1TCPIP) +
-                            this.CreateField("Tool1Username", (int)FieldIndex.Tool1Username) +
-                            this.CreateField("Tool1Password", (int)FieldIndex.Tool1Password) +
-                            this.CreateField("Tool2IPAddress", (int)FieldIndex.Tool2IPAddress) +
-                            this.CreateField("Tool2TCPIP", (int)FieldIndex.Tool2TCPIP) +
-                            this.CreateField("Tool2Username", (int)FieldIndex.Tool2Username) +
-                            this.CreateField("Tool2Password", (int)FieldIndex.Tool2Password) +
-                            this.CreateField("Type", (int)FieldIndex.Type) +
-                            this.CreateField("Interface", (int)FieldIndex.Interface) +
-                            this.CreateField("ModuleName", (int)FieldIndex.ModuleName) +
-                            this.CreateField("DUTName", (int)FieldIndex.DUTName) +
-                            this.CreateField("Before", (int)FieldIndex.Before) +
-                            this.CreateField("After", (int)FieldIndex.After) +
-                            this.CreateField("SessionFileName", (int)FieldIndex.SessionFileName) +
-                            this.CreateField("ExcelTemplateFile", (int)FieldIndex.ExcelTemplateFile) +
-                            this.CreateField("OutputLocation", (int)FieldIndex.OutputLocation) +
-                            this.CreateField("DecisionFactorCSV", (int)FieldIndex.DecisionFactorCSV) +
-                            this.CreateField("BucketDataLocation", (int)FieldIndex.BucketDataLocation) +
-                            this.CreateField("DutType", (int)FieldIndex.DutType)+
-                            this.CreateField("DutIP", (int)FieldIndex.DutIP)+
-                            this.CreateField("DutUsername", (int)FieldIndex.DutUsername)+
-                            this.CreateField("DutPassword", (int)FieldIndex.DutPassword)+
+                            szFields +
                         "</TestType>" + Environment.NewLine +
                 "</TestTypeName>" + Environment.NewLine +
                 "</LanmeTix>";

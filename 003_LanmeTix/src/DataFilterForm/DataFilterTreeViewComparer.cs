@@ -27,7 +27,7 @@ namespace LanmeTix.DataFilterForm
                 {
                     // text should be a date instance
                     string m_date_format = string.Empty;
-                    bool result = GartaLor.CALVERENRegistry.CALVERENRegistry.Instance.GetDateFormat(out m_date_format);
+                    bool result = GartaLor.CALVERENRegistry.CALVERENRegistry.Instance.GetDateFormat(ref m_date_format);
                     // Both node texts must match the registry date format exactly. If either fails
                     // to parse, the catch below falls back to a text comparison.
                     DateTime date1 = DateTime.ParseExact(tx.Text, m_date_format, System.Globalization.CultureInfo.InvariantCulture);

@@ -12,7 +12,7 @@ namespace LanmeTix.PopulateProcess
 {
     public class PopulateProcess
     {
-        private MRXDataForm mForm;
+        private CALVERENDataForm mForm;
         private ManualResetEvent mEventStop;
         private ManualResetEvent mEventStopped;
 
@@ -22,7 +22,7 @@ namespace LanmeTix.PopulateProcess
         /// <param name="eventStop"></param>
         /// <param name="eventStopped"></param>
         /// <param name="form"></param>
-        public PopulateProcess(ManualResetEvent eventStop, ManualResetEvent eventStopped, MRXDataForm form)
+        public PopulateProcess(ManualResetEvent eventStop, ManualResetEvent eventStopped, CALVERENDataForm form)
         {
             mEventStop = eventStop;
             mEventStopped = eventStopped;

@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+
+using GartaLor.CALVERENLoggingData;
+using GartaLor.CALVERENRegistry;
+using GartaLor.CommonData;
+
+namespace GartaLor.SelectionData
+{
+    /// <summary>
+    /// The logs chosen for one unit: its label (as the grid shows it) and its RTC dates in ISO
+    /// 8601 form.
+    /// </summary>
+    public class Selection
+    {
+        public string SerialNumber { get; set; }
+        public List<string> Dates { get; set; }
+
+        public Selection()
+        {
+            SerialNumber = string.Empty;
+            Dates = new List<string>();
+        }
+    }
+
+    /// <summary>
+    /// The data filter's choice of units and dates, kept in LanmeTixSelection.xml in the data
+    /// folder as Selection elements (SerialNumber attribute) holding Date elements.
+    /// </summary>
+    public class SelectionData
+    {
+        public static string FileName()
+        {
+            string szDataFolder = string.Empty;
+            CALVERENRegistry.CALVERENRegistry.Instance.GetDataFolder(ref szDataFolder);
+            return szDataFolder + "LanmeTixSelection.xml";
+        }
+
+        /// <summary>
+        /// Reads the saved selection. With none saved yet, every unit log and every date in it is
+        /// selected.
+        /// </summary>
+        public static bool Read(ref List<Selection> selections)
+        {
+            try
+            {
+                selections.Clear();
+                string szFile = FileName();
+                if (File.Exists(szFile))
+                {
+                    XmlDocument document = new XmlDocument();
+                    document.Load(szFile);
+                    foreach (XmlElement node in document.GetElementsByTagName("Selection"))
+                    {
+                        Selection selection = new Selection();
+                        selection.SerialNumber = node.GetAttribute("SerialNumber");
+                        foreach (XmlElement date in node.GetElementsByTagName("Date"))
+                        {
+                            selection.Dates.Add(date.InnerText);
+                        }
+                        selections.Add(selection);
+                    }
+                    return true;
+                }
+
+                foreach (string szLogFile in new CALVERENLoggingData.CALVERENLoggingData().SerialNumberFiles())
+                {
+                    // The same label as the grid's serial column, e.g. "ABC12345" gives "12-345".
+                    string szName = Path.GetFileNameWithoutExtension(szLogFile);
+                    Selection selection = new Selection();
+                    selection.SerialNumber = szName.Substring(3, 2) + LanmeTix.FormDefs.LoggingFile_Separator + szName.Substring(5);
+
+                    CALVERENLoggingData.CALVERENLoggingData data = new CALVERENLoggingData.CALVERENLoggingData();
+                    CALVERENLoggingData.CALVERENLoggingData.Read(szLogFile, ref data);
+                    foreach (UnitLoggingData log in data.UnitLoggingData)
+                    {
+                        string szDate = log.RtcData.Date.ConvertDateToString(DateFormat.DateFormat_ISO8601);
+                        if (!selection.Dates.Contains(szDate))
+                        {
+                            selection.Dates.Add(szDate);
+                        }
+                    }
+                    selections.Add(selection);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ExceptionLog.ExceptionLog.Instance.Write("SelectionData.Read", ex);
+                return false;
+            }
+        }
+    }
+}
