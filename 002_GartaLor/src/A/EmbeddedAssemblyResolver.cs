@@ -50,7 +50,7 @@ namespace A
       if (args.Name.StartsWith(szName))
       {
         Stream resourceStream = executingAssembly.GetManifestResourceStream(szName);
-        byte[] assemblyData = c9704ff131646b4bfa76fd85bd60bf7e6.c81e0dd8f6ae00a820f42a02c059c8313(97L, resourceStream);
+        byte[] assemblyData = GartaLor.Protection.ResourceDecoder.SafeDecode(97L, resourceStream);
         return Assembly.Load(assemblyData);
       }
       return null;

@@ -4,6 +4,18 @@ namespace GartaLor.CommonData
 {
     public class Depth
     {
+        /// <summary>
+        /// Captions of the depth formats the options offer, and the tags GetFormat reads.
+        /// </summary>
+        public const string Meter_HasSymbol = "1.25 (m)";
+        public const string Meter_HasSymbol_Tag = "metres";
+        public const string Meter_NoSymbol = "125 (cm)";
+        public const string Meter_NoSymbol_Tag = "centimetres";
+        public const string FeetInch_HasSymbol = "4ft 1 in";
+        public const string FeetInch_HasSymbol_Tag = "feetinches";
+        public const string FeetInch_NoSymbol = "49 in";
+        public const string FeetInch_NoSymbol_Tag = "inches";
+
         public Depth()
         {
 
