@@ -318,11 +318,10 @@ namespace GartaLor.LanguageData
                 //нет файла с конфигурацией перевода, то создать его.
                 if (!File.Exists(szFilePath + @"\" + @"Translate.xml"))
                 {
-                    // The file starts with the language name on its own line, followed by an empty
-                    // root element; LanguageXml.Read is expected to take the language from that
-                    // form.
-                    string szXML = string.Format("{0}" + Environment.NewLine +
-                    "<CALVERENTranslation>" + Environment.NewLine + "</CALVERENTranslation>", currentLanguage);
+                    // The file holds the language name and no translations yet, in the form
+                    // LanguageXml.Read and Write take.
+                    string szXML = string.Format("<LanguageXml><Language><![CDATA[{0}]]></Language>" + Environment.NewLine +
+                    "<Translations>" + Environment.NewLine + "</Translations></LanguageXml>", currentLanguage);
 
                     File.WriteAllText(szFilePath + @"\" + @"Translate.xml", szXML);                   
                 }
