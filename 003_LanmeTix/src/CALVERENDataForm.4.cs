@@ -62,7 +62,7 @@ namespace LanmeTix
 				List<Tuple<Date, string>> list = new List<Tuple<Date, string>>();
 				DateFormat dateFormat = CALVERENRegistry.Instance.GetDateFormat();
 				string text2 = string.Empty;
-				IEnumerator enumerator2 = this.dataGrid.Rows.GetEnumerator();
+				IEnumerator enumerator2 = ((IEnumerable)this.dataGrid.Rows).GetEnumerator();
 				try
 				{
 					while (enumerator2.MoveNext())

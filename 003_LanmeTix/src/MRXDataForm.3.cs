@@ -13,6 +13,7 @@ using GartaLor.CommonData;
 using GartaLor.ExceptionLog;
 using GartaLor.LanguageData;
 using GartaLor.CALVERENData;
+using GartaLor.CALVERENLoggingData;
 using GartaLor.MRXLoggingData;
 using GartaLor.MRXRegistry;
 
