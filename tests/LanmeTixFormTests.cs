@@ -14,7 +14,7 @@ namespace Tests
     // The main window as the program starts it, on logs written by the GartaLor logging store.
     public class LanmeTixFormTests
     {
-        const string Serial = "2987", Reference = "3027", LocalDate = "3054";
+        const string Serial = "2987", Reference = "3027", LocalDate = "3054", GpsDate = "3989";
 
         static LanmeTixFormTests()
         {
@@ -31,6 +31,9 @@ namespace Tests
                 UnitLoggingData log = new UnitLoggingData();
                 log.RtcData.Date = new Date(day, 3, 2021);
                 log.RtcData.Time = new Time(12, 0, 0);
+                log.GpsData.Day = day;
+                log.GpsData.Month = 3;
+                log.GpsData.Year = 2021;
                 log.UserData.Description = szSerial + "/" + day;
                 data.Add(log);
             }
@@ -125,6 +128,7 @@ namespace Tests
                     ComboBox dateFormats = Get<ComboBox>(options, "comboDateFormat");
                     dateFormats.SelectedItem = dateFormats.Items.Cast<object>().First(i => i.ToString() == Date.jyyyy_jk_jjmm_jk_jdd);
                     Assert.Equal("2021/03/03", Cells(form, LocalDate)[0]);
+                    Assert.Equal("2021/03/03", Cells(form, GpsDate)[0]);
                 }
                 finally
                 {
