@@ -133,7 +133,6 @@ namespace LanmeTix.OptionsForm {
 				if (currentDateFormat != selectedDateFormat) {
 					CALVERENRegistry.Instance.SetDateFormat(item.Tag);
 					if (mbDisplayEventSetted) {
-						string szSelectedTimeZone = comboBoxTimeZone.SelectedItem.ToString();
 						mdisplayEvent(this, new System.EventArgs());
 					}
 				}
@@ -153,7 +152,6 @@ namespace LanmeTix.OptionsForm {
 				if (currentDepthFormat != selectedDepthFormat) {
 					bool bRet = CALVERENRegistry.Instance.SetDepthFormat(item.Tag);
 					if (mbDisplayEventSetted) {
-						string szSelectedTimeZone = comboBoxTimeZone.SelectedItem.ToString();
 						mdisplayEvent(this, new System.EventArgs());
 					}
 				}
