@@ -68,6 +68,7 @@ namespace LanmeTix
             // FilterTextBox
             // 
             this.FilterTextBox.Name = "FilterTextBox";
+            this.FilterTextBox.Size = new System.Drawing.Size(120, 25);
             this.FilterTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPressEnter);
             this.FilterTextBox.TextChanged += new System.EventHandler(this.OnFilterTextChanged);
             // 
@@ -157,7 +158,7 @@ namespace LanmeTix
             // 
             // CALVERENDataForm
             // 
-            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.ClientSize = new System.Drawing.Size(1200, 600);
             this.Controls.Add(this.dataGrid);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.mainToolStrip);
