@@ -68,6 +68,7 @@ namespace LanmeTix
             // FilterTextBox
             // 
             this.FilterTextBox.Name = "FilterTextBox";
+            this.FilterTextBox.AutoSize = false;
             this.FilterTextBox.Size = new System.Drawing.Size(120, 25);
             this.FilterTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPressEnter);
             this.FilterTextBox.TextChanged += new System.EventHandler(this.OnFilterTextChanged);
