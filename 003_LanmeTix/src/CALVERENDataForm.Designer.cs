@@ -68,8 +68,8 @@ namespace LanmeTix
             // FilterTextBox
             // 
             this.FilterTextBox.Name = "FilterTextBox";
-            this.FilterTextBox.AutoSize = false;
-            this.FilterTextBox.Size = new System.Drawing.Size(120, 25);
+            // A minimum width on the box itself: Mono lays a ToolStripTextBox out with no width.
+            this.FilterTextBox.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
             this.FilterTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnKeyPressEnter);
             this.FilterTextBox.TextChanged += new System.EventHandler(this.OnFilterTextChanged);
             // 
