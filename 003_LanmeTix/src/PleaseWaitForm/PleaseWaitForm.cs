@@ -11,6 +11,8 @@ namespace LanmeTix.PleaseWaitForm
     public class PleaseWaitForm : Form
     {
         private Label mTextLabel;
+        private Timer mCloseTimer;
+        private bool mCloseRequested;
 
         public PleaseWaitForm()
         {
@@ -26,10 +28,33 @@ namespace LanmeTix.PleaseWaitForm
                 this.ShowInTaskbar = false;
                 this.StartPosition = FormStartPosition.CenterParent;
                 this.Text = "LanmeTix";
+                mCloseTimer = new Timer();
+                mCloseTimer.Interval = 50;
+                mCloseTimer.Tick += new EventHandler(OnCloseTimerTick);
+                mCloseTimer.Start();
             }
             catch (Exception ex)
             {
                 ExceptionLog.Instance.Write("PleaseWaitForm.PleaseWaitForm", ex);
+            }
+        }
+
+        /// <summary>
+        /// Ends the box's ShowDialog. The worker can finish before ShowDialog has shown the box,
+        /// so the request is kept and carried out by the timer, which ticks only in a message loop,
+        /// once the box is up.
+        /// </summary>
+        public new void Close()
+        {
+            mCloseRequested = true;
+        }
+
+        private void OnCloseTimerTick(object sender, EventArgs e)
+        {
+            if (mCloseRequested && Visible)
+            {
+                mCloseRequested = false;
+                base.Close();
             }
         }
 
