@@ -35,7 +35,7 @@ namespace LorraBex.InstallSoftware
             }
             catch (Exception ex)
             {
-                ExceptionLog.Instance.Write(10000, ex);
+                ExceptionLog.Instance.Write("10000", ex);
             }
             finally
             {
