@@ -6,7 +6,6 @@ using System.IO;
 using System.Xml.Schema;
 
 using GartaLor.ExceptionLog;
-using GartaLor.ConfigurationManagement;
 using GartaLor.CALVERENRegistry;
 using GartaLor.CommonData;
 using GartaLor.LanguageData;
