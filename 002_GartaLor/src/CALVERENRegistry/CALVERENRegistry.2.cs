@@ -26,9 +26,9 @@ namespace GartaLor.CALVERENRegistry
 				String progDataDir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
 				String progDataCALVERENDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 				// Absence of Software\CALVEREN marks a first run for this user. The data reset
-				// below must happen before EnsureEntry creates that key, otherwise the check would
+				// below must happen before OpenOrCreateRegistryKey creates that key, otherwise the check would
 				// never be true again and the reset would never run.
-				if (!HasSubKey(rk, "Software\\CALVEREN"))
+				if (!OpenOrCreateRegistryKey(rk, "Software\\CALVEREN"))
 				{
 					// Shared copies come from the all-users application data folder and go to the
 					// user's documents folder. Both paths end in a backslash because file names
@@ -54,22 +54,22 @@ namespace GartaLor.CALVERENRegistry
 
 				// The parent chain must exist before any child is opened, so Software\CALVEREN,
 				// then Settings, then Current and Previous are ensured in this order.
-				if (!EnsureEntry(rk, ref programKey, "Software\\CALVEREN"))
+				if (!OpenOrCreateRegistryKey(rk, ref programKey, "Software\\CALVEREN"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref settingsKey, "Settings"))
+				if (!OpenOrCreateRegistryKey(programKey, ref settingsKey, "Settings"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(settingsKey, ref currentSettingsKey, "Current"))
+				if (!OpenOrCreateRegistryKey(settingsKey, ref currentSettingsKey, "Current"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(settingsKey, ref previousSettingsKey, "Previous"))
+				if (!OpenOrCreateRegistryKey(settingsKey, ref previousSettingsKey, "Previous"))
 				{
 					return;
 				}
@@ -78,9 +78,9 @@ namespace GartaLor.CALVERENRegistry
 
 				// Moves the default value of an older top-level CALVEREN key into Settings\Current,
 				// then deletes the old key. Current must already exist here, which is why this
-				// step follows the EnsureEntry calls above. Once the old key is deleted the move
+				// step follows the OpenOrCreateRegistryKey calls above. Once the old key is deleted the move
 				// never repeats.
-				if (HasSubKey(rk, "CALVEREN"))
+				if (OpenOrCreateRegistryKey(rk, "CALVEREN"))
 				{
 					sk2 = rk.OpenSubKey("CALVEREN", true);
 
@@ -94,41 +94,41 @@ namespace GartaLor.CALVERENRegistry
 					rk.DeleteSubKeyTree("CALVEREN");
 				}
 
-				// Defaults go in with the same calls as the keys. Judging by the name, EnsureEntry
-				// adds a value only when it is missing, so a user's own settings survive each
+				// Defaults go in with the same calls as the keys. OpenOrCreateRegistryKey writes
+				// a default only when it creates the key, so a user's own settings survive each
 				// start. A new setting added to this list takes effect on the next start for
 				// existing users.
-				if (!EnsureEntry(programKey, ref isLicencedValue, "isLicenced", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(programKey, ref isLicencedValue, "isLicenced", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref showSplashFormValue, "Is Show Splash Form", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(programKey, ref showSplashFormValue, "Is Show Splash Form", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref userDataKey, "User Data"))
+				if (!OpenOrCreateRegistryKey(programKey, ref userDataKey, "User Data"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(userDataKey, ref userFKey, "UserF"))
+				if (!OpenOrCreateRegistryKey(userDataKey, ref userFKey, "UserF"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(userDataKey, ref urlFKey, "UrlF"))
+				if (!OpenOrCreateRegistryKey(userDataKey, ref urlFKey, "UrlF"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(userDataKey, ref appUrlFKey, "theAppUrlF"))
+				if (!OpenOrCreateRegistryKey(userDataKey, ref appUrlFKey, "theAppUrlF"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref reportParametersKey, "Report Parameters"))
+				if (!OpenOrCreateRegistryKey(programKey, ref reportParametersKey, "Report Parameters"))
 				{
 					return;
 				}
@@ -136,227 +136,227 @@ namespace GartaLor.CALVERENRegistry
 				// MainBrandName1 and the other brand names share the same default, "ECM".
 				// MainBrandName1 sits under Report Parameters, while MainBrandName2 and the
 				// SubBrandName values sit under Report Content.
-				if (!EnsureEntry(reportParametersKey, ref mainBrandName1Value, "MainBrandName1", "ECM"))
+				if (!OpenOrCreateRegistryKey(reportParametersKey, ref mainBrandName1Value, "MainBrandName1", "ECM"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportParametersKey, ref reportContentKey, "Report Content"))
+				if (!OpenOrCreateRegistryKey(reportParametersKey, ref reportContentKey, "Report Content"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref askBrand1Value, "AskBrand1", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref askBrand1Value, "AskBrand1", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref askBrand2Value, "AskBrand2", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref askBrand2Value, "AskBrand2", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref askBrand3Value, "AskBrand3", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref askBrand3Value, "AskBrand3", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref showDTCSValue, "ShowDTCS", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref showDTCSValue, "ShowDTCS", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayAxisColoursValue, "DisplayAxisColours", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayAxisColoursValue, "DisplayAxisColours", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleRegistrationValue, "DisplayVehicleRegistration", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleRegistrationValue, "DisplayVehicleRegistration", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref askBrand4Value, "AskBrand4", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref askBrand4Value, "AskBrand4", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref showNotExecutedValue, "ShowNotExecuted", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref showNotExecutedValue, "ShowNotExecuted", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref showAllDTCStatusValue, "ShowAllDTCStatus", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref showAllDTCStatusValue, "ShowAllDTCStatus", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayActuateDetailsValue, "DisplayActuateDetails", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayActuateDetailsValue, "DisplayActuateDetails", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayMeasureDetailsValue, "DisplayMeasureDetails", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayMeasureDetailsValue, "DisplayMeasureDetails", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref brandReadingValue, "BrandReading", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref brandReadingValue, "BrandReading", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayFaultsFolderValue, "DisplayFaultsFolder", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayFaultsFolderValue, "DisplayFaultsFolder", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayNewBrandName4Value, "DisplayNewBrandName4", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayNewBrandName4Value, "DisplayNewBrandName4", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleModelValue, "DisplayVehicleModel", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleModelValue, "DisplayVehicleModel", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleBodyNumberValue, "DisplayVehicleBodyNumber", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleBodyNumberValue, "DisplayVehicleBodyNumber", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleEngineNumberValue, "DisplayVehicleEngineNumber", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleEngineNumberValue, "DisplayVehicleEngineNumber", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleCVNValue, "DisplayVehicleCVN", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleCVNValue, "DisplayVehicleCVN", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleVanValue, "DisplayVehicleVan", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleVanValue, "DisplayVehicleVan", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleDoorsValue, "DisplayVehicleDoors", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleDoorsValue, "DisplayVehicleDoors", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleInternalPartValue, "DisplayVehicleInternalPart", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleInternalPartValue, "DisplayVehicleInternalPart", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayCustomerAddressValue, "DisplayCustomerAddress", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayCustomerAddressValue, "DisplayCustomerAddress", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayCustomerCityValue, "DisplayCustomerCity", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayCustomerCityValue, "DisplayCustomerCity", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayCustomerPostcodeValue, "DisplayCustomerPostcode", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayCustomerPostcodeValue, "DisplayCustomerPostcode", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayCustomerOfficeTelephoneValue, "DisplayCustomerOfficeTelephone", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayCustomerOfficeTelephoneValue, "DisplayCustomerOfficeTelephone", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayFaxNumberValue, "DisplayFaxNumber", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayFaxNumberValue, "DisplayFaxNumber", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayOtherNumber1Value, "DisplayOtherNumber1", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayOtherNumber1Value, "DisplayOtherNumber1", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayOtherNumber2Value, "DisplayOtherNumber2", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayOtherNumber2Value, "DisplayOtherNumber2", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayCustomerEMailValue, "DisplayCustomerEMail", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayCustomerEMailValue, "DisplayCustomerEMail", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayAdvisorNameValue, "DisplayAdvisorName", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayAdvisorNameValue, "DisplayAdvisorName", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayJobNumberValue, "DisplayJobNumber", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayJobNumberValue, "DisplayJobNumber", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleMileageValue, "DisplayVehicleMileage", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleMileageValue, "DisplayVehicleMileage", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleMOTDueDateValue, "DisplayVehicleMOTDueDate", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleMOTDueDateValue, "DisplayVehicleMOTDueDate", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleMOTTestDateValue, "DisplayVehicleMOTTestDate", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleMOTTestDateValue, "DisplayVehicleMOTTestDate", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayTestDateTimeValue, "DisplayTestDateTime", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayTestDateTimeValue, "DisplayTestDateTime", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayBatteryVoltageValue, "DisplayBatteryVoltage", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayBatteryVoltageValue, "DisplayBatteryVoltage", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayBatteryCCAValue, "DisplayBatteryCCA", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayBatteryCCAValue, "DisplayBatteryCCA", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayActuatorDescriptionValue, "DisplayActuatorDescription", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayActuatorDescriptionValue, "DisplayActuatorDescription", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVCITypeValue, "DisplayVCIType", Boolean.TrueString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVCITypeValue, "DisplayVCIType", Boolean.TrueString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref reportTitleValue, "ReportTitle", "Software Report"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref reportTitleValue, "ReportTitle", "Software Report"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref reportSubTitleValue, "ReportSubTitle", "Vehicle Systems Diagnostic Overview"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref reportSubTitleValue, "ReportSubTitle", "Vehicle Systems Diagnostic Overview"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref reportFontValue, "ReportFont", "Verdana"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref reportFontValue, "ReportFont", "Verdana"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref titleStyleKey, "Title Style"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref titleStyleKey, "Title Style"))
 				{
 					return;
 				}
@@ -364,326 +364,326 @@ namespace GartaLor.CALVERENRegistry
 				// Title style flags are stored as the strings "0" and "1", not as
 				// Boolean.TrueString or FalseString like the Display flags. Code that reads them
 				// must parse each kind in its own way.
-				if (!EnsureEntry(titleStyleKey, ref titleBoldValue, "Bold", "0"))
+				if (!OpenOrCreateRegistryKey(titleStyleKey, ref titleBoldValue, "Bold", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(titleStyleKey, ref titleItalicValue, "Italic", "0"))
+				if (!OpenOrCreateRegistryKey(titleStyleKey, ref titleItalicValue, "Italic", "0"))
 				{
 					return;
 				}
 
 				// An empty string is the default for colours and for the table font name.
-				if (!EnsureEntry(titleStyleKey, ref titleColourValue, "Colour", ""))
+				if (!OpenOrCreateRegistryKey(titleStyleKey, ref titleColourValue, "Colour", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(titleStyleKey, ref titleUnderlineValue, "Underline", "0"))
+				if (!OpenOrCreateRegistryKey(titleStyleKey, ref titleUnderlineValue, "Underline", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(titleStyleKey, ref titleStrikeoutValue, "Strikeout", "0"))
+				if (!OpenOrCreateRegistryKey(titleStyleKey, ref titleStrikeoutValue, "Strikeout", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(titleStyleKey, ref titleBackColourValue, "BackColour", ""))
+				if (!OpenOrCreateRegistryKey(titleStyleKey, ref titleBackColourValue, "BackColour", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref tableFontValue, "TableFont", "Verdana"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref tableFontValue, "TableFont", "Verdana"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref tableHeaderValue, "TableHeader", "Test Results"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref tableHeaderValue, "TableHeader", "Test Results"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref tableStyleKey, "Table Style"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref tableStyleKey, "Table Style"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(tableStyleKey, ref tableFontNameValue, "Font", ""))
+				if (!OpenOrCreateRegistryKey(tableStyleKey, ref tableFontNameValue, "Font", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(tableStyleKey, ref tableBoldValue, "Bold", "0"))
+				if (!OpenOrCreateRegistryKey(tableStyleKey, ref tableBoldValue, "Bold", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(tableStyleKey, ref tableItalicValue, "Italic", "0"))
+				if (!OpenOrCreateRegistryKey(tableStyleKey, ref tableItalicValue, "Italic", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(tableStyleKey, ref tableColourValue, "Colour", ""))
+				if (!OpenOrCreateRegistryKey(tableStyleKey, ref tableColourValue, "Colour", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(tableStyleKey, ref tableUnderlineValue, "Underline", "0"))
+				if (!OpenOrCreateRegistryKey(tableStyleKey, ref tableUnderlineValue, "Underline", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(tableStyleKey, ref tableStrikeoutValue, "Strikeout", "0"))
+				if (!OpenOrCreateRegistryKey(tableStyleKey, ref tableStrikeoutValue, "Strikeout", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(tableStyleKey, ref tableBackColourValue, "BackColour", ""))
+				if (!OpenOrCreateRegistryKey(tableStyleKey, ref tableBackColourValue, "BackColour", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleManufacturerValue, "DisplayVehicleManufacturer", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleManufacturerValue, "DisplayVehicleManufacturer", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref subBrandName1Value, "SubBrandName1", "ECM"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref subBrandName1Value, "SubBrandName1", "ECM"))
 				{
 					return;
 				}
 
 				// Brand1 to Brand4 share one layout: Value1 and Value2 default to "0" and Value3
 				// defaults to empty.
-				if (!EnsureEntry(reportContentKey, ref brand1Key, "Brand1"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref brand1Key, "Brand1"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand1Key, ref brand1Value1, "Value1", "0"))
+				if (!OpenOrCreateRegistryKey(brand1Key, ref brand1Value1, "Value1", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand1Key, ref brand1Value2, "Value2", "0"))
+				if (!OpenOrCreateRegistryKey(brand1Key, ref brand1Value2, "Value2", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand1Key, ref brand1Value3, "Value3", ""))
+				if (!OpenOrCreateRegistryKey(brand1Key, ref brand1Value3, "Value3", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref footerTextValue, "FooterText", "Generated Report"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref footerTextValue, "FooterText", "Generated Report"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref brand2Key, "Brand2"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref brand2Key, "Brand2"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand2Key, ref brand2Value1, "Value1", "0"))
+				if (!OpenOrCreateRegistryKey(brand2Key, ref brand2Value1, "Value1", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand2Key, ref brand2Value2, "Value2", "0"))
+				if (!OpenOrCreateRegistryKey(brand2Key, ref brand2Value2, "Value2", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand2Key, ref brand2Value3, "Value3", ""))
+				if (!OpenOrCreateRegistryKey(brand2Key, ref brand2Value3, "Value3", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref brand3Key, "Brand3"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref brand3Key, "Brand3"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand3Key, ref brand3Value1, "Value1", "0"))
+				if (!OpenOrCreateRegistryKey(brand3Key, ref brand3Value1, "Value1", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand3Key, ref brand3Value2, "Value2", "0"))
+				if (!OpenOrCreateRegistryKey(brand3Key, ref brand3Value2, "Value2", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand3Key, ref brand3Value3, "Value3", ""))
+				if (!OpenOrCreateRegistryKey(brand3Key, ref brand3Value3, "Value3", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref brand4Key, "Brand4"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref brand4Key, "Brand4"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand4Key, ref brand4Value1, "Value1", "0"))
+				if (!OpenOrCreateRegistryKey(brand4Key, ref brand4Value1, "Value1", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand4Key, ref brand4Value2, "Value2", "0"))
+				if (!OpenOrCreateRegistryKey(brand4Key, ref brand4Value2, "Value2", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(brand4Key, ref brand4Value3, "Value3", ""))
+				if (!OpenOrCreateRegistryKey(brand4Key, ref brand4Value3, "Value3", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleYearValue, "DisplayVehicleYear", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleYearValue, "DisplayVehicleYear", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref displayVehicleEngineSizeValue, "DisplayVehicleEngineSize", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref displayVehicleEngineSizeValue, "DisplayVehicleEngineSize", Boolean.FalseString))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref mainBrandName2Value, "MainBrandName2", "ECM"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref mainBrandName2Value, "MainBrandName2", "ECM"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref labourRateValue, "LabourRate", "0.0"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref labourRateValue, "LabourRate", "0.0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(reportContentKey, ref subBrandName2Value, "SubBrandName2", "ECM"))
+				if (!OpenOrCreateRegistryKey(reportContentKey, ref subBrandName2Value, "SubBrandName2", "ECM"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref graphSettingsKey, "Graph Settings"))
+				if (!OpenOrCreateRegistryKey(programKey, ref graphSettingsKey, "Graph Settings"))
 				{
 					return;
 				}
 
 				// Each of Trace1 to Trace3 holds three numeric strings. Trace2 defaults to 255,
 				// 128 and 64.
-				if (!EnsureEntry(graphSettingsKey, ref trace1Key, "Trace1"))
+				if (!OpenOrCreateRegistryKey(graphSettingsKey, ref trace1Key, "Trace1"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace1Key, ref trace1Value1, "Value1", "0"))
+				if (!OpenOrCreateRegistryKey(trace1Key, ref trace1Value1, "Value1", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace1Key, ref trace1Value2, "Value2", "1"))
+				if (!OpenOrCreateRegistryKey(trace1Key, ref trace1Value2, "Value2", "1"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace1Key, ref trace1Value3, "Value3", "0"))
+				if (!OpenOrCreateRegistryKey(trace1Key, ref trace1Value3, "Value3", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(graphSettingsKey, ref trace2Key, "Trace2"))
+				if (!OpenOrCreateRegistryKey(graphSettingsKey, ref trace2Key, "Trace2"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace2Key, ref trace2Value1, "Value1", "255"))
+				if (!OpenOrCreateRegistryKey(trace2Key, ref trace2Value1, "Value1", "255"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace2Key, ref trace2Value2, "Value2", "128"))
+				if (!OpenOrCreateRegistryKey(trace2Key, ref trace2Value2, "Value2", "128"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace2Key, ref trace2Value3, "Value3", "64"))
+				if (!OpenOrCreateRegistryKey(trace2Key, ref trace2Value3, "Value3", "64"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(graphSettingsKey, ref trace3Key, "Trace3"))
+				if (!OpenOrCreateRegistryKey(graphSettingsKey, ref trace3Key, "Trace3"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace3Key, ref trace3Value1, "Value1", "1"))
+				if (!OpenOrCreateRegistryKey(trace3Key, ref trace3Value1, "Value1", "1"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace3Key, ref trace3Value2, "Value2", "0"))
+				if (!OpenOrCreateRegistryKey(trace3Key, ref trace3Value2, "Value2", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(trace3Key, ref trace3Value3, "Value3", "0"))
+				if (!OpenOrCreateRegistryKey(trace3Key, ref trace3Value3, "Value3", "0"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref captureSettingsKey, "Capture Settings"))
+				if (!OpenOrCreateRegistryKey(programKey, ref captureSettingsKey, "Capture Settings"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(captureSettingsKey, ref sortingValue, "Sorting", ""))
+				if (!OpenOrCreateRegistryKey(captureSettingsKey, ref sortingValue, "Sorting", ""))
 				{
 					return;
 				}
 
 				// This list has 13 comma-separated widths. The VisibleColumns default has 8
 				// characters, so the two defaults do not have the same length.
-				if (!EnsureEntry(captureSettingsKey, ref columnWidthsValue, "ColumnWidths", "8,8,8,15,8,8,8,8,8,8,8,8,8"))
+				if (!OpenOrCreateRegistryKey(captureSettingsKey, ref columnWidthsValue, "ColumnWidths", "8,8,8,15,8,8,8,8,8,8,8,8,8"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(captureSettingsKey, ref visibleColumnsValue, "VisibleColumns", "--VDSV-V"))
+				if (!OpenOrCreateRegistryKey(captureSettingsKey, ref visibleColumnsValue, "VisibleColumns", "--VDSV-V"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(captureSettingsKey, ref sortOrderValue, "SortOrder", "Ascending"))
+				if (!OpenOrCreateRegistryKey(captureSettingsKey, ref sortOrderValue, "SortOrder", "Ascending"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(captureSettingsKey, ref filterValue, "Filter", ""))
+				if (!OpenOrCreateRegistryKey(captureSettingsKey, ref filterValue, "Filter", ""))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(captureSettingsKey, ref rowHeightValue, "RowHeight", "20"))
+				if (!OpenOrCreateRegistryKey(captureSettingsKey, ref rowHeightValue, "RowHeight", "20"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref downloadsKey, "Downloads"))
+				if (!OpenOrCreateRegistryKey(programKey, ref downloadsKey, "Downloads"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref displayDiagnosticProtocolsCheckboxesValue, "DisplayDiagnosticProtocolsCheckboxes", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(programKey, ref displayDiagnosticProtocolsCheckboxesValue, "DisplayDiagnosticProtocolsCheckboxes", Boolean.FalseString))
 				{
 					return;
 				}
 
 				// This default is a fixed path on drive C and does not depend on the user's
 				// folders.
-				if (!EnsureEntry(programKey, ref downloadFolderValue, "Download Folder", "C:\\CALVEREN\\Downloads"))
+				if (!OpenOrCreateRegistryKey(programKey, ref downloadFolderValue, "Download Folder", "C:\\CALVEREN\\Downloads"))
 				{
 					return;
 				}
@@ -691,7 +691,7 @@ namespace GartaLor.CALVERENRegistry
 				// The default depth unit is the format string for centimetres, not a literal
 				// value, so it follows whatever Depth.GetFormatString returns.
 				String calveren = GartaLor.CommonData.Depth.GetFormatString(GartaLor.CommonData.DepthFormat.centimetres);
-				if (!EnsureEntry(programKey, ref depthUnitsValue, "Depth_Units", calveren))
+				if (!OpenOrCreateRegistryKey(programKey, ref depthUnitsValue, "Depth_Units", calveren))
 				{
 					return;
 				}
@@ -699,7 +699,7 @@ namespace GartaLor.CALVERENRegistry
 				// The machine's local time zone Id at first start is stored. Later changes to the
 				// system time zone do not update this value once it exists.
 				String timezone = TimeZoneInfo.Local.Id;
-				if (!EnsureEntry(programKey, ref timeZoneValue, "Time_Zone", timezone))
+				if (!OpenOrCreateRegistryKey(programKey, ref timeZoneValue, "Time_Zone", timezone))
 				{
 					return;
 				}
@@ -709,14 +709,14 @@ namespace GartaLor.CALVERENRegistry
 				String datFolder = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
 				datFolder += "\\CALVEREN\\";
 
-				if (!EnsureEntry(programKey, ref datFilesFolderValue, "DAT_FILES_FOLDER", datFolder))
+				if (!OpenOrCreateRegistryKey(programKey, ref datFilesFolderValue, "DAT_FILES_FOLDER", datFolder))
 				{
 					return;
 				}
 
 				String projFolder = progDataCALVERENDir + "\\CALVEREN\\";
 
-				if (!EnsureEntry(programKey, ref projectsFolderValue, "PROJECTS_FOLDER", projFolder))
+				if (!OpenOrCreateRegistryKey(programKey, ref projectsFolderValue, "PROJECTS_FOLDER", projFolder))
 				{
 					return;
 				}
@@ -725,14 +725,14 @@ namespace GartaLor.CALVERENRegistry
 				// Windows file names ignore case, so both refer to the same file.
 				String projFile = progDataCALVERENDir + "\\CALVEREN\\CALVEREN.data";
 
-				if (!EnsureEntry(programKey, ref projectsFileValue, "PROJECTS_FILE", projFile))
+				if (!OpenOrCreateRegistryKey(programKey, ref projectsFileValue, "PROJECTS_FILE", projFile))
 				{
 					return;
 				}
 
 				String resFolder = progDataCALVERENDir + "\\CALVEREN\\Results";
 
-				if (!EnsureEntry(programKey, ref resultsFolderValue, "RESULTS_FOLDER", resFolder))
+				if (!OpenOrCreateRegistryKey(programKey, ref resultsFolderValue, "RESULTS_FOLDER", resFolder))
 				{
 					return;
 				}
@@ -741,24 +741,24 @@ namespace GartaLor.CALVERENRegistry
 				// then copies again from shared data.
 				String CHS = progDataCALVERENDir + "\\CALVEREN\\CircuitsHS.dat";
 
-				if (!EnsureEntry(programKey, ref circuitsHSFileValue, "CIRC_HS_FILE", CHS))
+				if (!OpenOrCreateRegistryKey(programKey, ref circuitsHSFileValue, "CIRC_HS_FILE", CHS))
 				{
 					return;
 				}
 
 				// Unlike the folder values above, these two hold bare file names with no
 				// directory, despite the _FOLDER suffix.
-				if (!EnsureEntry(programKey, ref comPortDatFolderValue, "COMPORT_DAT_FOLDER", "Interfaces.dat"))
+				if (!OpenOrCreateRegistryKey(programKey, ref comPortDatFolderValue, "COMPORT_DAT_FOLDER", "Interfaces.dat"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref deviceCapabilitiesDatFolderValue, "DEVICECAPABILITIES_DAT_FOLDER", "DeviceCapabilities.dat"))
+				if (!OpenOrCreateRegistryKey(programKey, ref deviceCapabilitiesDatFolderValue, "DEVICECAPABILITIES_DAT_FOLDER", "DeviceCapabilities.dat"))
 				{
 					return;
 				}
 
-				if (!EnsureEntry(programKey, ref isServerValue, "Is_Server", Boolean.FalseString))
+				if (!OpenOrCreateRegistryKey(programKey, ref isServerValue, "Is_Server", Boolean.FalseString))
 				{
 					return;
 				}

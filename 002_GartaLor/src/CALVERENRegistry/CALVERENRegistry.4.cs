@@ -16,7 +16,7 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlExportMarkerSignal == null)
+                if (this.m_KmlSurveyExportMarkerSignal == null)
                 {
                     // A null key means the subkey was never opened, so this returns false without
                     // logging. Callers cannot tell this case from a logged exception by the return
@@ -26,7 +26,7 @@ namespace GartaLor.CALVERENRegistry
                 // The empty name writes the key's default (unnamed) value, so each setting lives
                 // in its own subkey rather than as a named value under one shared key. Readers
                 // must query the default value of the same subkey.
-                this.CALVERENKmlExportMarkerSignal.SetValue("", szSignal);
+                this.m_KmlSurveyExportMarkerSignal.SetValue("", szSignal);
                 return true;
             }
             catch (Exception exception)
@@ -47,11 +47,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlExportMarkerDepth == null)
+                if (this.m_KmlSurveyExportMarkerDepth == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlExportMarkerDepth.SetValue("", szDepth);
+                this.m_KmlSurveyExportMarkerDepth.SetValue("", szDepth);
                 return true;
             }
             catch (Exception exception)
@@ -69,11 +69,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlExportMarkerGain == null)
+                if (this.m_KmlSurveyExportMarkerGain == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlExportMarkerGain.SetValue("", szGain);
+                this.m_KmlSurveyExportMarkerGain.SetValue("", szGain);
                 return true;
             }
             catch (Exception exception)
@@ -91,11 +91,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconName == null)
+                if (this.m_KmlSurveyExportIconName == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconName.SetValue("", szPin);
+                this.m_KmlSurveyExportIconName.SetValue("", szPin);
                 return true;
             }
             catch (Exception exception)
@@ -113,11 +113,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconPath == null)
+                if (this.m_KmlSurveyExportIconPath == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconPath.SetValue("", szPin);
+                this.m_KmlSurveyExportIconPath.SetValue("", szPin);
                 return true;
             }
             catch (Exception exception)
@@ -134,11 +134,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconScale == null)
+                if (this.m_KmlSurveyExportIconScale == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconScale.SetValue("", szScale);
+                this.m_KmlSurveyExportIconScale.SetValue("", szScale);
                 return true;
             }
             catch (Exception exception)
@@ -157,11 +157,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconColourNormalR == null)
+                if (this.m_KmlSurveyExportIconColourNormalRed == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconColourNormalR.SetValue("", szValue);
+                this.m_KmlSurveyExportIconColourNormalRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -179,11 +179,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconColourNormalG == null)
+                if (this.m_KmlSurveyExportIconColourNormalGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconColourNormalG.SetValue("", szValue);
+                this.m_KmlSurveyExportIconColourNormalGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -200,11 +200,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconColourNormalB == null)
+                if (this.m_KmlSurveyExportIconColourNormalBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconColourNormalB.SetValue("", szValue);
+                this.m_KmlSurveyExportIconColourNormalBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -222,11 +222,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconColourHighlightR == null)
+                if (this.m_pKmlIconColourHighlightRed == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconColourHighlightR.SetValue("", szValue);
+                this.m_pKmlIconColourHighlightRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -243,11 +243,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconColourHighlightG == null)
+                if (this.m_pKmlIconColourHighlightGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconColourHighlightG.SetValue("", szValue);
+                this.m_pKmlIconColourHighlightGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -264,11 +264,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlIconColourHighlightB == null)
+                if (this.m_pKmlIconColourHighlightBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlIconColourHighlightB.SetValue("", szValue);
+                this.m_pKmlIconColourHighlightBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -285,11 +285,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelScale == null)
+                if (this.m_pKmlLabelScale == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelScale.SetValue("", szScale);
+                this.m_pKmlLabelScale.SetValue("", szScale);
                 return true;
             }
             catch (Exception exception)
@@ -306,11 +306,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelFormat == null)
+                if (this.m_pKmlLabelFormat == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelFormat.SetValue("", szFormat);
+                this.m_pKmlLabelFormat.SetValue("", szFormat);
                 return true;
             }
             catch (Exception exception)
@@ -328,11 +328,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelColourOpacity == null)
+                if (this.m_pKmlLabelColourOpacity == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelColourOpacity.SetValue("", szValue);
+                this.m_pKmlLabelColourOpacity.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -349,11 +349,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelColourNormalR == null)
+                if (this.m_pKmlLabelColourNormalRed == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelColourNormalR.SetValue("", szValue);
+                this.m_pKmlLabelColourNormalRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -370,11 +370,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelColourNormalG == null)
+                if (this.m_pKmlLabelColourNormalGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelColourNormalG.SetValue("", szValue);
+                this.m_pKmlLabelColourNormalGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -391,11 +391,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelColourNormalB == null)
+                if (this.m_pKmlLabelColourNormalBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelColourNormalB.SetValue("", szValue);
+                this.m_pKmlLabelColourNormalBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -412,11 +412,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelColourHighlightR == null)
+                if (this.m_pKmlLabelColourHighlightRed == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelColourHighlightR.SetValue("", szValue);
+                this.m_pKmlLabelColourHighlightRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -433,11 +433,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelColourHighlightG == null)
+                if (this.m_pKmlLabelColourHighlightGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelColourHighlightG.SetValue("", szValue);
+                this.m_pKmlLabelColourHighlightGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -454,11 +454,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLabelColourHighlightB == null)
+                if (this.m_pKmlLabelColourHighlightBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLabelColourHighlightB.SetValue("", szValue);
+                this.m_pKmlLabelColourHighlightBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -476,11 +476,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlDisplayLine == null)
+                if (this.m_pKmlDisplayLine == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlDisplayLine.SetValue("", szValue);
+                this.m_pKmlDisplayLine.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -497,11 +497,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLineWidth == null)
+                if (this.m_pKmlLineWidth == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLineWidth.SetValue("", szValue);
+                this.m_pKmlLineWidth.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -518,11 +518,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLineColourR == null)
+                if (this.m_pKmlLineColourRed == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLineColourR.SetValue("", szValue);
+                this.m_pKmlLineColourRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -539,11 +539,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLineColourG == null)
+                if (this.m_pKmlLineColourGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLineColourG.SetValue("", szValue);
+                this.m_pKmlLineColourGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -560,11 +560,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlLineColourB == null)
+                if (this.m_pKmlLineColourBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlLineColourB.SetValue("", szValue);
+                this.m_pKmlLineColourBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -581,11 +581,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagFormat == null)
+                if (this.m_pKmlTagFormat == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagFormat.SetValue("", szValue);
+                this.m_pKmlTagFormat.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -603,11 +603,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourHeaderR == null)
+                if (this.m_pKmlTagHeaderColourRed == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourHeaderR.SetValue("", szValue);
+                this.m_pKmlTagHeaderColourRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -624,11 +624,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourHeaderG == null)
+                if (this.m_pKmlTagHeaderColourGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourHeaderG.SetValue("", szValue);
+                this.m_pKmlTagHeaderColourGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -645,11 +645,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourHeaderB == null)
+                if (this.m_pKmlTagHeaderColourBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourHeaderB.SetValue("", szValue);
+                this.m_pKmlTagHeaderColourBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -666,11 +666,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourLocateDataR == null)
+                if (this.m_pKmlTagLocateDataColourRed == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourLocateDataR.SetValue("", szValue);
+                this.m_pKmlTagLocateDataColourRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -687,11 +687,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourLocateDataG == null)
+                if (this.m_pKmlTagLocateDataColourGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourLocateDataG.SetValue("", szValue);
+                this.m_pKmlTagLocateDataColourGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -708,11 +708,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourLocateDataB == null)
+                if (this.m_pKmlTagLocateDataColourBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourLocateDataB.SetValue("", szValue);
+                this.m_pKmlTagLocateDataColourBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -729,11 +729,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourMarkerDataR == null)
+                if (this.m_pKmlTagMarkerDataColourRed == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourMarkerDataR.SetValue("", szValue);
+                this.m_pKmlTagMarkerDataColourRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -750,11 +750,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourMarkerDataG == null)
+                if (this.m_pKmlTagMarkerDataColourGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourMarkerDataG.SetValue("", szValue);
+                this.m_pKmlTagMarkerDataColourGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -771,11 +771,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlTagColourMarkerDataB == null)
+                if (this.m_pKmlTagMarkerDataColourBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlTagColourMarkerDataB.SetValue("", szValue);
+                this.m_pKmlTagMarkerDataColourBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -793,11 +793,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlFilterDataLogs == null)
+                if (this.m_pKmlFilterDataLogs == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlFilterDataLogs.SetValue("", szValue);
+                this.m_pKmlFilterDataLogs.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -814,11 +814,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlFilterSurveyMeasurements == null)
+                if (this.m_pKmlFilterSurveyMeasurements == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlFilterSurveyMeasurements.SetValue("", szValue);
+                this.m_pKmlFilterSurveyMeasurements.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -835,11 +835,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlFilterSatellites == null)
+                if (this.m_pKmlFilterSatellites == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlFilterSatellites.SetValue("", szValue);
+                this.m_pKmlFilterSatellites.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -856,11 +856,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlFilterPrecision == null)
+                if (this.m_pKmlFilterPrecision == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlFilterPrecision.SetValue("", szValue);
+                this.m_pKmlFilterPrecision.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -877,11 +877,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENKmlFilterSample == null)
+                if (this.m_pKmlFilterSample == null)
                 {
                     return false;
                 }
-                this.CALVERENKmlFilterSample.SetValue("", szValue);
+                this.m_pKmlFilterSample.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -899,11 +899,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadInformationColourR == null)
+                if (this.m_pMessagePadInformationColourRed == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadInformationColourR.SetValue("", szValue);
+                this.m_pMessagePadInformationColourRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -920,11 +920,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadInformationColourG == null)
+                if (this.m_pMessagePadInformationColourGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadInformationColourG.SetValue("", szValue);
+                this.m_pMessagePadInformationColourGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -941,11 +941,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadInformationColourB == null)
+                if (this.m_pMessagePadInformationColourBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadInformationColourB.SetValue("", szValue);
+                this.m_pMessagePadInformationColourBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -962,11 +962,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadWarningColourR == null)
+                if (this.m_pMessagePadWarningColourRed == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadWarningColourR.SetValue("", szValue);
+                this.m_pMessagePadWarningColourRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -983,11 +983,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadWarningColourG == null)
+                if (this.m_pMessagePadWarningColourGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadWarningColourG.SetValue("", szValue);
+                this.m_pMessagePadWarningColourGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -1004,11 +1004,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadWarningColourB == null)
+                if (this.m_pMessagePadWarningColourBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadWarningColourB.SetValue("", szValue);
+                this.m_pMessagePadWarningColourBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -1025,11 +1025,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadErrorColourR == null)
+                if (this.m_pMessagePadErrorColourRed == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadErrorColourR.SetValue("", szValue);
+                this.m_pMessagePadErrorColourRed.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -1046,11 +1046,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadErrorColourG == null)
+                if (this.m_pMessagePadErrorColourGreen == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadErrorColourG.SetValue("", szValue);
+                this.m_pMessagePadErrorColourGreen.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -1067,11 +1067,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENMessagePadErrorColourB == null)
+                if (this.m_pMessagePadErrorColourBlue == null)
                 {
                     return false;
                 }
-                this.CALVERENMessagePadErrorColourB.SetValue("", szValue);
+                this.m_pMessagePadErrorColourBlue.SetValue("", szValue);
                 return true;
             }
             catch (Exception exception)
@@ -1089,11 +1089,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENProgramFolder == null)
+                if (this.m_pProgramFolder == null)
                 {
                     return false;
                 }
-                this.CALVERENProgramFolder.SetValue("", szProgram);
+                this.m_pProgramFolder.SetValue("", szProgram);
                 return true;
             }
             catch (Exception exception)
@@ -1110,11 +1110,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENDataFolder == null)
+                if (this.m_pDataFolder == null)
                 {
                     return false;
                 }
-                this.CALVERENDataFolder.SetValue("", szData);
+                this.m_pDataFolder.SetValue("", szData);
                 return true;
             }
             catch (Exception exception)
@@ -1131,11 +1131,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENConfigFile == null)
+                if (this.m_pConfigFile == null)
                 {
                     return false;
                 }
-                this.CALVERENConfigFile.SetValue("", szFile);
+                this.m_pConfigFile.SetValue("", szFile);
                 return true;
             }
             catch (Exception exception)
@@ -1152,11 +1152,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENOptionFile == null)
+                if (this.m_pOptionFile == null)
                 {
                     return false;
                 }
-                this.CALVERENOptionFile.SetValue("", szFile);
+                this.m_pOptionFile.SetValue("", szFile);
                 return true;
             }
             catch (Exception exception)
@@ -1174,11 +1174,11 @@ namespace GartaLor.CALVERENRegistry
         {
             try
             {
-                if (this.CALVERENCalibrationFile == null)
+                if (this.m_pCalibrationFile == null)
                 {
                     return false;
                 }
-                this.CALVERENCalibrationFile.SetValue("", szFile);
+                this.m_pCalibrationFile.SetValue("", szFile);
                 return true;
             }
             catch (Exception exception)

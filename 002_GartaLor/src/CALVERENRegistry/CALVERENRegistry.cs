@@ -1,5 +1,7 @@
 #region Usings
 
+using System;
+using System.IO;
 using Microsoft.Win32;
 
 #endregion
@@ -165,6 +167,80 @@ namespace GartaLor.CALVERENRegistry
         private RegistryKey PDFLocation;
         private RegistryKey DaysToKeepPDF;
         private RegistryKey DaysToKeepPHL;
+        /// <summary>
+        /// The keys Create() builds its settings tree with.
+        /// </summary>
+        private RegistryKey programKey, settingsKey, currentSettingsKey, previousSettingsKey, isLicencedValue;
+        private RegistryKey showSplashFormValue, userDataKey, userFKey, urlFKey, appUrlFKey, reportParametersKey;
+        private RegistryKey mainBrandName1Value, reportContentKey, askBrand1Value, askBrand2Value, askBrand3Value;
+        private RegistryKey showDTCSValue, displayAxisColoursValue, displayVehicleRegistrationValue, askBrand4Value;
+        private RegistryKey showNotExecutedValue, showAllDTCStatusValue, displayActuateDetailsValue, displayMeasureDetailsValue;
+        private RegistryKey brandReadingValue, displayFaultsFolderValue, displayNewBrandName4Value, displayVehicleModelValue;
+        private RegistryKey displayVehicleBodyNumberValue, displayVehicleEngineNumberValue, displayVehicleCVNValue;
+        private RegistryKey displayVehicleVanValue, displayVehicleDoorsValue, displayVehicleInternalPartValue;
+        private RegistryKey displayCustomerAddressValue, displayCustomerCityValue, displayCustomerPostcodeValue;
+        private RegistryKey displayCustomerOfficeTelephoneValue, displayFaxNumberValue, displayOtherNumber1Value;
+        private RegistryKey displayOtherNumber2Value, displayCustomerEMailValue, displayAdvisorNameValue, displayJobNumberValue;
+        private RegistryKey displayVehicleMileageValue, displayVehicleMOTDueDateValue, displayVehicleMOTTestDateValue;
+        private RegistryKey displayTestDateTimeValue, displayBatteryVoltageValue, displayBatteryCCAValue, displayActuatorDescriptionValue;
+        private RegistryKey displayVCITypeValue, reportTitleValue, reportSubTitleValue, reportFontValue, titleStyleKey;
+        private RegistryKey titleBoldValue, titleItalicValue, titleColourValue, titleUnderlineValue, titleStrikeoutValue;
+        private RegistryKey titleBackColourValue, tableFontValue, tableHeaderValue, tableStyleKey, tableFontNameValue;
+        private RegistryKey tableBoldValue, tableItalicValue, tableColourValue, tableUnderlineValue, tableStrikeoutValue;
+        private RegistryKey tableBackColourValue, displayVehicleManufacturerValue, subBrandName1Value, brand1Key;
+        private RegistryKey brand1Value1, brand1Value2, brand1Value3, footerTextValue, brand2Key, brand2Value1;
+        private RegistryKey brand2Value2, brand2Value3, brand3Key, brand3Value1, brand3Value2, brand3Value3, brand4Key;
+        private RegistryKey brand4Value1, brand4Value2, brand4Value3, displayVehicleYearValue, displayVehicleEngineSizeValue;
+        private RegistryKey mainBrandName2Value, labourRateValue, subBrandName2Value, graphSettingsKey, trace1Key;
+        private RegistryKey trace1Value1, trace1Value2, trace1Value3, trace2Key, trace2Value1, trace2Value2, trace2Value3;
+        private RegistryKey trace3Key, trace3Value1, trace3Value2, trace3Value3, captureSettingsKey, sortingValue;
+        private RegistryKey columnWidthsValue, visibleColumnsValue, sortOrderValue, filterValue, rowHeightValue;
+        private RegistryKey downloadsKey, displayDiagnosticProtocolsCheckboxesValue, downloadFolderValue, depthUnitsValue;
+        private RegistryKey timeZoneValue, datFilesFolderValue, projectsFolderValue, projectsFileValue, resultsFolderValue;
+        private RegistryKey circuitsHSFileValue, comPortDatFolderValue, deviceCapabilitiesDatFolderValue, isServerValue;
+        /// <summary>
+        /// One key per setting, shared by its getter and setter and opened in the constructor.
+        /// </summary>
+        private RegistryKey m_LoginKey, m_PasswordKey, m_SignInOnStartupKey, m_SessionIdentifyKey, m_OperatorNameKey;
+        private RegistryKey m_OperatorTitleKey, m_OperatorIDKey, m_SurveyExportFormatKey, m_KmlSurveyExportSurveyMode;
+        private RegistryKey m_KmlSurveyExportSurveyFrequency, m_KmlSurveyExportSurveyLogId, m_KmlSurveyExportSurveyVolume;
+        private RegistryKey m_KmlSurveyExportSurveyBattery, m_KmlSurveyExportSurveySondeLine, m_KmlSurveyExportSurveyAccessoryType;
+        private RegistryKey m_KmlSurveyExportSurveyAntennaMode, m_KmlSurveyExportSurveyLeftRightArrows, m_KmlSurveyExportSurveyCompassAngle;
+        private RegistryKey m_KmlSurveyExportSurveyDepth, m_KmlSurveyExportFaultFindSignal, m_KmlSurveyExportSurveyCurrent;
+        private RegistryKey m_KmlSurveyExportSurveyCdPhase, m_KmlSurveyExportDepthSignal, m_KmlSurveyExportSurveyGain;
+        private RegistryKey m_KmlSurveyExportSurveyGpsMode, m_KmlSurveyExportDataLogMarkerMode, m_KmlSurveyExportDataLogAccessoryEnabled;
+        private RegistryKey m_KmlSurveyExportDataLogFfArrow, m_KmlSurveyExportDataLogUserWarning, m_KmlSurveyExportDataLogStrikeAlertSounding;
+        private RegistryKey m_KmlSurveyExportDataLogTemperature, m_KmlSurveyExportDataLogDopStatus, m_KmlSurveyExportDataLogOverloadWarning;
+        private RegistryKey m_KmlSurveyExportDataLogAudioIndication, m_KmlSurveyExportDataLogCdReset, m_KmlSurveyExportDataLogKeyStroke;
+        private RegistryKey m_KmlSurveyExportDataLogMenuActive, m_KmlSurveyExportDataLogBluetoothEnabled, m_KmlSurveyExportDataLogSideStepActive;
+        private RegistryKey m_KmlSurveyExportDataLogLanguage, m_KmlSurveyExportDataLogDepthUnits, m_KmlSurveyExportDataLogPowerSetting;
+        private RegistryKey m_KmlSurveyExportDataLogCompassEnabled, m_KmlSurveyExportMarkerType, m_KmlSurveyExportMarkerSignal;
+        private RegistryKey m_KmlSurveyExportMarkerDepth, m_KmlSurveyExportMarkerGain, m_KmlSurveyExportIconName;
+        private RegistryKey m_KmlSurveyExportIconPath, m_KmlSurveyExportIconScale, m_KmlSurveyExportIconColourNormalRed;
+        private RegistryKey m_KmlSurveyExportIconColourNormalGreen, m_KmlSurveyExportIconColourNormalBlue, m_pKmlIconColourHighlightRed;
+        private RegistryKey m_pKmlIconColourHighlightGreen, m_pKmlIconColourHighlightBlue, m_pKmlLabelScale, m_pKmlLabelFormat;
+        private RegistryKey m_pKmlLabelColourOpacity, m_pKmlLabelColourNormalRed, m_pKmlLabelColourNormalGreen;
+        private RegistryKey m_pKmlLabelColourNormalBlue, m_pKmlLabelColourHighlightRed, m_pKmlLabelColourHighlightGreen;
+        private RegistryKey m_pKmlLabelColourHighlightBlue, m_pKmlDisplayLine, m_pKmlLineWidth, m_pKmlLineColourRed;
+        private RegistryKey m_pKmlLineColourGreen, m_pKmlLineColourBlue, m_pKmlTagFormat, m_pKmlTagHeaderColourRed;
+        private RegistryKey m_pKmlTagHeaderColourGreen, m_pKmlTagHeaderColourBlue, m_pKmlTagLocateDataColourRed;
+        private RegistryKey m_pKmlTagLocateDataColourGreen, m_pKmlTagLocateDataColourBlue, m_pKmlTagMarkerDataColourRed;
+        private RegistryKey m_pKmlTagMarkerDataColourGreen, m_pKmlTagMarkerDataColourBlue, m_pKmlFilterDataLogs;
+        private RegistryKey m_pKmlFilterSurveyMeasurements, m_pKmlFilterSatellites, m_pKmlFilterPrecision, m_pKmlFilterSample;
+        private RegistryKey m_pMessagePadInformationColourRed, m_pMessagePadInformationColourGreen, m_pMessagePadInformationColourBlue;
+        private RegistryKey m_pMessagePadWarningColourRed, m_pMessagePadWarningColourGreen, m_pMessagePadWarningColourBlue;
+        private RegistryKey m_pMessagePadErrorColourRed, m_pMessagePadErrorColourGreen, m_pBatteryTestHighAlkalineValue;
+        private RegistryKey m_pBatteryTestHighLithiumIonValue, m_pTestHighUsbForRd8100And7100Value, m_pBatteryTestLowAlkalineValue;
+        private RegistryKey m_pBatteryTestLowLithiumIonValue, m_pTestLowUsbForRd8100And7100Value, m_pMessagePadErrorColourBlue;
+        private RegistryKey m_pProgramFolder, m_pDataFolder, m_pConfigFile, m_pOptionFile, m_pCalibrationFile;
+        private RegistryKey m_pDeliveryAddress, m_mrxKeyFormatDeleteSurveyData, m_mrxKeyFormatDate, m_mrxKeyFormatDepth;
+        private RegistryKey m_mrxKeyFormatTimeZone, m_mrxKeySupportEmail, m_mrxKeyMailServer, m_mrxKeyConfigurationUpgrade;
+        /// <summary>
+        /// Value names the getters read. Every setter, and OpenOrCreateRegistryKey's default, writes
+        /// the key's default (unnamed) value, so each of these names that value.
+        /// </summary>
+        private const string ScaleKey = "", FormatKey = "", ProgramKey = "", DataKey = "";
+        private const string ConfigKey = "", OptionKey = "", CalibFile = "", DeliveryKey = "";
 
         /// <summary>
         /// The constructor is private, so no code outside this class can build an instance; the
@@ -176,6 +252,129 @@ namespace GartaLor.CALVERENRegistry
             // Create runs on every construction, before any caller gets the object, so whatever it
             // sets up is already in place the first time a setting is read.
             Create();
+
+            // Each setting's key is opened once here, under HKEY_CURRENT_USER\Software\CALVEREN,
+            // and named after the setting; depth format and time zone use the keys Create() seeds
+            // (Depth_Units, Time_Zone). Only the data folder gets a default here: its callers
+            // append names to it, so it ends with a separator.
+            RegistryKey settingKeys = null;
+            if (OpenOrCreateRegistryKey(Registry.CurrentUser, ref settingKeys, "Software\\CALVEREN"))
+            {
+                string dataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "CALVEREN") + Path.DirectorySeparatorChar;
+                OpenOrCreateRegistryKey(settingKeys, ref m_LoginKey, "Username");
+                OpenOrCreateRegistryKey(settingKeys, ref m_PasswordKey, "Password");
+                OpenOrCreateRegistryKey(settingKeys, ref m_SignInOnStartupKey, "SignInOnStartup");
+                OpenOrCreateRegistryKey(settingKeys, ref m_SessionIdentifyKey, "SessionIdentify");
+                OpenOrCreateRegistryKey(settingKeys, ref m_OperatorNameKey, "OperatorName");
+                OpenOrCreateRegistryKey(settingKeys, ref m_OperatorTitleKey, "OperatorTitle");
+                OpenOrCreateRegistryKey(settingKeys, ref m_OperatorIDKey, "OperatorID");
+                OpenOrCreateRegistryKey(settingKeys, ref m_SurveyExportFormatKey, "SurveyExportFormat");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyMode, "KmlExportSurveyMode");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyFrequency, "KmlExportSurveyFrequency");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyLogId, "KmlExportSurveyLogId");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyVolume, "KmlExportSurveyVolume");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyBattery, "KmlExportSurveyBattery");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveySondeLine, "KmlExportSurveySondeLine");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyAccessoryType, "KmlExportSurveyAccessoryType");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyAntennaMode, "KmlExportSurveyAntennaMode");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyLeftRightArrows, "KmlExportSurveyLeftRightArrows");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyCompassAngle, "KmlExportSurveyCompassAngle");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyDepth, "KmlExportSurveyDepth");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportFaultFindSignal, "KmlExportSurveyFaultFindSignal");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyCurrent, "KmlExportSurveyCurrent");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyCdPhase, "KmlExportSurveyCdPhase");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDepthSignal, "KmlExportSurveySignalStrength");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyGain, "KmlExportSurveyGain");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportSurveyGpsMode, "KmlExportSurveyGpsMode");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogMarkerMode, "KmlExportDataLogMarkerMode");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogAccessoryEnabled, "KmlExportDataLogAccessoryEnabled");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogFfArrow, "KmlExportDataLogFfArrow");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogUserWarning, "KmlExportDataLogUserWarning");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogStrikeAlertSounding, "KmlExportDataLogStrikeAlertSounding");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogTemperature, "KmlExportDataLogTemperature");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogDopStatus, "KmlExportDataLogDopStatus");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogOverloadWarning, "KmlExportDataLogOverloadWarning");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogAudioIndication, "KmlExportDataLogAudioIndication");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogCdReset, "KmlExportDataLogCdReset");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogKeyStroke, "KmlExportDataLogKeyStroke");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogMenuActive, "KmlExportDataLogMenuActive");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogBluetoothEnabled, "KmlExportDataLogBluetoothEnabled");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogSideStepActive, "KmlExportDataLogSideStepActive");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogLanguage, "KmlExportDataLogLanguage");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogDepthUnits, "KmlExportDataLogDepthUnits");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogPowerSetting, "KmlExportDataLogPowerSetting");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportDataLogCompassEnabled, "KmlExportDataLogCompassEnabled");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportMarkerType, "KmlExportMarkerType");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportMarkerSignal, "KmlExportMarkerSignal");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportMarkerDepth, "KmlExportMarkerDepth");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportMarkerGain, "KmlExportMarkerGain");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportIconName, "KmlIconName");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportIconPath, "KmlIconPath");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportIconScale, "KmlIconScale");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportIconColourNormalRed, "KmlIconColourNormalRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportIconColourNormalGreen, "KmlIconColourNormalGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_KmlSurveyExportIconColourNormalBlue, "KmlIconColourNormalBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlIconColourHighlightRed, "KmlIconColourHighlightRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlIconColourHighlightGreen, "KmlIconColourHighlightGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlIconColourHighlightBlue, "KmlIconColourHighlightBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelScale, "KmlLabelScale");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelFormat, "KmlLabelFormat");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelColourOpacity, "KmlLabelColourOpacity");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelColourNormalRed, "KmlLabelColourNormalRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelColourNormalGreen, "KmlLabelColourNormalGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelColourNormalBlue, "KmlLabelColourNormalBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelColourHighlightRed, "KmlLabelColourHighlightRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelColourHighlightGreen, "KmlLabelColourHighlightGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLabelColourHighlightBlue, "KmlLabelColourHighlightBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlDisplayLine, "KmlDisplayLine");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLineWidth, "KmlLineWidth");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLineColourRed, "KmlLineColourRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLineColourGreen, "KmlLineColourGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlLineColourBlue, "KmlLineColourBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagFormat, "KmlTagFormat");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagHeaderColourRed, "KmlTagHeaderColourRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagHeaderColourGreen, "KmlTagHeaderColourGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagHeaderColourBlue, "KmlTagHeaderColourBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagLocateDataColourRed, "KmlTagLocateDataColourRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagLocateDataColourGreen, "KmlTagLocateDataColourGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagLocateDataColourBlue, "KmlTagLocateDataColourBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagMarkerDataColourRed, "KmlTagMarkerDataColourRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagMarkerDataColourGreen, "KmlTagMarkerDataColourGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlTagMarkerDataColourBlue, "KmlTagMarkerDataColourBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlFilterDataLogs, "KmlFilterDataLogs");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlFilterSurveyMeasurements, "KmlFilterSurveyMeasurements");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlFilterSatellites, "KmlFilterSatellites");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlFilterPrecision, "KmlFilterPrecision");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pKmlFilterSample, "KmlFilterSample");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadInformationColourRed, "MessagePadInformationColourRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadInformationColourGreen, "MessagePadInformationColourGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadInformationColourBlue, "MessagePadInformationColourBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadWarningColourRed, "MessagePadWarningColourRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadWarningColourGreen, "MessagePadWarningColourGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadWarningColourBlue, "MessagePadWarningColourBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadErrorColourRed, "MessagePadErrorColourRed");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadErrorColourGreen, "MessagePadErrorColourGreen");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pBatteryTestHighAlkalineValue, "BatteryTestHighAlkalineValue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pBatteryTestHighLithiumIonValue, "BatteryTestHighLithiumIonValue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pTestHighUsbForRd8100And7100Value, "TestHighUsbForRd8100And7100Value");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pBatteryTestLowAlkalineValue, "BatteryTestLowAlkalineValue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pBatteryTestLowLithiumIonValue, "BatteryTestLowLithiumIonValue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pTestLowUsbForRd8100And7100Value, "TestLowUsbForRd8100And7100Value");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pMessagePadErrorColourBlue, "MessagePadErrorColourBlue");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pProgramFolder, "ProgramFolder");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pDataFolder, "DataFolder", dataFolder);
+                OpenOrCreateRegistryKey(settingKeys, ref m_pConfigFile, "ConfigFile");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pOptionFile, "OptionFile");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pCalibrationFile, "CalibrationFile");
+                OpenOrCreateRegistryKey(settingKeys, ref m_pDeliveryAddress, "DeliveryAddress");
+                OpenOrCreateRegistryKey(settingKeys, ref m_mrxKeyFormatDeleteSurveyData, "DeleteSurveyData");
+                OpenOrCreateRegistryKey(settingKeys, ref m_mrxKeyFormatDate, "DateFormat");
+                OpenOrCreateRegistryKey(settingKeys, ref m_mrxKeyFormatDepth, "Depth_Units");
+                OpenOrCreateRegistryKey(settingKeys, ref m_mrxKeyFormatTimeZone, "Time_Zone");
+                OpenOrCreateRegistryKey(settingKeys, ref m_mrxKeySupportEmail, "SupportEmail");
+                OpenOrCreateRegistryKey(settingKeys, ref m_mrxKeyMailServer, "MailServer");
+                OpenOrCreateRegistryKey(settingKeys, ref m_mrxKeyConfigurationUpgrade, "ConfigurationUpgrade");
+            }
         }
     }
 }

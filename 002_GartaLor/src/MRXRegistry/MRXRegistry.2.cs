@@ -6,9 +6,9 @@ using GartaLor.CommonData;
 using GartaLor.Encryption;
 using System.Windows.Forms;
 
-namespace GartaLor.MRXRegistry
+namespace GartaLor.CALVERENRegistry
 {
-    public partial class MRXRegistry
+    public partial class CALVERENRegistry
     {
         /// <summary>
         /// Reads the default (unnamed) value of the delete-survey-data key. Returns false only when
@@ -234,12 +234,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyUsername == null)
+                if (m_LoginKey == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyUsername.SetValue("", szUsername);
+                m_LoginKey.SetValue("", szUsername);
 
                 return true;
             }
@@ -260,10 +260,10 @@ namespace GartaLor.MRXRegistry
             {
                 if (string.IsNullOrEmpty(szPassword))
                 {
-                    // This branch writes through m_mrxKeyPassword before any null check on it. If
+                    // This branch writes through m_PasswordKey before any null check on it. If
                     // the handle is null, the resulting exception is caught below and the method
                     // returns false.
-                    m_mrxKeyPassword.SetValue("", "");
+                    m_PasswordKey.SetValue("", "");
                 }
                 else
                 {
@@ -285,12 +285,12 @@ namespace GartaLor.MRXRegistry
 
                     // The key is checked only after encryption has run. A null key therefore still
                     // costs one EncryptPassword call before returning false.
-                    if (m_mrxKeyPassword == null)
+                    if (m_PasswordKey == null)
                     {
                         return false;
                     }
 
-                    m_mrxKeyPassword.SetValue("", szEncryptedPassword);
+                    m_PasswordKey.SetValue("", szEncryptedPassword);
                 }
 
                 return true;
@@ -309,12 +309,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyApplicationStartup == null)
+                if (m_SignInOnStartupKey == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyApplicationStartup.SetValue("", szValue);
+                m_SignInOnStartupKey.SetValue("", szValue);
 
                 return true;
             }
@@ -332,12 +332,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeySessionIdentify == null)
+                if (m_SessionIdentifyKey == null)
                 {
                     return false;
                 }
 
-                m_mrxKeySessionIdentify.SetValue("", szValue);
+                m_SessionIdentifyKey.SetValue("", szValue);
 
                 return true;
             }
@@ -360,16 +360,16 @@ namespace GartaLor.MRXRegistry
                 {
                     // The clearing write happens before the null check on the key. A null handle
                     // throws here, the exception is caught, and the method returns false.
-                    m_mrxKeyOperatorName.SetValue("", "");
+                    m_OperatorNameKey.SetValue("", "");
                 }
                 else
                 {
-                    if (m_mrxKeyOperatorName == null)
+                    if (m_OperatorNameKey == null)
                     {
                         return false;
                     }
 
-                    m_mrxKeyOperatorName.SetValue("", szOperatorName);
+                    m_OperatorNameKey.SetValue("", szOperatorName);
                 }
 
                 return true;
@@ -391,16 +391,16 @@ namespace GartaLor.MRXRegistry
             {
                 if (string.IsNullOrEmpty(szOperatorTitle))
                 {
-                    m_mrxKeyOperatorTitle.SetValue("", "");
+                    m_OperatorTitleKey.SetValue("", "");
                 }
                 else
                 {
-                    if (m_mrxKeyOperatorTitle == null)
+                    if (m_OperatorTitleKey == null)
                     {
                         return false;
                     }
 
-                    m_mrxKeyOperatorTitle.SetValue("", szOperatorTitle);
+                    m_OperatorTitleKey.SetValue("", szOperatorTitle);
                 }
 
                 return true;
@@ -421,16 +421,16 @@ namespace GartaLor.MRXRegistry
             {
                 if (string.IsNullOrEmpty(szOperatorID))
                 {
-                    m_mrxKeyOperatorID.SetValue("", "");
+                    m_OperatorIDKey.SetValue("", "");
                 }
                 else
                 {
-                    if (m_mrxKeyOperatorID == null)
+                    if (m_OperatorIDKey == null)
                     {
                         return false;
                     }
 
-                    m_mrxKeyOperatorID.SetValue("", szOperatorID);
+                    m_OperatorIDKey.SetValue("", szOperatorID);
                 }
 
                 return true;
@@ -453,16 +453,16 @@ namespace GartaLor.MRXRegistry
             {
                 if (string.IsNullOrEmpty(szFormat))
                 {
-                    m_mrxKeyExportFormat.SetValue("", "");
+                    m_SurveyExportFormatKey.SetValue("", "");
                 }
                 else
                 {
-                    if (m_mrxKeyExportFormat == null)
+                    if (m_SurveyExportFormatKey == null)
                     {
                         return false;
                     }
 
-                    m_mrxKeyExportFormat.SetValue("", szFormat);
+                    m_SurveyExportFormatKey.SetValue("", szFormat);
                 }
 
                 return true;
@@ -485,12 +485,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyMode == null)
+                if (m_KmlSurveyExportSurveyMode == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyMode.SetValue("", szMode);
+                m_KmlSurveyExportSurveyMode.SetValue("", szMode);
 
                 return true;
             }
@@ -508,12 +508,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyFrequency == null)
+                if (m_KmlSurveyExportSurveyFrequency == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyFrequency.SetValue("", szFrequency);
+                m_KmlSurveyExportSurveyFrequency.SetValue("", szFrequency);
 
                 return true;
             }
@@ -531,12 +531,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyLogId == null)
+                if (m_KmlSurveyExportSurveyLogId == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyLogId.SetValue("", szLogId);
+                m_KmlSurveyExportSurveyLogId.SetValue("", szLogId);
 
                 return true;
             }
@@ -551,12 +551,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyVolume == null)
+                if (m_KmlSurveyExportSurveyVolume == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyVolume.SetValue("", szData);
+                m_KmlSurveyExportSurveyVolume.SetValue("", szData);
 
                 return true;
             }
@@ -571,12 +571,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyBattery == null)
+                if (m_KmlSurveyExportSurveyBattery == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyBattery.SetValue("", szData);
+                m_KmlSurveyExportSurveyBattery.SetValue("", szData);
 
                 return true;
             }
@@ -594,12 +594,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveySondeLine == null)
+                if (m_KmlSurveyExportSurveySondeLine == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveySondeLine.SetValue("", szData);
+                m_KmlSurveyExportSurveySondeLine.SetValue("", szData);
 
                 return true;
             }
@@ -614,12 +614,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyAccessoryType == null)
+                if (m_KmlSurveyExportSurveyAccessoryType == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyAccessoryType.SetValue("", szData);
+                m_KmlSurveyExportSurveyAccessoryType.SetValue("", szData);
 
                 return true;
             }
@@ -634,12 +634,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyAntennaMode == null)
+                if (m_KmlSurveyExportSurveyAntennaMode == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyAntennaMode.SetValue("", szData);
+                m_KmlSurveyExportSurveyAntennaMode.SetValue("", szData);
 
                 return true;
             }
@@ -654,12 +654,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyLeftRightArrows == null)
+                if (m_KmlSurveyExportSurveyLeftRightArrows == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyLeftRightArrows.SetValue("", szData);
+                m_KmlSurveyExportSurveyLeftRightArrows.SetValue("", szData);
 
                 return true;
             }
@@ -677,12 +677,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyCompassAngle == null)
+                if (m_KmlSurveyExportSurveyCompassAngle == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyCompassAngle.SetValue("", szData);
+                m_KmlSurveyExportSurveyCompassAngle.SetValue("", szData);
 
                 return true;
             }
@@ -701,12 +701,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyDepth == null)
+                if (m_KmlSurveyExportSurveyDepth == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyDepth.SetValue("", szDepth);
+                m_KmlSurveyExportSurveyDepth.SetValue("", szDepth);
 
                 return true;
             }
@@ -721,12 +721,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyFaultFindSignal == null)
+                if (m_KmlSurveyExportFaultFindSignal == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyFaultFindSignal.SetValue("", szSignal);
+                m_KmlSurveyExportFaultFindSignal.SetValue("", szSignal);
 
                 return true;
             }
@@ -741,12 +741,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyCurrent == null)
+                if (m_KmlSurveyExportSurveyCurrent == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyCurrent.SetValue("", szCurrent);
+                m_KmlSurveyExportSurveyCurrent.SetValue("", szCurrent);
 
                 return true;
             }
@@ -764,12 +764,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyCdPhase == null)
+                if (m_KmlSurveyExportSurveyCdPhase == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyCdPhase.SetValue("", szPhase);
+                m_KmlSurveyExportSurveyCdPhase.SetValue("", szPhase);
 
                 return true;
             }
@@ -784,12 +784,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveySignalStrength == null)
+                if (m_KmlSurveyExportDepthSignal == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveySignalStrength.SetValue("", szSignal);
+                m_KmlSurveyExportDepthSignal.SetValue("", szSignal);
 
                 return true;
             }
@@ -804,12 +804,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyGain == null)
+                if (m_KmlSurveyExportSurveyGain == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyGain.SetValue("", szGain);
+                m_KmlSurveyExportSurveyGain.SetValue("", szGain);
 
                 return true;
             }
@@ -827,12 +827,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportSurveyGpsMode == null)
+                if (m_KmlSurveyExportSurveyGpsMode == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportSurveyGpsMode.SetValue("", szMode);
+                m_KmlSurveyExportSurveyGpsMode.SetValue("", szMode);
 
                 return true;
             }
@@ -848,16 +848,16 @@ namespace GartaLor.MRXRegistry
         public bool SetKmlExportDataLogMarkerMode(string szMode)
         {
             // The data-log setters from here on follow the survey setters' contract. Each writes
-            // the string unchanged to the default value of its m_mrxKeyKey… field and returns
+            // the string unchanged to the default value of its m_KmlSurveyExportDataLog… field and returns
             // false if that field is null.
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogMarkerMode == null)
+                if (m_KmlSurveyExportDataLogMarkerMode == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogMarkerMode.SetValue("", szMode);
+                m_KmlSurveyExportDataLogMarkerMode.SetValue("", szMode);
 
                 return true;
             }
@@ -875,12 +875,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogAccessoryEnabled == null)
+                if (m_KmlSurveyExportDataLogAccessoryEnabled == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogAccessoryEnabled.SetValue("", szEnabled);
+                m_KmlSurveyExportDataLogAccessoryEnabled.SetValue("", szEnabled);
 
                 return true;
             }
@@ -895,12 +895,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogFfArrow == null)
+                if (m_KmlSurveyExportDataLogFfArrow == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogFfArrow.SetValue("", szArrow);
+                m_KmlSurveyExportDataLogFfArrow.SetValue("", szArrow);
 
                 return true;
             }
@@ -915,12 +915,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogUserWarning == null)
+                if (m_KmlSurveyExportDataLogUserWarning == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogUserWarning.SetValue("", szWarning);
+                m_KmlSurveyExportDataLogUserWarning.SetValue("", szWarning);
 
                 return true;
             }
@@ -938,12 +938,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogStrikeAlertSounding == null)
+                if (m_KmlSurveyExportDataLogStrikeAlertSounding == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogStrikeAlertSounding.SetValue("", szSounding);
+                m_KmlSurveyExportDataLogStrikeAlertSounding.SetValue("", szSounding);
 
                 return true;
             }
@@ -958,12 +958,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogTemperature == null)
+                if (m_KmlSurveyExportDataLogTemperature == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogTemperature.SetValue("", szTemperature);
+                m_KmlSurveyExportDataLogTemperature.SetValue("", szTemperature);
 
                 return true;
             }
@@ -978,12 +978,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogDopStatus == null)
+                if (m_KmlSurveyExportDataLogDopStatus == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogDopStatus.SetValue("", szStatus);
+                m_KmlSurveyExportDataLogDopStatus.SetValue("", szStatus);
 
                 return true;
             }
@@ -998,12 +998,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogOverloadWarning == null)
+                if (m_KmlSurveyExportDataLogOverloadWarning == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogOverloadWarning.SetValue("", szWarning);
+                m_KmlSurveyExportDataLogOverloadWarning.SetValue("", szWarning);
 
                 return true;
             }
@@ -1018,12 +1018,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogAudioIndication == null)
+                if (m_KmlSurveyExportDataLogAudioIndication == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogAudioIndication.SetValue("", szIndication);
+                m_KmlSurveyExportDataLogAudioIndication.SetValue("", szIndication);
 
                 return true;
             }
@@ -1041,12 +1041,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogCdReset == null)
+                if (m_KmlSurveyExportDataLogCdReset == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogCdReset.SetValue("", szReset);
+                m_KmlSurveyExportDataLogCdReset.SetValue("", szReset);
 
                 return true;
             }
@@ -1061,12 +1061,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogKeyStroke == null)
+                if (m_KmlSurveyExportDataLogKeyStroke == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogKeyStroke.SetValue("", szStroke);
+                m_KmlSurveyExportDataLogKeyStroke.SetValue("", szStroke);
 
                 return true;
             }
@@ -1081,12 +1081,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogMenuActive == null)
+                if (m_KmlSurveyExportDataLogMenuActive == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogMenuActive.SetValue("", szActive);
+                m_KmlSurveyExportDataLogMenuActive.SetValue("", szActive);
 
                 return true;
             }
@@ -1101,12 +1101,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogBluetoothEnabled == null)
+                if (m_KmlSurveyExportDataLogBluetoothEnabled == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogBluetoothEnabled.SetValue("", szEnabled);
+                m_KmlSurveyExportDataLogBluetoothEnabled.SetValue("", szEnabled);
 
                 return true;
             }
@@ -1121,12 +1121,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogSideStepActive == null)
+                if (m_KmlSurveyExportDataLogSideStepActive == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogSideStepActive.SetValue("", szActive);
+                m_KmlSurveyExportDataLogSideStepActive.SetValue("", szActive);
 
                 return true;
             }
@@ -1141,12 +1141,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogLanguage == null)
+                if (m_KmlSurveyExportDataLogLanguage == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogLanguage.SetValue("", szLanguage);
+                m_KmlSurveyExportDataLogLanguage.SetValue("", szLanguage);
 
                 return true;
             }
@@ -1165,12 +1165,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogDepthUnits == null)
+                if (m_KmlSurveyExportDataLogDepthUnits == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogDepthUnits.SetValue("", szUnits);
+                m_KmlSurveyExportDataLogDepthUnits.SetValue("", szUnits);
 
                 return true;
             }
@@ -1185,12 +1185,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogPowerSetting == null)
+                if (m_KmlSurveyExportDataLogPowerSetting == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogPowerSetting.SetValue("", szSetting);
+                m_KmlSurveyExportDataLogPowerSetting.SetValue("", szSetting);
 
                 return true;
             }
@@ -1205,12 +1205,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKeyKmlExportDataLogCompassEnabled == null)
+                if (m_KmlSurveyExportDataLogCompassEnabled == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKeyKmlExportDataLogCompassEnabled.SetValue("", szEnabled);
+                m_KmlSurveyExportDataLogCompassEnabled.SetValue("", szEnabled);
 
                 return true;
             }
@@ -1229,12 +1229,12 @@ namespace GartaLor.MRXRegistry
         {
             try
             {
-                if (m_mrxKeyKmlExportMarkerType == null)
+                if (m_KmlSurveyExportMarkerType == null)
                 {
                     return false;
                 }
 
-                m_mrxKeyKmlExportMarkerType.SetValue("", szType);
+                m_KmlSurveyExportMarkerType.SetValue("", szType);
 
                 return true;
             }

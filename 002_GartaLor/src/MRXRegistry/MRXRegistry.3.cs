@@ -1,9 +1,9 @@
 using System;
 using Microsoft.Win32;
 
-namespace GartaLor.MRXRegistry
+namespace GartaLor.CALVERENRegistry
 {
-    public partial class MRXRegistry
+    public partial class CALVERENRegistry
     {
 
         /// <summary>
@@ -15,9 +15,9 @@ namespace GartaLor.MRXRegistry
         {
             try 
             { 
-                if(cf68bb82884a8342daede1a5e425763ad == null) 
+                if(m_pDeliveryAddress == null) 
                 {return false; } 
-                    cf68bb82884a8342daede1a5e425763ad.SetValue("", szDeliveryAddress); 
+                    m_pDeliveryAddress.SetValue("", szDeliveryAddress); 
                     return true; 
             
             }  
@@ -36,9 +36,9 @@ namespace GartaLor.MRXRegistry
         { 
             try 
             { 
-                if(c41ac3f021df10190dc54aced5b5bff4a == null) 
+                if(m_mrxKeyFormatDeleteSurveyData == null) 
                 { return false; } 
-                c41ac3f021df10190dc54aced5b5bff4a.SetValue("", szDelete); return true;
+                m_mrxKeyFormatDeleteSurveyData.SetValue("", szDelete); return true;
             } 
             catch (Exception e) 
             { 
@@ -54,12 +54,12 @@ namespace GartaLor.MRXRegistry
         { 
             try 
             { 
-                if (c6d7dd49975dd2ed7a7b8db0df2200106 == null) 
+                if (m_mrxKeyFormatDate == null) 
                 { 
                 return false; 
                 } 
         
-                c6d7dd49975dd2ed7a7b8db0df2200106.SetValue("", szFormat); 
+                m_mrxKeyFormatDate.SetValue("", szFormat); 
                 return true; 
                 } 
                 catch (Exception e) 
@@ -73,12 +73,12 @@ namespace GartaLor.MRXRegistry
         { 
             try
             { 
-                if (c8e6cc178052b27dc6e797cbd8f82feef == null) 
+                if (m_mrxKeyFormatDepth == null) 
                 { 
                     return false; 
                 } 
         
-                c8e6cc178052b27dc6e797cbd8f82feef.SetValue("", szFormat); 
+                m_mrxKeyFormatDepth.SetValue("", szFormat); 
                 return true; 
             } 
             catch (Exception e) 
@@ -96,10 +96,10 @@ namespace GartaLor.MRXRegistry
         { 
             try 
             { 
-                if (c4d6d9c47bf72df2912fc70372d32dbf8 == null) 
+                if (m_mrxKeyFormatTimeZone == null) 
                     return false; 
             
-                c4d6d9c47bf72df2912fc70372d32dbf8.SetValue("", szZone); 
+                m_mrxKeyFormatTimeZone.SetValue("", szZone); 
                 return true; 
             } 
             catch (Exception e) 
@@ -113,10 +113,10 @@ namespace GartaLor.MRXRegistry
         { 
             try 
             { 
-                if (c3ddaf463a8987cee492892c027b36e7a == null) 
+                if (m_mrxKeySupportEmail == null) 
                     return false; 
             
-                c3ddaf463a8987cee492892c027b36e7a.SetValue("", szEmail); 
+                m_mrxKeySupportEmail.SetValue("", szEmail); 
                 return true; 
             } 
             catch (Exception e) 
@@ -130,10 +130,10 @@ namespace GartaLor.MRXRegistry
         { 
             try 
             { 
-                if (c8d298e1a8b514b18e005e29b5783ea33 == null) 
+                if (m_mrxKeyMailServer == null) 
                     return false; 
             
-                c8d298e1a8b514b18e005e29b5783ea33.SetValue("", szServer); 
+                m_mrxKeyMailServer.SetValue("", szServer); 
                 return true; 
             } 
             catch (Exception e) 
@@ -151,10 +151,10 @@ namespace GartaLor.MRXRegistry
         { 
             try 
             { 
-                if (cfe1c4d8f02a014c0fe9ffdd71df09095 == null) 
+                if (m_mrxKeyConfigurationUpgrade == null) 
                     return false; 
             
-                cfe1c4d8f02a014c0fe9ffdd71df09095.SetValue("", szValue); 
+                m_mrxKeyConfigurationUpgrade.SetValue("", szValue); 
                 return true; 
             } 
             catch (Exception e) 
@@ -283,15 +283,15 @@ namespace GartaLor.MRXRegistry
         /// Lazily creates a single shared instance. The check-then-assign is not locked, so two
         /// threads calling at the same time could each construct one.
         /// </summary>
-        public static MRXRegistry Instance 
+        public static CALVERENRegistry Instance 
         { 
             get 
             { 
-                if (cb82469b112a71cc820abd279db64ae6b == null) 
+                if (instance == null) 
                 { 
-                    cb82469b112a71cc820abd279db64ae6b = new MRXRegistry(); 
+                    instance = new CALVERENRegistry(); 
                 } 
-                return cb82469b112a71cc820abd279db64ae6b; 
+                return instance; 
             } 
         }
     }

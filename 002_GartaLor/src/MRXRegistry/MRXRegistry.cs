@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 
-namespace GartaLor.MRXRegistry {
-	public partial class MRXRegistry {
+namespace GartaLor.CALVERENRegistry {
+	public partial class CALVERENRegistry {
 		/// <summary>
 		/// Icon colour highlight red value (0 .. 255)
 		/// </summary>
