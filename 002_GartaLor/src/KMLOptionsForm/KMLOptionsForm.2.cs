@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using LanmeTix.OptionsForm;
 
 
 namespace GartaLor.KMLOptionsForm
@@ -11,6 +12,43 @@ namespace GartaLor.KMLOptionsForm
 
 	public partial class KMLOptionsForm : System.Windows.Forms.Form
 	{
+		#region Public Constructors
+
+		public KMLOptionsForm()
+		{
+			// Only InitializeComponent is inside the try. Code added after it in this constructor
+			// would run even when setup failed partway.
+			try
+			{
+				this.InitializeComponent();
+			}
+			catch (Exception ExceptionIn)
+			{
+				// A failure is logged and not rethrown, so the caller still gets a form object.
+				// Any control that InitializeComponent had not created before the exception stays
+				// null, and later code that touches it will fail on null. The message text is
+				// fixed, so every entry from this constructor reads the same and only the attached
+				// exception differs.
+				ExceptionLog.Instance.Write("Exception in KMLOptionsForm" + " " + "25278" + ".", ExceptionIn);
+			}
+		}
+
+		#endregion Public Constructors
+
+		/// <summary>
+		/// Sets the title and every caption from the language data. A caption's key is
+		/// "KMLOptionsForm." and the name of its control; the layout's text is the default.
+		/// </summary>
+		private void LoadLanguage(object sender, System.EventArgs e) {
+			Control control = (Control)sender;
+			if (control.Text.Length > 0) {
+				control.Text = LanguageData.Instance.GetTagFromName("KMLOptionsForm." + control.Name, control.Text);
+			}
+			foreach (Control child in control.Controls) {
+				LoadLanguage(child, e);
+			}
+		}
+
 		/// <summary>
 		/// Fills every control from the saved export preferences. The whole body sits in one try
 		/// block, so the first stored value that fails to convert stops the load and leaves every
@@ -272,12 +310,12 @@ namespace GartaLor.KMLOptionsForm
 				icon_colour_highlight_textbox.BackColor	= Icon_colour_highlight_button.Color;
 
 				bResult		= CALVERENRegistry.Instance.GetKmlLabelFormat(ref strFormat);
-				// Only "Letter" and "Number" are matched exactly; any other value, empty included,
+				// Only "Time" and "Chainage" are matched exactly; any other value, empty included,
 				// falls through to radioButton3.
-				if (String.Compare(strFormat, "Letter") == 0) {
+				if (String.Compare(strFormat, Constants.KML_LABEL_1) == 0) {
 					radioButton1.Checked = true;
 				}
-				else if (String.Compare(strFormat, "Number") == 0) {
+				else if (String.Compare(strFormat, Constants.KML_LABEL_2) == 0) {
 					radioButton2.Checked = true;
 				}
 				else {
@@ -380,10 +418,8 @@ namespace GartaLor.KMLOptionsForm
 				// The saved precision is matched on the tag value, not the translated text, so it
 				// stays valid when the interface language changes.
 				foreach (ComboBoxItem cbi in comboBox1.Items) {
-					// Tag is compared with ==, which for object operands is reference equality,
-					// not string equality. The match depends on both sides being the same string
-					// instance, so it does not rest on the text alone; if nothing matches,
-					// comboBox1 keeps no selection.
+					// Tag is a string, so == compares the text; if nothing matches, comboBox1 keeps
+					// no selection.
 					if (cbi.Tag == strValue) {
 						comboBox1.SelectedItem = cbi;
 						break;

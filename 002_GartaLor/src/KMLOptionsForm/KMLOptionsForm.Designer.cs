@@ -38,131 +38,131 @@ namespace GartaLor.KMLOptionsForm
           this.tlpMain = new System.Windows.Forms.ToolTip(this.components);
           this.tpgMain = new System.Windows.Forms.TabPage();
           this.grbMainTextSize = new System.Windows.Forms.GroupBox();
-          this.lblMainTextSelectedOption = new System.Windows.Forms.Button();
-          this.lblMainTextSize = new System.Windows.Forms.Label();
+          this.label_colour_highlight_textBox = new System.Windows.Forms.Button();
+          this.label_colour_highlight_label = new System.Windows.Forms.Label();
           this.grbMainTextColorMode = new System.Windows.Forms.GroupBox();
-          this.lblMainTextColorModeNormal = new System.Windows.Forms.Button();
-          this.rbnMainTextColorModeRandom = new System.Windows.Forms.Label();
+          this.label_colour_normal_textBox = new System.Windows.Forms.Button();
+          this.label_colour_normal_label = new System.Windows.Forms.Label();
           this.rbnMainTextColorModeUsed = new System.Windows.Forms.GroupBox();
           this.lblMainTextColorModeStyle3 = new System.Windows.Forms.Label();
-          this.lblMainTextColorModeStyle2 = new System.Windows.Forms.Label();
-          this.trkMainTextSize = new System.Windows.Forms.TrackBar();
+          this.label_scale_textbox = new System.Windows.Forms.Label();
+          this.label_scale_numericUpDown = new System.Windows.Forms.TrackBar();
           this.grpMainTextV = new System.Windows.Forms.GroupBox();
-          this.rbnMainTextV = new System.Windows.Forms.RadioButton();
-          this.rbnMainTextH = new System.Windows.Forms.RadioButton();
-          this.rbnMainTextVH = new System.Windows.Forms.RadioButton();
+          this.radioButton2 = new System.Windows.Forms.RadioButton();
+          this.radioButton3 = new System.Windows.Forms.RadioButton();
+          this.radioButton1 = new System.Windows.Forms.RadioButton();
           this.grpMainTextC = new System.Windows.Forms.GroupBox();
-          this.trkMainTextOpacity = new System.Windows.Forms.TrackBar();
+          this.label_opacity_numericUpDown = new System.Windows.Forms.TrackBar();
           this.tpgBackColour = new System.Windows.Forms.TabPage();
           this.grbMainTextColorModeSub = new System.Windows.Forms.GroupBox();
-          this.lblMainTextSubColorSelect = new System.Windows.Forms.Button();
-          this.lblMainTextSubColor = new System.Windows.Forms.Label();
+          this.icon_colour_highlight_textbox = new System.Windows.Forms.Button();
+          this.icon_colour_highlight_label = new System.Windows.Forms.Label();
           this.grpMainTextBColorMode = new System.Windows.Forms.GroupBox();
-          this.lblMainTextBColSelect = new System.Windows.Forms.Button();
-          this.klrMainTextBColSelect = new System.Windows.Forms.Label();
+          this.icon_colour_normal_textbox = new System.Windows.Forms.Button();
+          this.icon_colour_normal_label = new System.Windows.Forms.Label();
           this.grpMainTextBOpacity = new System.Windows.Forms.GroupBox();
           this.lblBOpacityTitle = new System.Windows.Forms.Label();
-          this.lblMainTextBOpacity = new System.Windows.Forms.Label();
-          this.trkMainTextBOpacity = new System.Windows.Forms.TrackBar();
+          this.textBox2 = new System.Windows.Forms.Label();
+          this.icon_opacity_numericUpDown = new System.Windows.Forms.TrackBar();
           this.grbMainTextMainColor = new System.Windows.Forms.GroupBox();
           this.grpMainTextMainColor = new System.Windows.Forms.PictureBox();
-          this.cbxMainTextMainTextColor = new System.Windows.Forms.ComboBox();
+          this.Icon_comboBox = new System.Windows.Forms.ComboBox();
           this.tpgPOIOptions = new System.Windows.Forms.TabPage();
           this.tcrPOIOptions = new System.Windows.Forms.TabControl();
           this.tpgTextColour = new System.Windows.Forms.TabPage();
-          this.chkRefNamesTextColour = new System.Windows.Forms.CheckBox();
-          this.chkRefNullateTextColour = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesShowTextColour = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesShowBackTextColour = new System.Windows.Forms.CheckBox();
+          this.kml_tag_markerdata_type_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_markerdata_gain_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_markerdata_depth_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_markerdata_signal_checkbox = new System.Windows.Forms.CheckBox();
           this.tpgTagsContent = new System.Windows.Forms.TabPage();
-          this.rbnMainTextOthersQualityScore = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersElementsId = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersMultiLines = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersTooltips = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersCustomIcons = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesPinningTextColour = new System.Windows.Forms.CheckBox();
-          this.chkOthersShow = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersBBox = new System.Windows.Forms.CheckBox();
-          this.chkOthersStatic = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersCentroid = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesTransparentBackTextColour = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesMaxVisibleBackTextColour = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesOffsetBackTextColour = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesMaxVisibleTextColour = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesBlinkBackTextColour = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesOffsetTextColour = new System.Windows.Forms.CheckBox();
-          this.chkrefNamesBlinkTextColour = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_accessory_type_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_compassangle_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_line_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_leftarrow_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_battery_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_fw_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_gain_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_ffsignal_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_depth_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_firmware_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_signalstrength_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_options_log_sond_freq_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_cdphase_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_antennamenu_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_curr_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_volume_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_logid_checkbox = new System.Windows.Forms.CheckBox();
           this.tpgOthersContent = new System.Windows.Forms.TabPage();
-          this.rbnMainTextOthersPOIs = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersDuplicateWay = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersRefresh = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersSimulate = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersAuxiliar = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersWay = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersPOI = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersRoute = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersZip = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersNotAssigned = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersConnection = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersElevation = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersCrossing = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersNetwork = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersNumber = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersName = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersToll = new System.Windows.Forms.CheckBox();
-          this.rbnMainTextOthersLock = new System.Windows.Forms.CheckBox();
+          this.kml_tag_datalog_power_setting_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_datalog_depth_units_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_compassdata_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_warning_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_rightarrow_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_surveydata_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_log_gmk_inc_marker_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_icon_options_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_altmenu2_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_othermenu_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_altmenu1_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_datalog_dop_status_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_other_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_sondevength_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_ffdepth_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_loglocate_user_warning_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_datalog_accessory_enabled_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_tag_datalog_marker_mode_checkbox = new System.Windows.Forms.CheckBox();
           this.tcooOptions = new System.Windows.Forms.TabControl();
           this.tpgExtrasOptions = new System.Windows.Forms.TabPage();
           this.grbExtrasAltitudeMode = new System.Windows.Forms.GroupBox();
-          this.lblExtrasColorsCode = new System.Windows.Forms.Label();
-          this.lblExtrasDeselectAll = new System.Windows.Forms.Label();
-          this.lblExtrasSelectAll = new System.Windows.Forms.Label();
+          this.kml_tag_markerdata_color_label = new System.Windows.Forms.Label();
+          this.kml_tag_locatedata_color_label = new System.Windows.Forms.Label();
+          this.kml_tag_surveyheader_color_label = new System.Windows.Forms.Label();
           this.grbExtrasExtrudeOption = new System.Windows.Forms.GroupBox();
-          this.rbnTagsRouteDivided = new System.Windows.Forms.RadioButton();
-          this.rbnTagsRouteUndivided = new System.Windows.Forms.RadioButton();
+          this.radioButton7 = new System.Windows.Forms.RadioButton();
+          this.radioButton6 = new System.Windows.Forms.RadioButton();
           this.tpgIconsSetting = new System.Windows.Forms.TabPage();
-          this.chkExtrasCustomIcon = new System.Windows.Forms.CheckBox();
-          this.grbExtrasTessellate = new System.Windows.Forms.GroupBox();
-          this.bixExtrasTessellateColor = new System.Windows.Forms.Button();
-          this.lblExtrasTessellateColor = new System.Windows.Forms.Label();
-          this.grpExtrasCustomIcon = new System.Windows.Forms.GroupBox();
-          this.lblExtrasCustomIcon = new System.Windows.Forms.Label();
-          this.trkExtrasExtrudeHeight = new System.Windows.Forms.TrackBar();
+          this.enable_Lines_checkBox = new System.Windows.Forms.CheckBox();
+          this.line_colour_title_label = new System.Windows.Forms.GroupBox();
+          this.line_colour_textBox = new System.Windows.Forms.Button();
+          this.line_colour_label = new System.Windows.Forms.Label();
+          this.line_width_label = new System.Windows.Forms.GroupBox();
+          this.textBox4 = new System.Windows.Forms.Label();
+          this.line_width_numericUpDown = new System.Windows.Forms.TrackBar();
           this.tpgOtherSettings = new System.Windows.Forms.TabPage();
-          this.chkPOIOptionsPColor = new System.Windows.Forms.CheckBox();
-          this.chkPOIOptionsFColor = new System.Windows.Forms.CheckBox();
+          this.kml_options_filter_survey_measurements_checkbox = new System.Windows.Forms.CheckBox();
+          this.kml_options_filter_datalogs_checkbox = new System.Windows.Forms.CheckBox();
           this.grbOthersTransitions = new System.Windows.Forms.GroupBox();
-          this.lblOthersPolygons = new System.Windows.Forms.Label();
-          this.trkOthersPolygons = new System.Windows.Forms.TrackBar();
+          this.kml_options_filter_sample_textBox = new System.Windows.Forms.Label();
+          this.kml_options_filter_sample_numeric = new System.Windows.Forms.TrackBar();
           this.grbOthersState = new System.Windows.Forms.GroupBox();
-          this.lblOthersArea = new System.Windows.Forms.Label();
-          this.trkOthersArea = new System.Windows.Forms.TrackBar();
+          this.textBox3 = new System.Windows.Forms.Label();
+          this.numericUpDown1 = new System.Windows.Forms.TrackBar();
           this.grbPOIOptionsColorMode = new System.Windows.Forms.GroupBox();
-          this.cbxPOIOptionsColor = new System.Windows.Forms.ComboBox();
-          this.colorDialogMainTFinal = new System.Windows.Forms.ColorDialog();
-          this.colorDialogMainTTop = new System.Windows.Forms.ColorDialog();
-          this.colorDialogMainBColor = new System.Windows.Forms.ColorDialog();
-          this.colorDialogMainTOutline = new System.Windows.Forms.ColorDialog();
-          this.colorDialogMainBColSelect = new System.Windows.Forms.ColorDialog();
-          this.colorDialogMainNOutline = new System.Windows.Forms.ColorDialog();
-          this.colorDialogMainNFill = new System.Windows.Forms.ColorDialog();
-          this.colorDialogMainSubColor = new System.Windows.Forms.ColorDialog();
-          this.bixSelectAll = new System.Windows.Forms.Button();
-          this.bixDeselectAll = new System.Windows.Forms.Button();
-          this.bixColorsCode = new System.Windows.Forms.Button();
+          this.comboBox1 = new System.Windows.Forms.ComboBox();
+          this.Label_colour_highlight_button = new System.Windows.Forms.ColorDialog();
+          this.Label_colour_normal_button = new System.Windows.Forms.ColorDialog();
+          this.line_colour_button = new System.Windows.Forms.ColorDialog();
+          this.kml_tag_markerdata_color_button = new System.Windows.Forms.ColorDialog();
+          this.Icon_colour_normal_button = new System.Windows.Forms.ColorDialog();
+          this.kml_tag_surveyheader_color_button = new System.Windows.Forms.ColorDialog();
+          this.kml_tag_locatedata_color_button = new System.Windows.Forms.ColorDialog();
+          this.Icon_colour_highlight_button = new System.Windows.Forms.ColorDialog();
+          this.kml_tag_surveyheader_color_textbox = new System.Windows.Forms.Button();
+          this.kml_tag_locatedata_color_textbox = new System.Windows.Forms.Button();
+          this.kml_tag_markerdata_color_textbox = new System.Windows.Forms.Button();
           this.tpgMain.SuspendLayout();
           this.grbMainTextSize.SuspendLayout();
           this.grbMainTextColorMode.SuspendLayout();
           this.rbnMainTextColorModeUsed.SuspendLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkMainTextSize)).BeginInit();
+          ((System.ComponentModel.ISupportInitialize)(this.label_scale_numericUpDown)).BeginInit();
           this.grpMainTextV.SuspendLayout();
           this.grpMainTextC.SuspendLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkMainTextOpacity)).BeginInit();
+          ((System.ComponentModel.ISupportInitialize)(this.label_opacity_numericUpDown)).BeginInit();
           this.tpgBackColour.SuspendLayout();
           this.grbMainTextColorModeSub.SuspendLayout();
           this.grpMainTextBColorMode.SuspendLayout();
           this.grpMainTextBOpacity.SuspendLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkMainTextBOpacity)).BeginInit();
+          ((System.ComponentModel.ISupportInitialize)(this.icon_opacity_numericUpDown)).BeginInit();
           this.grbMainTextMainColor.SuspendLayout();
           ((System.ComponentModel.ISupportInitialize)(this.grpMainTextMainColor)).BeginInit();
           this.tpgPOIOptions.SuspendLayout();
@@ -175,14 +175,14 @@ namespace GartaLor.KMLOptionsForm
           this.grbExtrasAltitudeMode.SuspendLayout();
           this.grbExtrasExtrudeOption.SuspendLayout();
           this.tpgIconsSetting.SuspendLayout();
-          this.grbExtrasTessellate.SuspendLayout();
-          this.grpExtrasCustomIcon.SuspendLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkExtrasExtrudeHeight)).BeginInit();
+          this.line_colour_title_label.SuspendLayout();
+          this.line_width_label.SuspendLayout();
+          ((System.ComponentModel.ISupportInitialize)(this.line_width_numericUpDown)).BeginInit();
           this.tpgOtherSettings.SuspendLayout();
           this.grbOthersTransitions.SuspendLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkOthersPolygons)).BeginInit();
+          ((System.ComponentModel.ISupportInitialize)(this.kml_options_filter_sample_numeric)).BeginInit();
           this.grbOthersState.SuspendLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkOthersArea)).BeginInit();
+          ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
           this.grbPOIOptionsColorMode.SuspendLayout();
           this.SuspendLayout();
           // 
@@ -196,19 +196,18 @@ namespace GartaLor.KMLOptionsForm
           this.bixCancel.TabIndex = 0;
           this.bixCancel.Text = "Cancel";
           this.bixCancel.UseVisualStyleBackColor = true;
-          this.bixCancel.Click += new System.EventHandler(this.bixCancel_Click);
+          this.bixCancel.Click += new System.EventHandler(this.CancelButton_Click);
           // 
           // bixOk
           // 
           this.bixOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-          this.bixOk.DialogResult = System.Windows.Forms.DialogResult.OK;
           this.bixOk.Location = new System.Drawing.Point(240, 363);
           this.bixOk.Name = "bixOk";
           this.bixOk.Size = new System.Drawing.Size(75, 23);
           this.bixOk.TabIndex = 1;
           this.bixOk.Text = "OK";
           this.bixOk.UseVisualStyleBackColor = true;
-          this.bixOk.Click += new System.EventHandler(this.bixOk_Click);
+          this.bixOk.Click += new System.EventHandler(this.SaveButton_Click);
           // 
           // tpgMain
           // 
@@ -223,84 +222,84 @@ namespace GartaLor.KMLOptionsForm
           this.tpgMain.Padding = new System.Windows.Forms.Padding(3);
           this.tpgMain.Size = new System.Drawing.Size(377, 310);
           this.tpgMain.TabIndex = 3;
-          this.tpgMain.Text = "Text";
+          this.tpgMain.Text = "Label";
           // 
           // grbMainTextSize
           // 
-          this.grbMainTextSize.Controls.Add(this.lblMainTextSelectedOption);
-          this.grbMainTextSize.Controls.Add(this.lblMainTextSize);
+          this.grbMainTextSize.Controls.Add(this.label_colour_highlight_textBox);
+          this.grbMainTextSize.Controls.Add(this.label_colour_highlight_label);
           this.grbMainTextSize.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbMainTextSize.Location = new System.Drawing.Point(194, 86);
           this.grbMainTextSize.Name = "grbMainTextSize";
           this.grbMainTextSize.Size = new System.Drawing.Size(166, 67);
           this.grbMainTextSize.TabIndex = 29;
           this.grbMainTextSize.TabStop = false;
-          this.grbMainTextSize.Text = "Size";
+          this.grbMainTextSize.Text = "Highlight";
           // 
-          // lblMainTextSelectedOption
+          // label_colour_highlight_textBox
           // 
-          this.lblMainTextSelectedOption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-          this.lblMainTextSelectedOption.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-          this.lblMainTextSelectedOption.Location = new System.Drawing.Point(100, 26);
-          this.lblMainTextSelectedOption.Name = "lblMainTextSelectedOption";
-          this.lblMainTextSelectedOption.Size = new System.Drawing.Size(50, 23);
-          this.lblMainTextSelectedOption.TabIndex = 2;
-          this.lblMainTextSelectedOption.UseVisualStyleBackColor = true;
-          this.lblMainTextSelectedOption.Click += new System.EventHandler(this.lblMainTextSelectedOption_Click);
+          this.label_colour_highlight_textBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+          this.label_colour_highlight_textBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+          this.label_colour_highlight_textBox.Location = new System.Drawing.Point(100, 26);
+          this.label_colour_highlight_textBox.Name = "label_colour_highlight_textBox";
+          this.label_colour_highlight_textBox.Size = new System.Drawing.Size(50, 23);
+          this.label_colour_highlight_textBox.TabIndex = 2;
+          this.label_colour_highlight_textBox.UseVisualStyleBackColor = true;
+          this.label_colour_highlight_textBox.Click += new System.EventHandler(this.labelKMLFillColor_Click);
           // 
-          // lblMainTextSize
+          // label_colour_highlight_label
           // 
-          this.lblMainTextSize.AutoSize = true;
-          this.lblMainTextSize.Location = new System.Drawing.Point(13, 31);
-          this.lblMainTextSize.Name = "lblMainTextSize";
-          this.lblMainTextSize.Size = new System.Drawing.Size(37, 13);
-          this.lblMainTextSize.TabIndex = 1;
-          this.lblMainTextSize.Text = "Color:";
+          this.label_colour_highlight_label.AutoSize = true;
+          this.label_colour_highlight_label.Location = new System.Drawing.Point(13, 31);
+          this.label_colour_highlight_label.Name = "label_colour_highlight_label";
+          this.label_colour_highlight_label.Size = new System.Drawing.Size(37, 13);
+          this.label_colour_highlight_label.TabIndex = 1;
+          this.label_colour_highlight_label.Text = "Color:";
           // 
           // grbMainTextColorMode
           // 
-          this.grbMainTextColorMode.Controls.Add(this.lblMainTextColorModeNormal);
-          this.grbMainTextColorMode.Controls.Add(this.rbnMainTextColorModeRandom);
+          this.grbMainTextColorMode.Controls.Add(this.label_colour_normal_textBox);
+          this.grbMainTextColorMode.Controls.Add(this.label_colour_normal_label);
           this.grbMainTextColorMode.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbMainTextColorMode.Location = new System.Drawing.Point(15, 86);
           this.grbMainTextColorMode.Name = "grbMainTextColorMode";
           this.grbMainTextColorMode.Size = new System.Drawing.Size(166, 67);
           this.grbMainTextColorMode.TabIndex = 28;
           this.grbMainTextColorMode.TabStop = false;
-          this.grbMainTextColorMode.Text = "Color Mode";
+          this.grbMainTextColorMode.Text = "Normal";
           // 
-          // lblMainTextColorModeNormal
+          // label_colour_normal_textBox
           // 
-          this.lblMainTextColorModeNormal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-          this.lblMainTextColorModeNormal.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-          this.lblMainTextColorModeNormal.Location = new System.Drawing.Point(101, 27);
-          this.lblMainTextColorModeNormal.Name = "lblMainTextColorModeNormal";
-          this.lblMainTextColorModeNormal.Size = new System.Drawing.Size(50, 23);
-          this.lblMainTextColorModeNormal.TabIndex = 2;
-          this.lblMainTextColorModeNormal.UseVisualStyleBackColor = true;
-          this.lblMainTextColorModeNormal.Click += new System.EventHandler(this.lblMainTextColorModeNormal_Click);
+          this.label_colour_normal_textBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+          this.label_colour_normal_textBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+          this.label_colour_normal_textBox.Location = new System.Drawing.Point(101, 27);
+          this.label_colour_normal_textBox.Name = "label_colour_normal_textBox";
+          this.label_colour_normal_textBox.Size = new System.Drawing.Size(50, 23);
+          this.label_colour_normal_textBox.TabIndex = 2;
+          this.label_colour_normal_textBox.UseVisualStyleBackColor = true;
+          this.label_colour_normal_textBox.Click += new System.EventHandler(this.labelKMLLineColor_Click);
           // 
-          // rbnMainTextColorModeRandom
+          // label_colour_normal_label
           // 
-          this.rbnMainTextColorModeRandom.AutoSize = true;
-          this.rbnMainTextColorModeRandom.Location = new System.Drawing.Point(13, 31);
-          this.rbnMainTextColorModeRandom.Name = "rbnMainTextColorModeRandom";
-          this.rbnMainTextColorModeRandom.Size = new System.Drawing.Size(37, 13);
-          this.rbnMainTextColorModeRandom.TabIndex = 1;
-          this.rbnMainTextColorModeRandom.Text = "Color:";
+          this.label_colour_normal_label.AutoSize = true;
+          this.label_colour_normal_label.Location = new System.Drawing.Point(13, 31);
+          this.label_colour_normal_label.Name = "label_colour_normal_label";
+          this.label_colour_normal_label.Size = new System.Drawing.Size(37, 13);
+          this.label_colour_normal_label.TabIndex = 1;
+          this.label_colour_normal_label.Text = "Color:";
           // 
           // rbnMainTextColorModeUsed
           // 
           this.rbnMainTextColorModeUsed.Controls.Add(this.lblMainTextColorModeStyle3);
-          this.rbnMainTextColorModeUsed.Controls.Add(this.lblMainTextColorModeStyle2);
-          this.rbnMainTextColorModeUsed.Controls.Add(this.trkMainTextSize);
+          this.rbnMainTextColorModeUsed.Controls.Add(this.label_scale_textbox);
+          this.rbnMainTextColorModeUsed.Controls.Add(this.label_scale_numericUpDown);
           this.rbnMainTextColorModeUsed.ForeColor = System.Drawing.SystemColors.ControlText;
           this.rbnMainTextColorModeUsed.Location = new System.Drawing.Point(15, 228);
           this.rbnMainTextColorModeUsed.Name = "rbnMainTextColorModeUsed";
           this.rbnMainTextColorModeUsed.Size = new System.Drawing.Size(345, 70);
           this.rbnMainTextColorModeUsed.TabIndex = 26;
           this.rbnMainTextColorModeUsed.TabStop = false;
-          this.rbnMainTextColorModeUsed.Text = "Used Color";
+          this.rbnMainTextColorModeUsed.Text = "Scale";
           // 
           // lblMainTextColorModeStyle3
           // 
@@ -311,100 +310,100 @@ namespace GartaLor.KMLOptionsForm
           this.lblMainTextColorModeStyle3.TabIndex = 2;
           this.lblMainTextColorModeStyle3.Text = "Final";
           // 
-          // lblMainTextColorModeStyle2
+          // label_scale_textbox
           // 
-          this.lblMainTextColorModeStyle2.AutoSize = true;
-          this.lblMainTextColorModeStyle2.ForeColor = System.Drawing.Color.Black;
-          this.lblMainTextColorModeStyle2.Location = new System.Drawing.Point(292, 29);
-          this.lblMainTextColorModeStyle2.Name = "lblMainTextColorModeStyle2";
-          this.lblMainTextColorModeStyle2.Size = new System.Drawing.Size(16, 13);
-          this.lblMainTextColorModeStyle2.TabIndex = 1;
-          this.lblMainTextColorModeStyle2.Text = "Top";
+          this.label_scale_textbox.AutoSize = true;
+          this.label_scale_textbox.ForeColor = System.Drawing.Color.Black;
+          this.label_scale_textbox.Location = new System.Drawing.Point(292, 29);
+          this.label_scale_textbox.Name = "label_scale_textbox";
+          this.label_scale_textbox.Size = new System.Drawing.Size(16, 13);
+          this.label_scale_textbox.TabIndex = 1;
+          this.label_scale_textbox.Text = "Top";
           // 
-          // trkMainTextSize
+          // label_scale_numericUpDown
           // 
-          this.trkMainTextSize.Location = new System.Drawing.Point(19, 17);
-          this.trkMainTextSize.Maximum = 25;
-          this.trkMainTextSize.Minimum = 5;
-          this.trkMainTextSize.Name = "trkMainTextSize";
-          this.trkMainTextSize.Size = new System.Drawing.Size(270, 45);
-          this.trkMainTextSize.TabIndex = 0;
-          this.trkMainTextSize.TickStyle = System.Windows.Forms.TickStyle.Both;
-          this.trkMainTextSize.Value = 5;
-          this.trkMainTextSize.Scroll += new System.EventHandler(this.trkMainTextSize_Scroll);
+          this.label_scale_numericUpDown.Location = new System.Drawing.Point(19, 17);
+          this.label_scale_numericUpDown.Maximum = 25;
+          this.label_scale_numericUpDown.Minimum = 5;
+          this.label_scale_numericUpDown.Name = "label_scale_numericUpDown";
+          this.label_scale_numericUpDown.Size = new System.Drawing.Size(270, 45);
+          this.label_scale_numericUpDown.TabIndex = 0;
+          this.label_scale_numericUpDown.TickStyle = System.Windows.Forms.TickStyle.Both;
+          this.label_scale_numericUpDown.Value = 5;
+          this.label_scale_numericUpDown.Scroll += new System.EventHandler(this.trackBarKMLCurrentRegionLineWidth_ValueChanged);
           // 
           // grpMainTextV
           // 
-          this.grpMainTextV.Controls.Add(this.rbnMainTextV);
-          this.grpMainTextV.Controls.Add(this.rbnMainTextH);
-          this.grpMainTextV.Controls.Add(this.rbnMainTextVH);
+          this.grpMainTextV.Controls.Add(this.radioButton2);
+          this.grpMainTextV.Controls.Add(this.radioButton3);
+          this.grpMainTextV.Controls.Add(this.radioButton1);
           this.grpMainTextV.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grpMainTextV.Location = new System.Drawing.Point(15, 13);
           this.grpMainTextV.Name = "grpMainTextV";
           this.grpMainTextV.Size = new System.Drawing.Size(345, 70);
           this.grpMainTextV.TabIndex = 5;
           this.grpMainTextV.TabStop = false;
-          this.grpMainTextV.Text = "Orientation";
+          this.grpMainTextV.Text = "Label Format";
           // 
-          // rbnMainTextV
+          // radioButton2
           // 
-          this.rbnMainTextV.AutoSize = true;
-          this.rbnMainTextV.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextV.Location = new System.Drawing.Point(139, 31);
-          this.rbnMainTextV.Name = "rbnMainTextV";
-          this.rbnMainTextV.Size = new System.Drawing.Size(43, 17);
-          this.rbnMainTextV.TabIndex = 2;
-          this.rbnMainTextV.TabStop = true;
-          this.rbnMainTextV.Text = "Vert";
-          this.rbnMainTextV.UseVisualStyleBackColor = true;
+          this.radioButton2.AutoSize = true;
+          this.radioButton2.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.radioButton2.Location = new System.Drawing.Point(139, 31);
+          this.radioButton2.Name = "radioButton2";
+          this.radioButton2.Size = new System.Drawing.Size(43, 17);
+          this.radioButton2.TabIndex = 2;
+          this.radioButton2.TabStop = true;
+          this.radioButton2.Text = "Chainage";
+          this.radioButton2.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextH
+          // radioButton3
           // 
-          this.rbnMainTextH.AutoSize = true;
-          this.rbnMainTextH.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextH.Location = new System.Drawing.Point(211, 31);
-          this.rbnMainTextH.Name = "rbnMainTextH";
-          this.rbnMainTextH.Size = new System.Drawing.Size(83, 17);
-          this.rbnMainTextH.TabIndex = 1;
-          this.rbnMainTextH.TabStop = true;
-          this.rbnMainTextH.Text = "HorzFlipped";
-          this.rbnMainTextH.UseVisualStyleBackColor = true;
+          this.radioButton3.AutoSize = true;
+          this.radioButton3.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.radioButton3.Location = new System.Drawing.Point(211, 31);
+          this.radioButton3.Name = "radioButton3";
+          this.radioButton3.Size = new System.Drawing.Size(83, 17);
+          this.radioButton3.TabIndex = 1;
+          this.radioButton3.TabStop = true;
+          this.radioButton3.Text = "Number";
+          this.radioButton3.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextVH
+          // radioButton1
           // 
-          this.rbnMainTextVH.AutoSize = true;
-          this.rbnMainTextVH.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextVH.Location = new System.Drawing.Point(19, 31);
-          this.rbnMainTextVH.Name = "rbnMainTextVH";
-          this.rbnMainTextVH.Size = new System.Drawing.Size(105, 17);
-          this.rbnMainTextVH.TabIndex = 0;
-          this.rbnMainTextVH.TabStop = true;
-          this.rbnMainTextVH.Text = "VertHorFlipped";
-          this.rbnMainTextVH.UseVisualStyleBackColor = true;
+          this.radioButton1.AutoSize = true;
+          this.radioButton1.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.radioButton1.Location = new System.Drawing.Point(19, 31);
+          this.radioButton1.Name = "radioButton1";
+          this.radioButton1.Size = new System.Drawing.Size(105, 17);
+          this.radioButton1.TabIndex = 0;
+          this.radioButton1.TabStop = true;
+          this.radioButton1.Text = "Time";
+          this.radioButton1.UseVisualStyleBackColor = true;
           // 
           // grpMainTextC
           // 
-          this.grpMainTextC.Controls.Add(this.trkMainTextOpacity);
+          this.grpMainTextC.Controls.Add(this.label_opacity_numericUpDown);
           this.grpMainTextC.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grpMainTextC.Location = new System.Drawing.Point(15, 156);
           this.grpMainTextC.Name = "grpMainTextC";
           this.grpMainTextC.Size = new System.Drawing.Size(345, 70);
           this.grpMainTextC.TabIndex = 3;
           this.grpMainTextC.TabStop = false;
-          this.grpMainTextC.Text = "Text Size";
-          this.grpMainTextC.Paint += new System.Windows.Forms.PaintEventHandler(this.grpMainTextC_Paint);
+          this.grpMainTextC.Text = "Opacity";
+          this.grpMainTextC.Paint += new System.Windows.Forms.PaintEventHandler(this.OnMyPaint);
           // 
-          // trkMainTextOpacity
+          // label_opacity_numericUpDown
           // 
-          this.trkMainTextOpacity.LargeChange = 10;
-          this.trkMainTextOpacity.Location = new System.Drawing.Point(19, 18);
-          this.trkMainTextOpacity.Maximum = 255;
-          this.trkMainTextOpacity.Name = "trkMainTextOpacity";
-          this.trkMainTextOpacity.Size = new System.Drawing.Size(270, 45);
-          this.trkMainTextOpacity.TabIndex = 0;
-          this.trkMainTextOpacity.TickFrequency = 17;
-          this.trkMainTextOpacity.TickStyle = System.Windows.Forms.TickStyle.Both;
-          this.trkMainTextOpacity.Scroll += new System.EventHandler(this.trkMainTextOpacity_Scroll);
+          this.label_opacity_numericUpDown.LargeChange = 10;
+          this.label_opacity_numericUpDown.Location = new System.Drawing.Point(19, 18);
+          this.label_opacity_numericUpDown.Maximum = 255;
+          this.label_opacity_numericUpDown.Name = "label_opacity_numericUpDown";
+          this.label_opacity_numericUpDown.Size = new System.Drawing.Size(270, 45);
+          this.label_opacity_numericUpDown.TabIndex = 0;
+          this.label_opacity_numericUpDown.TickFrequency = 17;
+          this.label_opacity_numericUpDown.TickStyle = System.Windows.Forms.TickStyle.Both;
+          this.label_opacity_numericUpDown.Scroll += new System.EventHandler(this.trackBarKMLLinesTransparency_ValueChanged);
           // 
           // tpgBackColour
           // 
@@ -418,84 +417,84 @@ namespace GartaLor.KMLOptionsForm
           this.tpgBackColour.Padding = new System.Windows.Forms.Padding(3);
           this.tpgBackColour.Size = new System.Drawing.Size(377, 310);
           this.tpgBackColour.TabIndex = 2;
-          this.tpgBackColour.Text = "Background";
+          this.tpgBackColour.Text = "Icon";
           // 
           // grbMainTextColorModeSub
           // 
-          this.grbMainTextColorModeSub.Controls.Add(this.lblMainTextSubColorSelect);
-          this.grbMainTextColorModeSub.Controls.Add(this.lblMainTextSubColor);
+          this.grbMainTextColorModeSub.Controls.Add(this.icon_colour_highlight_textbox);
+          this.grbMainTextColorModeSub.Controls.Add(this.icon_colour_highlight_label);
           this.grbMainTextColorModeSub.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbMainTextColorModeSub.Location = new System.Drawing.Point(195, 155);
           this.grbMainTextColorModeSub.Name = "grbMainTextColorModeSub";
           this.grbMainTextColorModeSub.Size = new System.Drawing.Size(166, 67);
           this.grbMainTextColorModeSub.TabIndex = 27;
           this.grbMainTextColorModeSub.TabStop = false;
-          this.grbMainTextColorModeSub.Text = "Size";
+          this.grbMainTextColorModeSub.Text = "Highlight";
           // 
-          // lblMainTextSubColorSelect
+          // icon_colour_highlight_textbox
           // 
-          this.lblMainTextSubColorSelect.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-          this.lblMainTextSubColorSelect.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-          this.lblMainTextSubColorSelect.Location = new System.Drawing.Point(101, 26);
-          this.lblMainTextSubColorSelect.Name = "lblMainTextSubColorSelect";
-          this.lblMainTextSubColorSelect.Size = new System.Drawing.Size(50, 23);
-          this.lblMainTextSubColorSelect.TabIndex = 2;
-          this.lblMainTextSubColorSelect.UseVisualStyleBackColor = true;
-          this.lblMainTextSubColorSelect.Click += new System.EventHandler(this.lblMainTextSubColorSelect_Click);
+          this.icon_colour_highlight_textbox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+          this.icon_colour_highlight_textbox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+          this.icon_colour_highlight_textbox.Location = new System.Drawing.Point(101, 26);
+          this.icon_colour_highlight_textbox.Name = "icon_colour_highlight_textbox";
+          this.icon_colour_highlight_textbox.Size = new System.Drawing.Size(50, 23);
+          this.icon_colour_highlight_textbox.TabIndex = 2;
+          this.icon_colour_highlight_textbox.UseVisualStyleBackColor = true;
+          this.icon_colour_highlight_textbox.Click += new System.EventHandler(this.labelColorCurrentRegionLineColor_Click);
           // 
-          // lblMainTextSubColor
+          // icon_colour_highlight_label
           // 
-          this.lblMainTextSubColor.AutoSize = true;
-          this.lblMainTextSubColor.Location = new System.Drawing.Point(13, 31);
-          this.lblMainTextSubColor.Name = "lblMainTextSubColor";
-          this.lblMainTextSubColor.Size = new System.Drawing.Size(37, 13);
-          this.lblMainTextSubColor.TabIndex = 1;
-          this.lblMainTextSubColor.Text = "Color:";
+          this.icon_colour_highlight_label.AutoSize = true;
+          this.icon_colour_highlight_label.Location = new System.Drawing.Point(13, 31);
+          this.icon_colour_highlight_label.Name = "icon_colour_highlight_label";
+          this.icon_colour_highlight_label.Size = new System.Drawing.Size(37, 13);
+          this.icon_colour_highlight_label.TabIndex = 1;
+          this.icon_colour_highlight_label.Text = "Color:";
           // 
           // grpMainTextBColorMode
           // 
-          this.grpMainTextBColorMode.Controls.Add(this.lblMainTextBColSelect);
-          this.grpMainTextBColorMode.Controls.Add(this.klrMainTextBColSelect);
+          this.grpMainTextBColorMode.Controls.Add(this.icon_colour_normal_textbox);
+          this.grpMainTextBColorMode.Controls.Add(this.icon_colour_normal_label);
           this.grpMainTextBColorMode.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grpMainTextBColorMode.Location = new System.Drawing.Point(16, 155);
           this.grpMainTextBColorMode.Name = "grpMainTextBColorMode";
           this.grpMainTextBColorMode.Size = new System.Drawing.Size(166, 67);
           this.grpMainTextBColorMode.TabIndex = 26;
           this.grpMainTextBColorMode.TabStop = false;
-          this.grpMainTextBColorMode.Text = "Color Mode";
+          this.grpMainTextBColorMode.Text = "Normal";
           // 
-          // lblMainTextBColSelect
+          // icon_colour_normal_textbox
           // 
-          this.lblMainTextBColSelect.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-          this.lblMainTextBColSelect.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-          this.lblMainTextBColSelect.Location = new System.Drawing.Point(98, 26);
-          this.lblMainTextBColSelect.Name = "lblMainTextBColSelect";
-          this.lblMainTextBColSelect.Size = new System.Drawing.Size(50, 23);
-          this.lblMainTextBColSelect.TabIndex = 2;
-          this.lblMainTextBColSelect.UseVisualStyleBackColor = true;
-          this.lblMainTextBColSelect.Click += new System.EventHandler(this.lblMainTextBColSelect_Click);
+          this.icon_colour_normal_textbox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+          this.icon_colour_normal_textbox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+          this.icon_colour_normal_textbox.Location = new System.Drawing.Point(98, 26);
+          this.icon_colour_normal_textbox.Name = "icon_colour_normal_textbox";
+          this.icon_colour_normal_textbox.Size = new System.Drawing.Size(50, 23);
+          this.icon_colour_normal_textbox.TabIndex = 2;
+          this.icon_colour_normal_textbox.UseVisualStyleBackColor = true;
+          this.icon_colour_normal_textbox.Click += new System.EventHandler(this.labelColorCurrentRegionFillColor_Click);
           // 
-          // klrMainTextBColSelect
+          // icon_colour_normal_label
           // 
-          this.klrMainTextBColSelect.AutoSize = true;
-          this.klrMainTextBColSelect.Location = new System.Drawing.Point(13, 31);
-          this.klrMainTextBColSelect.Name = "klrMainTextBColSelect";
-          this.klrMainTextBColSelect.Size = new System.Drawing.Size(37, 13);
-          this.klrMainTextBColSelect.TabIndex = 1;
-          this.klrMainTextBColSelect.Text = "Color:";
+          this.icon_colour_normal_label.AutoSize = true;
+          this.icon_colour_normal_label.Location = new System.Drawing.Point(13, 31);
+          this.icon_colour_normal_label.Name = "icon_colour_normal_label";
+          this.icon_colour_normal_label.Size = new System.Drawing.Size(37, 13);
+          this.icon_colour_normal_label.TabIndex = 1;
+          this.icon_colour_normal_label.Text = "Color:";
           // 
           // grpMainTextBOpacity
           // 
           this.grpMainTextBOpacity.Controls.Add(this.lblBOpacityTitle);
-          this.grpMainTextBOpacity.Controls.Add(this.lblMainTextBOpacity);
-          this.grpMainTextBOpacity.Controls.Add(this.trkMainTextBOpacity);
+          this.grpMainTextBOpacity.Controls.Add(this.textBox2);
+          this.grpMainTextBOpacity.Controls.Add(this.icon_opacity_numericUpDown);
           this.grpMainTextBOpacity.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grpMainTextBOpacity.Location = new System.Drawing.Point(16, 227);
           this.grpMainTextBOpacity.Name = "grpMainTextBOpacity";
           this.grpMainTextBOpacity.Size = new System.Drawing.Size(345, 70);
           this.grpMainTextBOpacity.TabIndex = 25;
           this.grpMainTextBOpacity.TabStop = false;
-          this.grpMainTextBOpacity.Text = "Used Color";
+          this.grpMainTextBOpacity.Text = "Scale";
           // 
           // lblBOpacityTitle
           // 
@@ -506,40 +505,40 @@ namespace GartaLor.KMLOptionsForm
           this.lblBOpacityTitle.TabIndex = 2;
           this.lblBOpacityTitle.Text = "Final";
           // 
-          // lblMainTextBOpacity
+          // textBox2
           // 
-          this.lblMainTextBOpacity.AutoSize = true;
-          this.lblMainTextBOpacity.ForeColor = System.Drawing.Color.Black;
-          this.lblMainTextBOpacity.Location = new System.Drawing.Point(292, 31);
-          this.lblMainTextBOpacity.Name = "lblMainTextBOpacity";
-          this.lblMainTextBOpacity.Size = new System.Drawing.Size(16, 13);
-          this.lblMainTextBOpacity.TabIndex = 1;
-          this.lblMainTextBOpacity.Text = "Top";
+          this.textBox2.AutoSize = true;
+          this.textBox2.ForeColor = System.Drawing.Color.Black;
+          this.textBox2.Location = new System.Drawing.Point(292, 31);
+          this.textBox2.Name = "textBox2";
+          this.textBox2.Size = new System.Drawing.Size(16, 13);
+          this.textBox2.TabIndex = 1;
+          this.textBox2.Text = "Top";
           // 
-          // trkMainTextBOpacity
+          // icon_opacity_numericUpDown
           // 
-          this.trkMainTextBOpacity.Location = new System.Drawing.Point(25, 15);
-          this.trkMainTextBOpacity.Maximum = 25;
-          this.trkMainTextBOpacity.Minimum = 5;
-          this.trkMainTextBOpacity.Name = "trkMainTextBOpacity";
-          this.trkMainTextBOpacity.Size = new System.Drawing.Size(264, 45);
-          this.trkMainTextBOpacity.TabIndex = 0;
-          this.trkMainTextBOpacity.TickStyle = System.Windows.Forms.TickStyle.Both;
-          this.trkMainTextBOpacity.Value = 5;
-          this.trkMainTextBOpacity.Scroll += new System.EventHandler(this.trkMainTextBOpacity_Scroll);
+          this.icon_opacity_numericUpDown.Location = new System.Drawing.Point(25, 15);
+          this.icon_opacity_numericUpDown.Maximum = 25;
+          this.icon_opacity_numericUpDown.Minimum = 5;
+          this.icon_opacity_numericUpDown.Name = "icon_opacity_numericUpDown";
+          this.icon_opacity_numericUpDown.Size = new System.Drawing.Size(264, 45);
+          this.icon_opacity_numericUpDown.TabIndex = 0;
+          this.icon_opacity_numericUpDown.TickStyle = System.Windows.Forms.TickStyle.Both;
+          this.icon_opacity_numericUpDown.Value = 5;
+          this.icon_opacity_numericUpDown.Scroll += new System.EventHandler(this.trackBarKMLFillTransparency_ValueChanged);
           // 
           // grbMainTextMainColor
           // 
           this.grbMainTextMainColor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(152)))), ((int)(((byte)(180)))), ((int)(((byte)(194)))));
           this.grbMainTextMainColor.Controls.Add(this.grpMainTextMainColor);
-          this.grbMainTextMainColor.Controls.Add(this.cbxMainTextMainTextColor);
+          this.grbMainTextMainColor.Controls.Add(this.Icon_comboBox);
           this.grbMainTextMainColor.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbMainTextMainColor.Location = new System.Drawing.Point(16, 11);
           this.grbMainTextMainColor.Name = "grbMainTextMainColor";
           this.grbMainTextMainColor.Size = new System.Drawing.Size(345, 139);
           this.grbMainTextMainColor.TabIndex = 24;
           this.grbMainTextMainColor.TabStop = false;
-          this.grbMainTextMainColor.Text = "Text Main Color";
+          this.grbMainTextMainColor.Text = "Icon";
           // 
           // grpMainTextMainColor
           // 
@@ -552,15 +551,15 @@ namespace GartaLor.KMLOptionsForm
           this.grpMainTextMainColor.TabIndex = 3;
           this.grpMainTextMainColor.TabStop = false;
           // 
-          // cbxMainTextMainTextColor
+          // Icon_comboBox
           // 
-          this.cbxMainTextMainTextColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-          this.cbxMainTextMainTextColor.FormattingEnabled = true;
-          this.cbxMainTextMainTextColor.Location = new System.Drawing.Point(16, 23);
-          this.cbxMainTextMainTextColor.Name = "cbxMainTextMainTextColor";
-          this.cbxMainTextMainTextColor.Size = new System.Drawing.Size(315, 21);
-          this.cbxMainTextMainTextColor.TabIndex = 2;
-          this.cbxMainTextMainTextColor.SelectedIndexChanged += new System.EventHandler(this.cbxMainTextMainTextColor_SelectedIndexChanged);
+          this.Icon_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+          this.Icon_comboBox.FormattingEnabled = true;
+          this.Icon_comboBox.Location = new System.Drawing.Point(16, 23);
+          this.Icon_comboBox.Name = "Icon_comboBox";
+          this.Icon_comboBox.Size = new System.Drawing.Size(315, 21);
+          this.Icon_comboBox.TabIndex = 2;
+          this.Icon_comboBox.SelectedIndexChanged += new System.EventHandler(this.comboBoxIconPath_SelectedIndexChanged);
           // 
           // tpgPOIOptions
           // 
@@ -571,7 +570,7 @@ namespace GartaLor.KMLOptionsForm
           this.tpgPOIOptions.Padding = new System.Windows.Forms.Padding(3);
           this.tpgPOIOptions.Size = new System.Drawing.Size(377, 310);
           this.tpgPOIOptions.TabIndex = 1;
-          this.tpgPOIOptions.Text = "POI";
+          this.tpgPOIOptions.Text = "Export";
           // 
           // tcrPOIOptions
           // 
@@ -587,500 +586,500 @@ namespace GartaLor.KMLOptionsForm
           // tpgTextColour
           // 
           this.tpgTextColour.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(152)))), ((int)(((byte)(180)))), ((int)(((byte)(194)))));
-          this.tpgTextColour.Controls.Add(this.chkRefNamesTextColour);
-          this.tpgTextColour.Controls.Add(this.chkRefNullateTextColour);
-          this.tpgTextColour.Controls.Add(this.chkrefNamesShowTextColour);
-          this.tpgTextColour.Controls.Add(this.chkrefNamesShowBackTextColour);
+          this.tpgTextColour.Controls.Add(this.kml_tag_markerdata_type_checkbox);
+          this.tpgTextColour.Controls.Add(this.kml_tag_markerdata_gain_checkbox);
+          this.tpgTextColour.Controls.Add(this.kml_tag_markerdata_depth_checkbox);
+          this.tpgTextColour.Controls.Add(this.kml_tag_markerdata_signal_checkbox);
           this.tpgTextColour.Location = new System.Drawing.Point(4, 22);
           this.tpgTextColour.Name = "tpgTextColour";
           this.tpgTextColour.Padding = new System.Windows.Forms.Padding(3);
           this.tpgTextColour.Size = new System.Drawing.Size(358, 272);
           this.tpgTextColour.TabIndex = 0;
-          this.tpgTextColour.Text = "  Text  ";
+          this.tpgTextColour.Text = "Markers";
           // 
-          // chkRefNamesTextColour
+          // kml_tag_markerdata_type_checkbox
           // 
-          this.chkRefNamesTextColour.AutoSize = true;
-          this.chkRefNamesTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkRefNamesTextColour.Location = new System.Drawing.Point(14, 16);
-          this.chkRefNamesTextColour.Name = "chkRefNamesTextColour";
-          this.chkRefNamesTextColour.Size = new System.Drawing.Size(50, 17);
-          this.chkRefNamesTextColour.TabIndex = 11;
-          this.chkRefNamesTextColour.Text = "Target";
-          this.chkRefNamesTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_markerdata_type_checkbox.AutoSize = true;
+          this.kml_tag_markerdata_type_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_markerdata_type_checkbox.Location = new System.Drawing.Point(14, 16);
+          this.kml_tag_markerdata_type_checkbox.Name = "kml_tag_markerdata_type_checkbox";
+          this.kml_tag_markerdata_type_checkbox.Size = new System.Drawing.Size(50, 17);
+          this.kml_tag_markerdata_type_checkbox.TabIndex = 11;
+          this.kml_tag_markerdata_type_checkbox.Text = "Marker Type";
+          this.kml_tag_markerdata_type_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkRefNullateTextColour
+          // kml_tag_markerdata_gain_checkbox
           // 
-          this.chkRefNullateTextColour.AutoSize = true;
-          this.chkRefNullateTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkRefNullateTextColour.Location = new System.Drawing.Point(14, 76);
-          this.chkRefNullateTextColour.Name = "chkRefNullateTextColour";
-          this.chkRefNullateTextColour.Size = new System.Drawing.Size(48, 17);
-          this.chkRefNullateTextColour.TabIndex = 12;
-          this.chkRefNullateTextColour.Text = "Static";
-          this.chkRefNullateTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_markerdata_gain_checkbox.AutoSize = true;
+          this.kml_tag_markerdata_gain_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_markerdata_gain_checkbox.Location = new System.Drawing.Point(14, 76);
+          this.kml_tag_markerdata_gain_checkbox.Name = "kml_tag_markerdata_gain_checkbox";
+          this.kml_tag_markerdata_gain_checkbox.Size = new System.Drawing.Size(48, 17);
+          this.kml_tag_markerdata_gain_checkbox.TabIndex = 12;
+          this.kml_tag_markerdata_gain_checkbox.Text = "Gain";
+          this.kml_tag_markerdata_gain_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesShowTextColour
+          // kml_tag_markerdata_depth_checkbox
           // 
-          this.chkrefNamesShowTextColour.AutoSize = true;
-          this.chkrefNamesShowTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesShowTextColour.Location = new System.Drawing.Point(14, 56);
-          this.chkrefNamesShowTextColour.Name = "chkrefNamesShowTextColour";
-          this.chkrefNamesShowTextColour.Size = new System.Drawing.Size(55, 17);
-          this.chkrefNamesShowTextColour.TabIndex = 15;
-          this.chkrefNamesShowTextColour.Text = "Show";
-          this.chkrefNamesShowTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_markerdata_depth_checkbox.AutoSize = true;
+          this.kml_tag_markerdata_depth_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_markerdata_depth_checkbox.Location = new System.Drawing.Point(14, 56);
+          this.kml_tag_markerdata_depth_checkbox.Name = "kml_tag_markerdata_depth_checkbox";
+          this.kml_tag_markerdata_depth_checkbox.Size = new System.Drawing.Size(55, 17);
+          this.kml_tag_markerdata_depth_checkbox.TabIndex = 15;
+          this.kml_tag_markerdata_depth_checkbox.Text = "Depth";
+          this.kml_tag_markerdata_depth_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesShowBackTextColour
+          // kml_tag_markerdata_signal_checkbox
           // 
-          this.chkrefNamesShowBackTextColour.AutoSize = true;
-          this.chkrefNamesShowBackTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesShowBackTextColour.Location = new System.Drawing.Point(14, 36);
-          this.chkrefNamesShowBackTextColour.Name = "chkrefNamesShowBackTextColour";
-          this.chkrefNamesShowBackTextColour.Size = new System.Drawing.Size(55, 17);
-          this.chkrefNamesShowBackTextColour.TabIndex = 13;
-          this.chkrefNamesShowBackTextColour.Text = "Show";
-          this.chkrefNamesShowBackTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_markerdata_signal_checkbox.AutoSize = true;
+          this.kml_tag_markerdata_signal_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_markerdata_signal_checkbox.Location = new System.Drawing.Point(14, 36);
+          this.kml_tag_markerdata_signal_checkbox.Name = "kml_tag_markerdata_signal_checkbox";
+          this.kml_tag_markerdata_signal_checkbox.Size = new System.Drawing.Size(55, 17);
+          this.kml_tag_markerdata_signal_checkbox.TabIndex = 13;
+          this.kml_tag_markerdata_signal_checkbox.Text = "Marker Signal";
+          this.kml_tag_markerdata_signal_checkbox.UseVisualStyleBackColor = true;
           // 
           // tpgTagsContent
           // 
           this.tpgTagsContent.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(152)))), ((int)(((byte)(180)))), ((int)(((byte)(194)))));
-          this.tpgTagsContent.Controls.Add(this.rbnMainTextOthersQualityScore);
-          this.tpgTagsContent.Controls.Add(this.rbnMainTextOthersElementsId);
-          this.tpgTagsContent.Controls.Add(this.rbnMainTextOthersMultiLines);
-          this.tpgTagsContent.Controls.Add(this.rbnMainTextOthersTooltips);
-          this.tpgTagsContent.Controls.Add(this.rbnMainTextOthersCustomIcons);
-          this.tpgTagsContent.Controls.Add(this.chkrefNamesPinningTextColour);
-          this.tpgTagsContent.Controls.Add(this.chkOthersShow);
-          this.tpgTagsContent.Controls.Add(this.rbnMainTextOthersBBox);
-          this.tpgTagsContent.Controls.Add(this.chkOthersStatic);
-          this.tpgTagsContent.Controls.Add(this.rbnMainTextOthersCentroid);
-          this.tpgTagsContent.Controls.Add(this.chkrefNamesTransparentBackTextColour);
-          this.tpgTagsContent.Controls.Add(this.chkrefNamesMaxVisibleBackTextColour);
-          this.tpgTagsContent.Controls.Add(this.chkrefNamesOffsetBackTextColour);
-          this.tpgTagsContent.Controls.Add(this.chkrefNamesMaxVisibleTextColour);
-          this.tpgTagsContent.Controls.Add(this.chkrefNamesBlinkBackTextColour);
-          this.tpgTagsContent.Controls.Add(this.chkrefNamesOffsetTextColour);
-          this.tpgTagsContent.Controls.Add(this.chkrefNamesBlinkTextColour);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_accessory_type_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_compassangle_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_line_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_leftarrow_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_battery_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_fw_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_gain_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_ffsignal_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_depth_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_firmware_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_signalstrength_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_options_log_sond_freq_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_cdphase_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_antennamenu_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_curr_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_volume_checkbox);
+          this.tpgTagsContent.Controls.Add(this.kml_tag_loglocate_logid_checkbox);
           this.tpgTagsContent.Location = new System.Drawing.Point(4, 22);
           this.tpgTagsContent.Name = "tpgTagsContent";
           this.tpgTagsContent.Padding = new System.Windows.Forms.Padding(3);
           this.tpgTagsContent.Size = new System.Drawing.Size(358, 272);
           this.tpgTagsContent.TabIndex = 1;
-          this.tpgTagsContent.Text = "Tags";
+          this.tpgTagsContent.Text = "Surveys";
           // 
-          // rbnMainTextOthersQualityScore
+          // kml_tag_loglocate_accessory_type_checkbox
           // 
-          this.rbnMainTextOthersQualityScore.AutoSize = true;
-          this.rbnMainTextOthersQualityScore.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersQualityScore.Location = new System.Drawing.Point(14, 136);
-          this.rbnMainTextOthersQualityScore.Name = "rbnMainTextOthersQualityScore";
-          this.rbnMainTextOthersQualityScore.Size = new System.Drawing.Size(99, 17);
-          this.rbnMainTextOthersQualityScore.TabIndex = 31;
-          this.rbnMainTextOthersQualityScore.Text = "Quality Score";
-          this.rbnMainTextOthersQualityScore.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_accessory_type_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_accessory_type_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_accessory_type_checkbox.Location = new System.Drawing.Point(14, 136);
+          this.kml_tag_loglocate_accessory_type_checkbox.Name = "kml_tag_loglocate_accessory_type_checkbox";
+          this.kml_tag_loglocate_accessory_type_checkbox.Size = new System.Drawing.Size(99, 17);
+          this.kml_tag_loglocate_accessory_type_checkbox.TabIndex = 31;
+          this.kml_tag_loglocate_accessory_type_checkbox.Text = "Accessory Type";
+          this.kml_tag_loglocate_accessory_type_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersElementsId
+          // kml_tag_loglocate_compassangle_checkbox
           // 
-          this.rbnMainTextOthersElementsId.AutoSize = true;
-          this.rbnMainTextOthersElementsId.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersElementsId.Location = new System.Drawing.Point(179, 16);
-          this.rbnMainTextOthersElementsId.Name = "rbnMainTextOthersElementsId";
-          this.rbnMainTextOthersElementsId.Size = new System.Drawing.Size(109, 17);
-          this.rbnMainTextOthersElementsId.TabIndex = 30;
-          this.rbnMainTextOthersElementsId.Text = "Fill Areas";
-          this.rbnMainTextOthersElementsId.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_compassangle_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_compassangle_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_compassangle_checkbox.Location = new System.Drawing.Point(179, 16);
+          this.kml_tag_loglocate_compassangle_checkbox.Name = "kml_tag_loglocate_compassangle_checkbox";
+          this.kml_tag_loglocate_compassangle_checkbox.Size = new System.Drawing.Size(109, 17);
+          this.kml_tag_loglocate_compassangle_checkbox.TabIndex = 30;
+          this.kml_tag_loglocate_compassangle_checkbox.Text = "Compass Degrees";
+          this.kml_tag_loglocate_compassangle_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersMultiLines
+          // kml_tag_loglocate_line_checkbox
           // 
-          this.rbnMainTextOthersMultiLines.AutoSize = true;
-          this.rbnMainTextOthersMultiLines.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersMultiLines.Location = new System.Drawing.Point(14, 116);
-          this.rbnMainTextOthersMultiLines.Name = "rbnMainTextOthersMultiLines";
-          this.rbnMainTextOthersMultiLines.Size = new System.Drawing.Size(96, 17);
-          this.rbnMainTextOthersMultiLines.TabIndex = 29;
-          this.rbnMainTextOthersMultiLines.Text = "Multi-lines";
-          this.rbnMainTextOthersMultiLines.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_line_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_line_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_line_checkbox.Location = new System.Drawing.Point(14, 116);
+          this.kml_tag_loglocate_line_checkbox.Name = "kml_tag_loglocate_line_checkbox";
+          this.kml_tag_loglocate_line_checkbox.Size = new System.Drawing.Size(96, 17);
+          this.kml_tag_loglocate_line_checkbox.TabIndex = 29;
+          this.kml_tag_loglocate_line_checkbox.Text = "Sonde Line";
+          this.kml_tag_loglocate_line_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersTooltips
+          // kml_tag_loglocate_leftarrow_checkbox
           // 
-          this.rbnMainTextOthersTooltips.AutoSize = true;
-          this.rbnMainTextOthersTooltips.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersTooltips.Location = new System.Drawing.Point(14, 176);
-          this.rbnMainTextOthersTooltips.Name = "rbnMainTextOthersTooltips";
-          this.rbnMainTextOthersTooltips.Size = new System.Drawing.Size(102, 17);
-          this.rbnMainTextOthersTooltips.TabIndex = 28;
-          this.rbnMainTextOthersTooltips.Text = "Tooltips";
-          this.rbnMainTextOthersTooltips.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_leftarrow_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_leftarrow_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_leftarrow_checkbox.Location = new System.Drawing.Point(14, 176);
+          this.kml_tag_loglocate_leftarrow_checkbox.Name = "kml_tag_loglocate_leftarrow_checkbox";
+          this.kml_tag_loglocate_leftarrow_checkbox.Size = new System.Drawing.Size(102, 17);
+          this.kml_tag_loglocate_leftarrow_checkbox.TabIndex = 28;
+          this.kml_tag_loglocate_leftarrow_checkbox.Text = "Left Right Arrow";
+          this.kml_tag_loglocate_leftarrow_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersCustomIcons
+          // kml_tag_loglocate_battery_checkbox
           // 
-          this.rbnMainTextOthersCustomIcons.AutoSize = true;
-          this.rbnMainTextOthersCustomIcons.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersCustomIcons.Location = new System.Drawing.Point(14, 96);
-          this.rbnMainTextOthersCustomIcons.Name = "rbnMainTextOthersCustomIcons";
-          this.rbnMainTextOthersCustomIcons.Size = new System.Drawing.Size(82, 17);
-          this.rbnMainTextOthersCustomIcons.TabIndex = 27;
-          this.rbnMainTextOthersCustomIcons.Text = "Favorites";
-          this.rbnMainTextOthersCustomIcons.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_battery_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_battery_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_battery_checkbox.Location = new System.Drawing.Point(14, 96);
+          this.kml_tag_loglocate_battery_checkbox.Name = "kml_tag_loglocate_battery_checkbox";
+          this.kml_tag_loglocate_battery_checkbox.Size = new System.Drawing.Size(82, 17);
+          this.kml_tag_loglocate_battery_checkbox.TabIndex = 27;
+          this.kml_tag_loglocate_battery_checkbox.Text = "Battery";
+          this.kml_tag_loglocate_battery_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesPinningTextColour
+          // kml_tag_loglocate_fw_checkbox
           // 
-          this.chkrefNamesPinningTextColour.AutoSize = true;
-          this.chkrefNamesPinningTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesPinningTextColour.Location = new System.Drawing.Point(179, 156);
-          this.chkrefNamesPinningTextColour.Name = "chkrefNamesPinningTextColour";
-          this.chkrefNamesPinningTextColour.Size = new System.Drawing.Size(78, 17);
-          this.chkrefNamesPinningTextColour.TabIndex = 23;
-          this.chkrefNamesPinningTextColour.Text = "Pinning";
-          this.chkrefNamesPinningTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_fw_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_fw_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_fw_checkbox.Location = new System.Drawing.Point(179, 156);
+          this.kml_tag_loglocate_fw_checkbox.Name = "kml_tag_loglocate_fw_checkbox";
+          this.kml_tag_loglocate_fw_checkbox.Size = new System.Drawing.Size(78, 17);
+          this.kml_tag_loglocate_fw_checkbox.TabIndex = 23;
+          this.kml_tag_loglocate_fw_checkbox.Text = "Gps Mode";
+          this.kml_tag_loglocate_fw_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkOthersShow
+          // kml_tag_loglocate_gain_checkbox
           // 
-          this.chkOthersShow.AutoSize = true;
-          this.chkOthersShow.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkOthersShow.Location = new System.Drawing.Point(179, 136);
-          this.chkOthersShow.Name = "chkOthersShow";
-          this.chkOthersShow.Size = new System.Drawing.Size(55, 17);
-          this.chkOthersShow.TabIndex = 24;
-          this.chkOthersShow.Text = "Show";
-          this.chkOthersShow.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_gain_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_gain_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_gain_checkbox.Location = new System.Drawing.Point(179, 136);
+          this.kml_tag_loglocate_gain_checkbox.Name = "kml_tag_loglocate_gain_checkbox";
+          this.kml_tag_loglocate_gain_checkbox.Size = new System.Drawing.Size(55, 17);
+          this.kml_tag_loglocate_gain_checkbox.TabIndex = 24;
+          this.kml_tag_loglocate_gain_checkbox.Text = "Gain";
+          this.kml_tag_loglocate_gain_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersBBox
+          // kml_tag_loglocate_ffsignal_checkbox
           // 
-          this.rbnMainTextOthersBBox.AutoSize = true;
-          this.rbnMainTextOthersBBox.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersBBox.Location = new System.Drawing.Point(179, 56);
-          this.rbnMainTextOthersBBox.Name = "rbnMainTextOthersBBox";
-          this.rbnMainTextOthersBBox.Size = new System.Drawing.Size(104, 17);
-          this.rbnMainTextOthersBBox.TabIndex = 26;
-          this.rbnMainTextOthersBBox.Text = "Draw Axis Box";
-          this.rbnMainTextOthersBBox.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_ffsignal_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_ffsignal_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_ffsignal_checkbox.Location = new System.Drawing.Point(179, 56);
+          this.kml_tag_loglocate_ffsignal_checkbox.Name = "kml_tag_loglocate_ffsignal_checkbox";
+          this.kml_tag_loglocate_ffsignal_checkbox.Size = new System.Drawing.Size(104, 17);
+          this.kml_tag_loglocate_ffsignal_checkbox.TabIndex = 26;
+          this.kml_tag_loglocate_ffsignal_checkbox.Text = "Fault Find Signal";
+          this.kml_tag_loglocate_ffsignal_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkOthersStatic
+          // kml_tag_loglocate_depth_checkbox
           // 
-          this.chkOthersStatic.AutoSize = true;
-          this.chkOthersStatic.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkOthersStatic.Location = new System.Drawing.Point(179, 36);
-          this.chkOthersStatic.Name = "chkOthersStatic";
-          this.chkOthersStatic.Size = new System.Drawing.Size(48, 17);
-          this.chkOthersStatic.TabIndex = 25;
-          this.chkOthersStatic.Text = "Static";
-          this.chkOthersStatic.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_depth_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_depth_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_depth_checkbox.Location = new System.Drawing.Point(179, 36);
+          this.kml_tag_loglocate_depth_checkbox.Name = "kml_tag_loglocate_depth_checkbox";
+          this.kml_tag_loglocate_depth_checkbox.Size = new System.Drawing.Size(48, 17);
+          this.kml_tag_loglocate_depth_checkbox.TabIndex = 25;
+          this.kml_tag_loglocate_depth_checkbox.Text = "Depth";
+          this.kml_tag_loglocate_depth_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersCentroid
+          // kml_tag_loglocate_firmware_checkbox
           // 
-          this.rbnMainTextOthersCentroid.AutoSize = true;
-          this.rbnMainTextOthersCentroid.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersCentroid.Location = new System.Drawing.Point(14, 16);
-          this.rbnMainTextOthersCentroid.Name = "rbnMainTextOthersCentroid";
-          this.rbnMainTextOthersCentroid.Size = new System.Drawing.Size(53, 17);
-          this.rbnMainTextOthersCentroid.TabIndex = 0;
-          this.rbnMainTextOthersCentroid.Text = "Centroids";
-          this.rbnMainTextOthersCentroid.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_firmware_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_firmware_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_firmware_checkbox.Location = new System.Drawing.Point(14, 16);
+          this.kml_tag_loglocate_firmware_checkbox.Name = "kml_tag_loglocate_firmware_checkbox";
+          this.kml_tag_loglocate_firmware_checkbox.Size = new System.Drawing.Size(53, 17);
+          this.kml_tag_loglocate_firmware_checkbox.TabIndex = 0;
+          this.kml_tag_loglocate_firmware_checkbox.Text = "Band";
+          this.kml_tag_loglocate_firmware_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesTransparentBackTextColour
+          // kml_tag_loglocate_signalstrength_checkbox
           // 
-          this.chkrefNamesTransparentBackTextColour.AutoSize = true;
-          this.chkrefNamesTransparentBackTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesTransparentBackTextColour.Location = new System.Drawing.Point(179, 116);
-          this.chkrefNamesTransparentBackTextColour.Name = "chkrefNamesTransparentBackTextColour";
-          this.chkrefNamesTransparentBackTextColour.Size = new System.Drawing.Size(98, 17);
-          this.chkrefNamesTransparentBackTextColour.TabIndex = 5;
-          this.chkrefNamesTransparentBackTextColour.Text = "Transparent";
-          this.chkrefNamesTransparentBackTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_signalstrength_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_signalstrength_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_signalstrength_checkbox.Location = new System.Drawing.Point(179, 116);
+          this.kml_tag_loglocate_signalstrength_checkbox.Name = "kml_tag_loglocate_signalstrength_checkbox";
+          this.kml_tag_loglocate_signalstrength_checkbox.Size = new System.Drawing.Size(98, 17);
+          this.kml_tag_loglocate_signalstrength_checkbox.TabIndex = 5;
+          this.kml_tag_loglocate_signalstrength_checkbox.Text = "Signal Strength";
+          this.kml_tag_loglocate_signalstrength_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesMaxVisibleBackTextColour
+          // kml_options_log_sond_freq_checkbox
           // 
-          this.chkrefNamesMaxVisibleBackTextColour.AutoSize = true;
-          this.chkrefNamesMaxVisibleBackTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesMaxVisibleBackTextColour.Location = new System.Drawing.Point(14, 36);
-          this.chkrefNamesMaxVisibleBackTextColour.Name = "chkrefNamesMaxVisibleBackTextColour";
-          this.chkrefNamesMaxVisibleBackTextColour.Size = new System.Drawing.Size(76, 17);
-          this.chkrefNamesMaxVisibleBackTextColour.TabIndex = 7;
-          this.chkrefNamesMaxVisibleBackTextColour.Text = "MaxVisibility";
-          this.chkrefNamesMaxVisibleBackTextColour.UseVisualStyleBackColor = true;
+          this.kml_options_log_sond_freq_checkbox.AutoSize = true;
+          this.kml_options_log_sond_freq_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_options_log_sond_freq_checkbox.Location = new System.Drawing.Point(14, 36);
+          this.kml_options_log_sond_freq_checkbox.Name = "kml_options_log_sond_freq_checkbox";
+          this.kml_options_log_sond_freq_checkbox.Size = new System.Drawing.Size(76, 17);
+          this.kml_options_log_sond_freq_checkbox.TabIndex = 7;
+          this.kml_options_log_sond_freq_checkbox.Text = "Frequency";
+          this.kml_options_log_sond_freq_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesOffsetBackTextColour
+          // kml_tag_loglocate_cdphase_checkbox
           // 
-          this.chkrefNamesOffsetBackTextColour.AutoSize = true;
-          this.chkrefNamesOffsetBackTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesOffsetBackTextColour.Location = new System.Drawing.Point(179, 96);
-          this.chkrefNamesOffsetBackTextColour.Name = "chkrefNamesOffsetBackTextColour";
-          this.chkrefNamesOffsetBackTextColour.Size = new System.Drawing.Size(74, 17);
-          this.chkrefNamesOffsetBackTextColour.TabIndex = 4;
-          this.chkrefNamesOffsetBackTextColour.Text = "Offset";
-          this.chkrefNamesOffsetBackTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_cdphase_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_cdphase_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_cdphase_checkbox.Location = new System.Drawing.Point(179, 96);
+          this.kml_tag_loglocate_cdphase_checkbox.Name = "kml_tag_loglocate_cdphase_checkbox";
+          this.kml_tag_loglocate_cdphase_checkbox.Size = new System.Drawing.Size(74, 17);
+          this.kml_tag_loglocate_cdphase_checkbox.TabIndex = 4;
+          this.kml_tag_loglocate_cdphase_checkbox.Text = "CdPhase";
+          this.kml_tag_loglocate_cdphase_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesMaxVisibleTextColour
+          // kml_tag_loglocate_antennamenu_checkbox
           // 
-          this.chkrefNamesMaxVisibleTextColour.AutoSize = true;
-          this.chkrefNamesMaxVisibleTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesMaxVisibleTextColour.Location = new System.Drawing.Point(14, 156);
-          this.chkrefNamesMaxVisibleTextColour.Name = "chkrefNamesMaxVisibleTextColour";
-          this.chkrefNamesMaxVisibleTextColour.Size = new System.Drawing.Size(59, 17);
-          this.chkrefNamesMaxVisibleTextColour.TabIndex = 17;
-          this.chkrefNamesMaxVisibleTextColour.Text = "MaxVisibility";
-          this.chkrefNamesMaxVisibleTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_antennamenu_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_antennamenu_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_antennamenu_checkbox.Location = new System.Drawing.Point(14, 156);
+          this.kml_tag_loglocate_antennamenu_checkbox.Name = "kml_tag_loglocate_antennamenu_checkbox";
+          this.kml_tag_loglocate_antennamenu_checkbox.Size = new System.Drawing.Size(59, 17);
+          this.kml_tag_loglocate_antennamenu_checkbox.TabIndex = 17;
+          this.kml_tag_loglocate_antennamenu_checkbox.Text = "Antenna Mode";
+          this.kml_tag_loglocate_antennamenu_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesBlinkBackTextColour
+          // kml_tag_loglocate_curr_checkbox
           // 
-          this.chkrefNamesBlinkBackTextColour.AutoSize = true;
-          this.chkrefNamesBlinkBackTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesBlinkBackTextColour.Location = new System.Drawing.Point(179, 76);
-          this.chkrefNamesBlinkBackTextColour.Name = "chkrefNamesBlinkBackTextColour";
-          this.chkrefNamesBlinkBackTextColour.Size = new System.Drawing.Size(60, 17);
-          this.chkrefNamesBlinkBackTextColour.TabIndex = 3;
-          this.chkrefNamesBlinkBackTextColour.Text = "Blink";
-          this.chkrefNamesBlinkBackTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_curr_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_curr_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_curr_checkbox.Location = new System.Drawing.Point(179, 76);
+          this.kml_tag_loglocate_curr_checkbox.Name = "kml_tag_loglocate_curr_checkbox";
+          this.kml_tag_loglocate_curr_checkbox.Size = new System.Drawing.Size(60, 17);
+          this.kml_tag_loglocate_curr_checkbox.TabIndex = 3;
+          this.kml_tag_loglocate_curr_checkbox.Text = "Current";
+          this.kml_tag_loglocate_curr_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesOffsetTextColour
+          // kml_tag_loglocate_volume_checkbox
           // 
-          this.chkrefNamesOffsetTextColour.AutoSize = true;
-          this.chkrefNamesOffsetTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesOffsetTextColour.Location = new System.Drawing.Point(14, 76);
-          this.chkrefNamesOffsetTextColour.Name = "chkrefNamesOffsetTextColour";
-          this.chkrefNamesOffsetTextColour.Size = new System.Drawing.Size(61, 17);
-          this.chkrefNamesOffsetTextColour.TabIndex = 10;
-          this.chkrefNamesOffsetTextColour.Text = "Offset";
-          this.chkrefNamesOffsetTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_volume_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_volume_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_volume_checkbox.Location = new System.Drawing.Point(14, 76);
+          this.kml_tag_loglocate_volume_checkbox.Name = "kml_tag_loglocate_volume_checkbox";
+          this.kml_tag_loglocate_volume_checkbox.Size = new System.Drawing.Size(61, 17);
+          this.kml_tag_loglocate_volume_checkbox.TabIndex = 10;
+          this.kml_tag_loglocate_volume_checkbox.Text = "Volume";
+          this.kml_tag_loglocate_volume_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkrefNamesBlinkTextColour
+          // kml_tag_loglocate_logid_checkbox
           // 
-          this.chkrefNamesBlinkTextColour.AutoSize = true;
-          this.chkrefNamesBlinkTextColour.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkrefNamesBlinkTextColour.Location = new System.Drawing.Point(14, 56);
-          this.chkrefNamesBlinkTextColour.Name = "chkrefNamesBlinkTextColour";
-          this.chkrefNamesBlinkTextColour.Size = new System.Drawing.Size(58, 17);
-          this.chkrefNamesBlinkTextColour.TabIndex = 16;
-          this.chkrefNamesBlinkTextColour.Text = "Blink";
-          this.chkrefNamesBlinkTextColour.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_logid_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_logid_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_logid_checkbox.Location = new System.Drawing.Point(14, 56);
+          this.kml_tag_loglocate_logid_checkbox.Name = "kml_tag_loglocate_logid_checkbox";
+          this.kml_tag_loglocate_logid_checkbox.Size = new System.Drawing.Size(58, 17);
+          this.kml_tag_loglocate_logid_checkbox.TabIndex = 16;
+          this.kml_tag_loglocate_logid_checkbox.Text = "LogId";
+          this.kml_tag_loglocate_logid_checkbox.UseVisualStyleBackColor = true;
           // 
           // tpgOthersContent
           // 
           this.tpgOthersContent.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(152)))), ((int)(((byte)(180)))), ((int)(((byte)(194)))));
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersPOIs);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersDuplicateWay);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersRefresh);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersSimulate);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersAuxiliar);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersWay);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersPOI);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersRoute);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersZip);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersNotAssigned);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersConnection);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersElevation);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersCrossing);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersNetwork);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersNumber);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersName);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersToll);
-          this.tpgOthersContent.Controls.Add(this.rbnMainTextOthersLock);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_datalog_power_setting_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_datalog_depth_units_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_compassdata_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_warning_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_rightarrow_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_surveydata_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_log_gmk_inc_marker_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_icon_options_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_altmenu2_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_othermenu_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_altmenu1_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_datalog_dop_status_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_other_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_sondevength_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_ffdepth_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_loglocate_user_warning_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_datalog_accessory_enabled_checkbox);
+          this.tpgOthersContent.Controls.Add(this.kml_tag_datalog_marker_mode_checkbox);
           this.tpgOthersContent.Location = new System.Drawing.Point(4, 22);
           this.tpgOthersContent.Name = "tpgOthersContent";
           this.tpgOthersContent.Padding = new System.Windows.Forms.Padding(3);
           this.tpgOthersContent.Size = new System.Drawing.Size(358, 272);
           this.tpgOthersContent.TabIndex = 2;
-          this.tpgOthersContent.Text = "Elements";
+          this.tpgOthersContent.Text = "Data Logs";
           // 
-          // rbnMainTextOthersPOIs
+          // kml_tag_datalog_power_setting_checkbox
           // 
-          this.rbnMainTextOthersPOIs.AutoSize = true;
-          this.rbnMainTextOthersPOIs.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersPOIs.Location = new System.Drawing.Point(179, 156);
-          this.rbnMainTextOthersPOIs.Name = "rbnMainTextOthersPOIs";
-          this.rbnMainTextOthersPOIs.Size = new System.Drawing.Size(92, 17);
-          this.rbnMainTextOthersPOIs.TabIndex = 62;
-          this.rbnMainTextOthersPOIs.Text = "Names";
-          this.rbnMainTextOthersPOIs.UseVisualStyleBackColor = true;
+          this.kml_tag_datalog_power_setting_checkbox.AutoSize = true;
+          this.kml_tag_datalog_power_setting_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_datalog_power_setting_checkbox.Location = new System.Drawing.Point(179, 156);
+          this.kml_tag_datalog_power_setting_checkbox.Name = "kml_tag_datalog_power_setting_checkbox";
+          this.kml_tag_datalog_power_setting_checkbox.Size = new System.Drawing.Size(92, 17);
+          this.kml_tag_datalog_power_setting_checkbox.TabIndex = 62;
+          this.kml_tag_datalog_power_setting_checkbox.Text = "Power Setting";
+          this.kml_tag_datalog_power_setting_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersDuplicateWay
+          // kml_tag_datalog_depth_units_checkbox
           // 
-          this.rbnMainTextOthersDuplicateWay.AutoSize = true;
-          this.rbnMainTextOthersDuplicateWay.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersDuplicateWay.Location = new System.Drawing.Point(179, 136);
-          this.rbnMainTextOthersDuplicateWay.Name = "rbnMainTextOthersDuplicateWay";
-          this.rbnMainTextOthersDuplicateWay.Size = new System.Drawing.Size(82, 17);
-          this.rbnMainTextOthersDuplicateWay.TabIndex = 61;
-          this.rbnMainTextOthersDuplicateWay.Text = "Duplicate Way";
-          this.rbnMainTextOthersDuplicateWay.UseVisualStyleBackColor = true;
+          this.kml_tag_datalog_depth_units_checkbox.AutoSize = true;
+          this.kml_tag_datalog_depth_units_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_datalog_depth_units_checkbox.Location = new System.Drawing.Point(179, 136);
+          this.kml_tag_datalog_depth_units_checkbox.Name = "kml_tag_datalog_depth_units_checkbox";
+          this.kml_tag_datalog_depth_units_checkbox.Size = new System.Drawing.Size(82, 17);
+          this.kml_tag_datalog_depth_units_checkbox.TabIndex = 61;
+          this.kml_tag_datalog_depth_units_checkbox.Text = "Depth Units Setting";
+          this.kml_tag_datalog_depth_units_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersRefresh
+          // kml_tag_loglocate_compassdata_checkbox
           // 
-          this.rbnMainTextOthersRefresh.AutoSize = true;
-          this.rbnMainTextOthersRefresh.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersRefresh.Location = new System.Drawing.Point(179, 116);
-          this.rbnMainTextOthersRefresh.Name = "rbnMainTextOthersRefresh";
-          this.rbnMainTextOthersRefresh.Size = new System.Drawing.Size(74, 17);
-          this.rbnMainTextOthersRefresh.TabIndex = 60;
-          this.rbnMainTextOthersRefresh.Text = "Refreshable";
-          this.rbnMainTextOthersRefresh.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_compassdata_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_compassdata_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_compassdata_checkbox.Location = new System.Drawing.Point(179, 116);
+          this.kml_tag_loglocate_compassdata_checkbox.Name = "kml_tag_loglocate_compassdata_checkbox";
+          this.kml_tag_loglocate_compassdata_checkbox.Size = new System.Drawing.Size(74, 17);
+          this.kml_tag_loglocate_compassdata_checkbox.TabIndex = 60;
+          this.kml_tag_loglocate_compassdata_checkbox.Text = "Language Setting";
+          this.kml_tag_loglocate_compassdata_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersSimulate
+          // kml_tag_loglocate_warning_checkbox
           // 
-          this.rbnMainTextOthersSimulate.AutoSize = true;
-          this.rbnMainTextOthersSimulate.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersSimulate.Location = new System.Drawing.Point(179, 96);
-          this.rbnMainTextOthersSimulate.Name = "rbnMainTextOthersSimulate";
-          this.rbnMainTextOthersSimulate.Size = new System.Drawing.Size(102, 17);
-          this.rbnMainTextOthersSimulate.TabIndex = 59;
-          this.rbnMainTextOthersSimulate.Text = "Simulated Stat";
-          this.rbnMainTextOthersSimulate.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_warning_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_warning_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_warning_checkbox.Location = new System.Drawing.Point(179, 96);
+          this.kml_tag_loglocate_warning_checkbox.Name = "kml_tag_loglocate_warning_checkbox";
+          this.kml_tag_loglocate_warning_checkbox.Size = new System.Drawing.Size(102, 17);
+          this.kml_tag_loglocate_warning_checkbox.TabIndex = 59;
+          this.kml_tag_loglocate_warning_checkbox.Text = "Side Step Active";
+          this.kml_tag_loglocate_warning_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersAuxiliar
+          // kml_tag_loglocate_rightarrow_checkbox
           // 
-          this.rbnMainTextOthersAuxiliar.AutoSize = true;
-          this.rbnMainTextOthersAuxiliar.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersAuxiliar.Location = new System.Drawing.Point(179, 176);
-          this.rbnMainTextOthersAuxiliar.Name = "rbnMainTextOthersAuxiliar";
-          this.rbnMainTextOthersAuxiliar.Size = new System.Drawing.Size(111, 17);
-          this.rbnMainTextOthersAuxiliar.TabIndex = 58;
-          this.rbnMainTextOthersAuxiliar.Text = "Auxiliars";
-          this.rbnMainTextOthersAuxiliar.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_rightarrow_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_rightarrow_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_rightarrow_checkbox.Location = new System.Drawing.Point(179, 176);
+          this.kml_tag_loglocate_rightarrow_checkbox.Name = "kml_tag_loglocate_rightarrow_checkbox";
+          this.kml_tag_loglocate_rightarrow_checkbox.Size = new System.Drawing.Size(111, 17);
+          this.kml_tag_loglocate_rightarrow_checkbox.TabIndex = 58;
+          this.kml_tag_loglocate_rightarrow_checkbox.Text = "Compass Enabled";
+          this.kml_tag_loglocate_rightarrow_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersWay
+          // kml_tag_loglocate_surveydata_checkbox
           // 
-          this.rbnMainTextOthersWay.AutoSize = true;
-          this.rbnMainTextOthersWay.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersWay.Location = new System.Drawing.Point(179, 76);
-          this.rbnMainTextOthersWay.Name = "rbnMainTextOthersWay";
-          this.rbnMainTextOthersWay.Size = new System.Drawing.Size(113, 17);
-          this.rbnMainTextOthersWay.TabIndex = 57;
-          this.rbnMainTextOthersWay.Text = "- Add one way -";
-          this.rbnMainTextOthersWay.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_surveydata_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_surveydata_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_surveydata_checkbox.Location = new System.Drawing.Point(179, 76);
+          this.kml_tag_loglocate_surveydata_checkbox.Name = "kml_tag_loglocate_surveydata_checkbox";
+          this.kml_tag_loglocate_surveydata_checkbox.Size = new System.Drawing.Size(113, 17);
+          this.kml_tag_loglocate_surveydata_checkbox.TabIndex = 57;
+          this.kml_tag_loglocate_surveydata_checkbox.Text = "Bluetooth Enabled";
+          this.kml_tag_loglocate_surveydata_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersPOI
+          // kml_tag_log_gmk_inc_marker_checkbox
           // 
-          this.rbnMainTextOthersPOI.AutoSize = true;
-          this.rbnMainTextOthersPOI.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersPOI.Location = new System.Drawing.Point(179, 56);
-          this.rbnMainTextOthersPOI.Name = "rbnMainTextOthersPOI";
-          this.rbnMainTextOthersPOI.Size = new System.Drawing.Size(86, 17);
-          this.rbnMainTextOthersPOI.TabIndex = 56;
-          this.rbnMainTextOthersPOI.Text = "Paths of Inst";
-          this.rbnMainTextOthersPOI.UseVisualStyleBackColor = true;
+          this.kml_tag_log_gmk_inc_marker_checkbox.AutoSize = true;
+          this.kml_tag_log_gmk_inc_marker_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_log_gmk_inc_marker_checkbox.Location = new System.Drawing.Point(179, 56);
+          this.kml_tag_log_gmk_inc_marker_checkbox.Name = "kml_tag_log_gmk_inc_marker_checkbox";
+          this.kml_tag_log_gmk_inc_marker_checkbox.Size = new System.Drawing.Size(86, 17);
+          this.kml_tag_log_gmk_inc_marker_checkbox.TabIndex = 56;
+          this.kml_tag_log_gmk_inc_marker_checkbox.Text = "Menu Active";
+          this.kml_tag_log_gmk_inc_marker_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersRoute
+          // kml_tag_loglocate_icon_options_checkbox
           // 
-          this.rbnMainTextOthersRoute.AutoSize = true;
-          this.rbnMainTextOthersRoute.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersRoute.Location = new System.Drawing.Point(179, 36);
-          this.rbnMainTextOthersRoute.Name = "rbnMainTextOthersRoute";
-          this.rbnMainTextOthersRoute.Size = new System.Drawing.Size(78, 17);
-          this.rbnMainTextOthersRoute.TabIndex = 55;
-          this.rbnMainTextOthersRoute.Text = "Suggested";
-          this.rbnMainTextOthersRoute.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_icon_options_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_icon_options_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_icon_options_checkbox.Location = new System.Drawing.Point(179, 36);
+          this.kml_tag_loglocate_icon_options_checkbox.Name = "kml_tag_loglocate_icon_options_checkbox";
+          this.kml_tag_loglocate_icon_options_checkbox.Size = new System.Drawing.Size(78, 17);
+          this.kml_tag_loglocate_icon_options_checkbox.TabIndex = 55;
+          this.kml_tag_loglocate_icon_options_checkbox.Text = "Key Stroke";
+          this.kml_tag_loglocate_icon_options_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersZip
+          // kml_tag_loglocate_altmenu2_checkbox
           // 
-          this.rbnMainTextOthersZip.AutoSize = true;
-          this.rbnMainTextOthersZip.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersZip.Location = new System.Drawing.Point(179, 16);
-          this.rbnMainTextOthersZip.Name = "rbnMainTextOthersZip";
-          this.rbnMainTextOthersZip.Size = new System.Drawing.Size(72, 17);
-          this.rbnMainTextOthersZip.TabIndex = 54;
-          this.rbnMainTextOthersZip.Text = "Zip/PC";
-          this.rbnMainTextOthersZip.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_altmenu2_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_altmenu2_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_altmenu2_checkbox.Location = new System.Drawing.Point(179, 16);
+          this.kml_tag_loglocate_altmenu2_checkbox.Name = "kml_tag_loglocate_altmenu2_checkbox";
+          this.kml_tag_loglocate_altmenu2_checkbox.Size = new System.Drawing.Size(72, 17);
+          this.kml_tag_loglocate_altmenu2_checkbox.TabIndex = 54;
+          this.kml_tag_loglocate_altmenu2_checkbox.Text = "CD Reset";
+          this.kml_tag_loglocate_altmenu2_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersNotAssigned
+          // kml_tag_loglocate_othermenu_checkbox
           // 
-          this.rbnMainTextOthersNotAssigned.AutoSize = true;
-          this.rbnMainTextOthersNotAssigned.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersNotAssigned.Location = new System.Drawing.Point(14, 156);
-          this.rbnMainTextOthersNotAssigned.Name = "rbnMainTextOthersNotAssigned";
-          this.rbnMainTextOthersNotAssigned.Size = new System.Drawing.Size(112, 17);
-          this.rbnMainTextOthersNotAssigned.TabIndex = 52;
-          this.rbnMainTextOthersNotAssigned.Text = "Not-Assigned Id";
-          this.rbnMainTextOthersNotAssigned.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_othermenu_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_othermenu_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_othermenu_checkbox.Location = new System.Drawing.Point(14, 156);
+          this.kml_tag_loglocate_othermenu_checkbox.Name = "kml_tag_loglocate_othermenu_checkbox";
+          this.kml_tag_loglocate_othermenu_checkbox.Size = new System.Drawing.Size(112, 17);
+          this.kml_tag_loglocate_othermenu_checkbox.TabIndex = 52;
+          this.kml_tag_loglocate_othermenu_checkbox.Text = "Overload";
+          this.kml_tag_loglocate_othermenu_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersConnection
+          // kml_tag_loglocate_altmenu1_checkbox
           // 
-          this.rbnMainTextOthersConnection.AutoSize = true;
-          this.rbnMainTextOthersConnection.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersConnection.Location = new System.Drawing.Point(14, 176);
-          this.rbnMainTextOthersConnection.Name = "rbnMainTextOthersConnection";
-          this.rbnMainTextOthersConnection.Size = new System.Drawing.Size(102, 17);
-          this.rbnMainTextOthersConnection.TabIndex = 51;
-          this.rbnMainTextOthersConnection.Text = "Connectivity";
-          this.rbnMainTextOthersConnection.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_altmenu1_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_altmenu1_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_altmenu1_checkbox.Location = new System.Drawing.Point(14, 176);
+          this.kml_tag_loglocate_altmenu1_checkbox.Name = "kml_tag_loglocate_altmenu1_checkbox";
+          this.kml_tag_loglocate_altmenu1_checkbox.Size = new System.Drawing.Size(102, 17);
+          this.kml_tag_loglocate_altmenu1_checkbox.TabIndex = 51;
+          this.kml_tag_loglocate_altmenu1_checkbox.Text = "Audio Enabled";
+          this.kml_tag_loglocate_altmenu1_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersElevation
+          // kml_tag_datalog_dop_status_checkbox
           // 
-          this.rbnMainTextOthersElevation.AutoSize = true;
-          this.rbnMainTextOthersElevation.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersElevation.Location = new System.Drawing.Point(14, 136);
-          this.rbnMainTextOthersElevation.Name = "rbnMainTextOthersElevation";
-          this.rbnMainTextOthersElevation.Size = new System.Drawing.Size(82, 17);
-          this.rbnMainTextOthersElevation.TabIndex = 50;
-          this.rbnMainTextOthersElevation.Text = "Elevations";
-          this.rbnMainTextOthersElevation.UseVisualStyleBackColor = true;
+          this.kml_tag_datalog_dop_status_checkbox.AutoSize = true;
+          this.kml_tag_datalog_dop_status_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_datalog_dop_status_checkbox.Location = new System.Drawing.Point(14, 136);
+          this.kml_tag_datalog_dop_status_checkbox.Name = "kml_tag_datalog_dop_status_checkbox";
+          this.kml_tag_datalog_dop_status_checkbox.Size = new System.Drawing.Size(82, 17);
+          this.kml_tag_datalog_dop_status_checkbox.TabIndex = 50;
+          this.kml_tag_datalog_dop_status_checkbox.Text = "DOP Detected";
+          this.kml_tag_datalog_dop_status_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersCrossing
+          // kml_tag_loglocate_other_checkbox
           // 
-          this.rbnMainTextOthersCrossing.AutoSize = true;
-          this.rbnMainTextOthersCrossing.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersCrossing.Location = new System.Drawing.Point(14, 116);
-          this.rbnMainTextOthersCrossing.Name = "rbnMainTextOthersCrossing";
-          this.rbnMainTextOthersCrossing.Size = new System.Drawing.Size(86, 17);
-          this.rbnMainTextOthersCrossing.TabIndex = 49;
-          this.rbnMainTextOthersCrossing.Text = "Crossings";
-          this.rbnMainTextOthersCrossing.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_other_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_other_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_other_checkbox.Location = new System.Drawing.Point(14, 116);
+          this.kml_tag_loglocate_other_checkbox.Name = "kml_tag_loglocate_other_checkbox";
+          this.kml_tag_loglocate_other_checkbox.Size = new System.Drawing.Size(86, 17);
+          this.kml_tag_loglocate_other_checkbox.TabIndex = 49;
+          this.kml_tag_loglocate_other_checkbox.Text = "Temperature";
+          this.kml_tag_loglocate_other_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersNetwork
+          // kml_tag_loglocate_sondevength_checkbox
           // 
-          this.rbnMainTextOthersNetwork.AutoSize = true;
-          this.rbnMainTextOthersNetwork.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersNetwork.Location = new System.Drawing.Point(14, 96);
-          this.rbnMainTextOthersNetwork.Name = "rbnMainTextOthersNetwork";
-          this.rbnMainTextOthersNetwork.Size = new System.Drawing.Size(125, 17);
-          this.rbnMainTextOthersNetwork.TabIndex = 47;
-          this.rbnMainTextOthersNetwork.Text = "Network";
-          this.rbnMainTextOthersNetwork.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_sondevength_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_sondevength_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_sondevength_checkbox.Location = new System.Drawing.Point(14, 96);
+          this.kml_tag_loglocate_sondevength_checkbox.Name = "kml_tag_loglocate_sondevength_checkbox";
+          this.kml_tag_loglocate_sondevength_checkbox.Size = new System.Drawing.Size(125, 17);
+          this.kml_tag_loglocate_sondevength_checkbox.TabIndex = 47;
+          this.kml_tag_loglocate_sondevength_checkbox.Text = "Strike Alert";
+          this.kml_tag_loglocate_sondevength_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersNumber
+          // kml_tag_loglocate_ffdepth_checkbox
           // 
-          this.rbnMainTextOthersNumber.AutoSize = true;
-          this.rbnMainTextOthersNumber.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersNumber.Location = new System.Drawing.Point(14, 56);
-          this.rbnMainTextOthersNumber.Name = "rbnMainTextOthersNumber";
-          this.rbnMainTextOthersNumber.Size = new System.Drawing.Size(68, 17);
-          this.rbnMainTextOthersNumber.TabIndex = 46;
-          this.rbnMainTextOthersNumber.Text = "Number";
-          this.rbnMainTextOthersNumber.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_ffdepth_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_ffdepth_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_ffdepth_checkbox.Location = new System.Drawing.Point(14, 56);
+          this.kml_tag_loglocate_ffdepth_checkbox.Name = "kml_tag_loglocate_ffdepth_checkbox";
+          this.kml_tag_loglocate_ffdepth_checkbox.Size = new System.Drawing.Size(68, 17);
+          this.kml_tag_loglocate_ffdepth_checkbox.TabIndex = 46;
+          this.kml_tag_loglocate_ffdepth_checkbox.Text = "Fault Find Arrow";
+          this.kml_tag_loglocate_ffdepth_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersName
+          // kml_tag_loglocate_user_warning_checkbox
           // 
-          this.rbnMainTextOthersName.AutoSize = true;
-          this.rbnMainTextOthersName.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersName.Location = new System.Drawing.Point(14, 76);
-          this.rbnMainTextOthersName.Name = "rbnMainTextOthersName";
-          this.rbnMainTextOthersName.Size = new System.Drawing.Size(96, 17);
-          this.rbnMainTextOthersName.TabIndex = 45;
-          this.rbnMainTextOthersName.Text = "Name";
-          this.rbnMainTextOthersName.UseVisualStyleBackColor = true;
+          this.kml_tag_loglocate_user_warning_checkbox.AutoSize = true;
+          this.kml_tag_loglocate_user_warning_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_loglocate_user_warning_checkbox.Location = new System.Drawing.Point(14, 76);
+          this.kml_tag_loglocate_user_warning_checkbox.Name = "kml_tag_loglocate_user_warning_checkbox";
+          this.kml_tag_loglocate_user_warning_checkbox.Size = new System.Drawing.Size(96, 17);
+          this.kml_tag_loglocate_user_warning_checkbox.TabIndex = 45;
+          this.kml_tag_loglocate_user_warning_checkbox.Text = "User Warning";
+          this.kml_tag_loglocate_user_warning_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersToll
+          // kml_tag_datalog_accessory_enabled_checkbox
           // 
-          this.rbnMainTextOthersToll.AutoSize = true;
-          this.rbnMainTextOthersToll.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersToll.Location = new System.Drawing.Point(14, 36);
-          this.rbnMainTextOthersToll.Name = "rbnMainTextOthersToll";
-          this.rbnMainTextOthersToll.Size = new System.Drawing.Size(117, 17);
-          this.rbnMainTextOthersToll.TabIndex = 2;
-          this.rbnMainTextOthersToll.Text = "Toll-Roads";
-          this.rbnMainTextOthersToll.UseVisualStyleBackColor = true;
+          this.kml_tag_datalog_accessory_enabled_checkbox.AutoSize = true;
+          this.kml_tag_datalog_accessory_enabled_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_datalog_accessory_enabled_checkbox.Location = new System.Drawing.Point(14, 36);
+          this.kml_tag_datalog_accessory_enabled_checkbox.Name = "kml_tag_datalog_accessory_enabled_checkbox";
+          this.kml_tag_datalog_accessory_enabled_checkbox.Size = new System.Drawing.Size(117, 17);
+          this.kml_tag_datalog_accessory_enabled_checkbox.TabIndex = 2;
+          this.kml_tag_datalog_accessory_enabled_checkbox.Text = "Accessory Enabled";
+          this.kml_tag_datalog_accessory_enabled_checkbox.UseVisualStyleBackColor = true;
           // 
-          // rbnMainTextOthersLock
+          // kml_tag_datalog_marker_mode_checkbox
           // 
-          this.rbnMainTextOthersLock.AutoSize = true;
-          this.rbnMainTextOthersLock.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnMainTextOthersLock.Location = new System.Drawing.Point(14, 16);
-          this.rbnMainTextOthersLock.Name = "rbnMainTextOthersLock";
-          this.rbnMainTextOthersLock.Size = new System.Drawing.Size(89, 17);
-          this.rbnMainTextOthersLock.TabIndex = 1;
-          this.rbnMainTextOthersLock.Text = "Locked Route";
-          this.rbnMainTextOthersLock.UseVisualStyleBackColor = true;
+          this.kml_tag_datalog_marker_mode_checkbox.AutoSize = true;
+          this.kml_tag_datalog_marker_mode_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_datalog_marker_mode_checkbox.Location = new System.Drawing.Point(14, 16);
+          this.kml_tag_datalog_marker_mode_checkbox.Name = "kml_tag_datalog_marker_mode_checkbox";
+          this.kml_tag_datalog_marker_mode_checkbox.Size = new System.Drawing.Size(89, 17);
+          this.kml_tag_datalog_marker_mode_checkbox.TabIndex = 1;
+          this.kml_tag_datalog_marker_mode_checkbox.Text = "Log Mode";
+          this.kml_tag_datalog_marker_mode_checkbox.UseVisualStyleBackColor = true;
           // 
           // tcooOptions
           // 
@@ -1108,188 +1107,188 @@ namespace GartaLor.KMLOptionsForm
           this.tpgExtrasOptions.Padding = new System.Windows.Forms.Padding(3);
           this.tpgExtrasOptions.Size = new System.Drawing.Size(377, 310);
           this.tpgExtrasOptions.TabIndex = 5;
-          this.tpgExtrasOptions.Text = "Options";
+          this.tpgExtrasOptions.Text = "Tags";
           // 
           // grbExtrasAltitudeMode
           // 
-          this.grbExtrasAltitudeMode.Controls.Add(this.bixColorsCode);
-          this.grbExtrasAltitudeMode.Controls.Add(this.bixDeselectAll);
-          this.grbExtrasAltitudeMode.Controls.Add(this.bixSelectAll);
-          this.grbExtrasAltitudeMode.Controls.Add(this.lblExtrasColorsCode);
-          this.grbExtrasAltitudeMode.Controls.Add(this.lblExtrasDeselectAll);
-          this.grbExtrasAltitudeMode.Controls.Add(this.lblExtrasSelectAll);
+          this.grbExtrasAltitudeMode.Controls.Add(this.kml_tag_markerdata_color_textbox);
+          this.grbExtrasAltitudeMode.Controls.Add(this.kml_tag_locatedata_color_textbox);
+          this.grbExtrasAltitudeMode.Controls.Add(this.kml_tag_surveyheader_color_textbox);
+          this.grbExtrasAltitudeMode.Controls.Add(this.kml_tag_markerdata_color_label);
+          this.grbExtrasAltitudeMode.Controls.Add(this.kml_tag_locatedata_color_label);
+          this.grbExtrasAltitudeMode.Controls.Add(this.kml_tag_surveyheader_color_label);
           this.grbExtrasAltitudeMode.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbExtrasAltitudeMode.Location = new System.Drawing.Point(13, 88);
           this.grbExtrasAltitudeMode.Name = "grbExtrasAltitudeMode";
           this.grbExtrasAltitudeMode.Size = new System.Drawing.Size(348, 142);
           this.grbExtrasAltitudeMode.TabIndex = 27;
           this.grbExtrasAltitudeMode.TabStop = false;
-          this.grbExtrasAltitudeMode.Text = "Altitude Mode";
+          this.grbExtrasAltitudeMode.Text = "Tag Colours";
           // 
-          // lblExtrasColorsCode
+          // kml_tag_markerdata_color_label
           // 
-          this.lblExtrasColorsCode.AutoSize = true;
-          this.lblExtrasColorsCode.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.lblExtrasColorsCode.Location = new System.Drawing.Point(13, 103);
-          this.lblExtrasColorsCode.Name = "lblExtrasColorsCode";
-          this.lblExtrasColorsCode.Size = new System.Drawing.Size(66, 13);
-          this.lblExtrasColorsCode.TabIndex = 4;
-          this.lblExtrasColorsCode.Text = "Colors code:";
+          this.kml_tag_markerdata_color_label.AutoSize = true;
+          this.kml_tag_markerdata_color_label.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_markerdata_color_label.Location = new System.Drawing.Point(13, 103);
+          this.kml_tag_markerdata_color_label.Name = "kml_tag_markerdata_color_label";
+          this.kml_tag_markerdata_color_label.Size = new System.Drawing.Size(66, 13);
+          this.kml_tag_markerdata_color_label.TabIndex = 4;
+          this.kml_tag_markerdata_color_label.Text = "Marker Data:";
           // 
-          // lblExtrasDeselectAll
+          // kml_tag_locatedata_color_label
           // 
-          this.lblExtrasDeselectAll.AutoSize = true;
-          this.lblExtrasDeselectAll.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.lblExtrasDeselectAll.Location = new System.Drawing.Point(13, 67);
-          this.lblExtrasDeselectAll.Name = "lblExtrasDeselectAll";
-          this.lblExtrasDeselectAll.Size = new System.Drawing.Size(66, 13);
-          this.lblExtrasDeselectAll.TabIndex = 3;
-          this.lblExtrasDeselectAll.Text = "Deselect all:";
+          this.kml_tag_locatedata_color_label.AutoSize = true;
+          this.kml_tag_locatedata_color_label.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_locatedata_color_label.Location = new System.Drawing.Point(13, 67);
+          this.kml_tag_locatedata_color_label.Name = "kml_tag_locatedata_color_label";
+          this.kml_tag_locatedata_color_label.Size = new System.Drawing.Size(66, 13);
+          this.kml_tag_locatedata_color_label.TabIndex = 3;
+          this.kml_tag_locatedata_color_label.Text = "Locate Data:";
           // 
-          // lblExtrasSelectAll
+          // kml_tag_surveyheader_color_label
           // 
-          this.lblExtrasSelectAll.AutoSize = true;
-          this.lblExtrasSelectAll.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.lblExtrasSelectAll.Location = new System.Drawing.Point(13, 31);
-          this.lblExtrasSelectAll.Name = "lblExtrasSelectAll";
-          this.lblExtrasSelectAll.Size = new System.Drawing.Size(42, 13);
-          this.lblExtrasSelectAll.TabIndex = 1;
-          this.lblExtrasSelectAll.Text = "Select all:";
+          this.kml_tag_surveyheader_color_label.AutoSize = true;
+          this.kml_tag_surveyheader_color_label.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_tag_surveyheader_color_label.Location = new System.Drawing.Point(13, 31);
+          this.kml_tag_surveyheader_color_label.Name = "kml_tag_surveyheader_color_label";
+          this.kml_tag_surveyheader_color_label.Size = new System.Drawing.Size(42, 13);
+          this.kml_tag_surveyheader_color_label.TabIndex = 1;
+          this.kml_tag_surveyheader_color_label.Text = "Header:";
           // 
           // grbExtrasExtrudeOption
           // 
-          this.grbExtrasExtrudeOption.Controls.Add(this.rbnTagsRouteDivided);
-          this.grbExtrasExtrudeOption.Controls.Add(this.rbnTagsRouteUndivided);
+          this.grbExtrasExtrudeOption.Controls.Add(this.radioButton7);
+          this.grbExtrasExtrudeOption.Controls.Add(this.radioButton6);
           this.grbExtrasExtrudeOption.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbExtrasExtrudeOption.Location = new System.Drawing.Point(13, 12);
           this.grbExtrasExtrudeOption.Name = "grbExtrasExtrudeOption";
           this.grbExtrasExtrudeOption.Size = new System.Drawing.Size(348, 70);
           this.grbExtrasExtrudeOption.TabIndex = 6;
           this.grbExtrasExtrudeOption.TabStop = false;
-          this.grbExtrasExtrudeOption.Text = "Orientation";
+          this.grbExtrasExtrudeOption.Text = "Tag Format";
           // 
-          // rbnTagsRouteDivided
+          // radioButton7
           // 
-          this.rbnTagsRouteDivided.AutoSize = true;
-          this.rbnTagsRouteDivided.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnTagsRouteDivided.Location = new System.Drawing.Point(34, 31);
-          this.rbnTagsRouteDivided.Name = "rbnTagsRouteDivided";
-          this.rbnTagsRouteDivided.Size = new System.Drawing.Size(69, 17);
-          this.rbnTagsRouteDivided.TabIndex = 2;
-          this.rbnTagsRouteDivided.TabStop = true;
-          this.rbnTagsRouteDivided.Text = "Divided";
-          this.rbnTagsRouteDivided.UseVisualStyleBackColor = true;
-          this.rbnTagsRouteDivided.CheckedChanged += new System.EventHandler(this.rbnTagsRouteDivided_CheckedChanged);
+          this.radioButton7.AutoSize = true;
+          this.radioButton7.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.radioButton7.Location = new System.Drawing.Point(34, 31);
+          this.radioButton7.Name = "radioButton7";
+          this.radioButton7.Size = new System.Drawing.Size(69, 17);
+          this.radioButton7.TabIndex = 2;
+          this.radioButton7.TabStop = true;
+          this.radioButton7.Text = "MRX";
+          this.radioButton7.UseVisualStyleBackColor = true;
+          this.radioButton7.CheckedChanged += new System.EventHandler(this.radioButtonShowVLabel_CheckedChanged);
           // 
-          // rbnTagsRouteUndivided
+          // radioButton6
           // 
-          this.rbnTagsRouteUndivided.AutoSize = true;
-          this.rbnTagsRouteUndivided.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.rbnTagsRouteUndivided.Location = new System.Drawing.Point(234, 31);
-          this.rbnTagsRouteUndivided.Name = "rbnTagsRouteUndivided";
-          this.rbnTagsRouteUndivided.Size = new System.Drawing.Size(55, 17);
-          this.rbnTagsRouteUndivided.TabIndex = 1;
-          this.rbnTagsRouteUndivided.TabStop = true;
-          this.rbnTagsRouteUndivided.Text = "Undivided";
-          this.rbnTagsRouteUndivided.UseVisualStyleBackColor = true;
-          this.rbnTagsRouteUndivided.CheckedChanged += new System.EventHandler(this.rbnTagsRouteUndivided_CheckedChanged);
+          this.radioButton6.AutoSize = true;
+          this.radioButton6.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.radioButton6.Location = new System.Drawing.Point(234, 31);
+          this.radioButton6.Name = "radioButton6";
+          this.radioButton6.Size = new System.Drawing.Size(55, 17);
+          this.radioButton6.TabIndex = 1;
+          this.radioButton6.TabStop = true;
+          this.radioButton6.Text = "FireFox";
+          this.radioButton6.UseVisualStyleBackColor = true;
+          this.radioButton6.CheckedChanged += new System.EventHandler(this.radioButtonVLabelOption_CheckedChanged);
           // 
           // tpgIconsSetting
           // 
           this.tpgIconsSetting.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(152)))), ((int)(((byte)(180)))), ((int)(((byte)(194)))));
-          this.tpgIconsSetting.Controls.Add(this.chkExtrasCustomIcon);
-          this.tpgIconsSetting.Controls.Add(this.grbExtrasTessellate);
-          this.tpgIconsSetting.Controls.Add(this.grpExtrasCustomIcon);
+          this.tpgIconsSetting.Controls.Add(this.enable_Lines_checkBox);
+          this.tpgIconsSetting.Controls.Add(this.line_colour_title_label);
+          this.tpgIconsSetting.Controls.Add(this.line_width_label);
           this.tpgIconsSetting.Location = new System.Drawing.Point(4, 22);
           this.tpgIconsSetting.Name = "tpgIconsSetting";
           this.tpgIconsSetting.Padding = new System.Windows.Forms.Padding(3);
           this.tpgIconsSetting.Size = new System.Drawing.Size(377, 310);
           this.tpgIconsSetting.TabIndex = 4;
-          this.tpgIconsSetting.Text = "Icons";
+          this.tpgIconsSetting.Text = "Line";
           // 
-          // chkExtrasCustomIcon
+          // enable_Lines_checkBox
           // 
-          this.chkExtrasCustomIcon.AutoSize = true;
-          this.chkExtrasCustomIcon.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkExtrasCustomIcon.Location = new System.Drawing.Point(17, 19);
-          this.chkExtrasCustomIcon.Name = "chkExtrasCustomIcon";
-          this.chkExtrasCustomIcon.Size = new System.Drawing.Size(83, 17);
-          this.chkExtrasCustomIcon.TabIndex = 29;
-          this.chkExtrasCustomIcon.Text = "Custom Icons";
-          this.chkExtrasCustomIcon.UseVisualStyleBackColor = true;
-          this.chkExtrasCustomIcon.CheckedChanged += new System.EventHandler(this.chkExtrasCustomIcon_CheckedChanged);
+          this.enable_Lines_checkBox.AutoSize = true;
+          this.enable_Lines_checkBox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.enable_Lines_checkBox.Location = new System.Drawing.Point(17, 19);
+          this.enable_Lines_checkBox.Name = "enable_Lines_checkBox";
+          this.enable_Lines_checkBox.Size = new System.Drawing.Size(83, 17);
+          this.enable_Lines_checkBox.TabIndex = 29;
+          this.enable_Lines_checkBox.Text = "Display Line";
+          this.enable_Lines_checkBox.UseVisualStyleBackColor = true;
+          this.enable_Lines_checkBox.CheckedChanged += new System.EventHandler(this.checkBoxShowJustSelectedArea_CheckedChanged);
           // 
-          // grbExtrasTessellate
+          // line_colour_title_label
           // 
-          this.grbExtrasTessellate.Controls.Add(this.bixExtrasTessellateColor);
-          this.grbExtrasTessellate.Controls.Add(this.lblExtrasTessellateColor);
-          this.grbExtrasTessellate.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.grbExtrasTessellate.Location = new System.Drawing.Point(14, 42);
-          this.grbExtrasTessellate.Name = "grbExtrasTessellate";
-          this.grbExtrasTessellate.Size = new System.Drawing.Size(348, 67);
-          this.grbExtrasTessellate.TabIndex = 27;
-          this.grbExtrasTessellate.TabStop = false;
-          this.grbExtrasTessellate.Text = "Color:";
+          this.line_colour_title_label.Controls.Add(this.line_colour_textBox);
+          this.line_colour_title_label.Controls.Add(this.line_colour_label);
+          this.line_colour_title_label.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.line_colour_title_label.Location = new System.Drawing.Point(14, 42);
+          this.line_colour_title_label.Name = "line_colour_title_label";
+          this.line_colour_title_label.Size = new System.Drawing.Size(348, 67);
+          this.line_colour_title_label.TabIndex = 27;
+          this.line_colour_title_label.TabStop = false;
+          this.line_colour_title_label.Text = "Colour";
           // 
-          // bixExtrasTessellateColor
+          // line_colour_textBox
           // 
-          this.bixExtrasTessellateColor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-          this.bixExtrasTessellateColor.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-          this.bixExtrasTessellateColor.Location = new System.Drawing.Point(278, 26);
-          this.bixExtrasTessellateColor.Name = "bixExtrasTessellateColor";
-          this.bixExtrasTessellateColor.Size = new System.Drawing.Size(50, 23);
-          this.bixExtrasTessellateColor.TabIndex = 3;
-          this.bixExtrasTessellateColor.UseVisualStyleBackColor = true;
-          this.bixExtrasTessellateColor.Click += new System.EventHandler(this.bixExtrasTessellateColor_Click);
+          this.line_colour_textBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+          this.line_colour_textBox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+          this.line_colour_textBox.Location = new System.Drawing.Point(278, 26);
+          this.line_colour_textBox.Name = "line_colour_textBox";
+          this.line_colour_textBox.Size = new System.Drawing.Size(50, 23);
+          this.line_colour_textBox.TabIndex = 3;
+          this.line_colour_textBox.UseVisualStyleBackColor = true;
+          this.line_colour_textBox.Click += new System.EventHandler(this.labelThumbColor_Click);
           // 
-          // lblExtrasTessellateColor
+          // line_colour_label
           // 
-          this.lblExtrasTessellateColor.AutoSize = true;
-          this.lblExtrasTessellateColor.Location = new System.Drawing.Point(18, 31);
-          this.lblExtrasTessellateColor.Name = "lblExtrasTessellateColor";
-          this.lblExtrasTessellateColor.Size = new System.Drawing.Size(74, 13);
-          this.lblExtrasTessellateColor.TabIndex = 1;
-          this.lblExtrasTessellateColor.Text = "Icon color:";
+          this.line_colour_label.AutoSize = true;
+          this.line_colour_label.Location = new System.Drawing.Point(18, 31);
+          this.line_colour_label.Name = "line_colour_label";
+          this.line_colour_label.Size = new System.Drawing.Size(74, 13);
+          this.line_colour_label.TabIndex = 1;
+          this.line_colour_label.Text = "Line colour:";
           // 
-          // grpExtrasCustomIcon
+          // line_width_label
           // 
-          this.grpExtrasCustomIcon.Controls.Add(this.lblExtrasCustomIcon);
-          this.grpExtrasCustomIcon.Controls.Add(this.trkExtrasExtrudeHeight);
-          this.grpExtrasCustomIcon.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.grpExtrasCustomIcon.Location = new System.Drawing.Point(14, 116);
-          this.grpExtrasCustomIcon.Name = "grpExtrasCustomIcon";
-          this.grpExtrasCustomIcon.Size = new System.Drawing.Size(348, 70);
-          this.grpExtrasCustomIcon.TabIndex = 28;
-          this.grpExtrasCustomIcon.TabStop = false;
-          this.grpExtrasCustomIcon.Text = "Use Custom Glyphs";
+          this.line_width_label.Controls.Add(this.textBox4);
+          this.line_width_label.Controls.Add(this.line_width_numericUpDown);
+          this.line_width_label.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.line_width_label.Location = new System.Drawing.Point(14, 116);
+          this.line_width_label.Name = "line_width_label";
+          this.line_width_label.Size = new System.Drawing.Size(348, 70);
+          this.line_width_label.TabIndex = 28;
+          this.line_width_label.TabStop = false;
+          this.line_width_label.Text = "Width";
           // 
-          // lblExtrasCustomIcon
+          // textBox4
           // 
-          this.lblExtrasCustomIcon.AutoSize = true;
-          this.lblExtrasCustomIcon.ForeColor = System.Drawing.Color.Black;
-          this.lblExtrasCustomIcon.Location = new System.Drawing.Point(292, 29);
-          this.lblExtrasCustomIcon.Name = "lblExtrasCustomIcon";
-          this.lblExtrasCustomIcon.Size = new System.Drawing.Size(16, 13);
-          this.lblExtrasCustomIcon.TabIndex = 1;
-          this.lblExtrasCustomIcon.Text = "Top";
+          this.textBox4.AutoSize = true;
+          this.textBox4.ForeColor = System.Drawing.Color.Black;
+          this.textBox4.Location = new System.Drawing.Point(292, 29);
+          this.textBox4.Name = "textBox4";
+          this.textBox4.Size = new System.Drawing.Size(16, 13);
+          this.textBox4.TabIndex = 1;
+          this.textBox4.Text = "Top";
           // 
-          // trkExtrasExtrudeHeight
+          // line_width_numericUpDown
           // 
-          this.trkExtrasExtrudeHeight.Location = new System.Drawing.Point(19, 17);
-          this.trkExtrasExtrudeHeight.Maximum = 5;
-          this.trkExtrasExtrudeHeight.Minimum = 1;
-          this.trkExtrasExtrudeHeight.Name = "trkExtrasExtrudeHeight";
-          this.trkExtrasExtrudeHeight.Size = new System.Drawing.Size(270, 45);
-          this.trkExtrasExtrudeHeight.TabIndex = 0;
-          this.trkExtrasExtrudeHeight.TickStyle = System.Windows.Forms.TickStyle.Both;
-          this.trkExtrasExtrudeHeight.Value = 5;
-          this.trkExtrasExtrudeHeight.Scroll += new System.EventHandler(this.trkExtrasExtrudeHeight_Scroll);
+          this.line_width_numericUpDown.Location = new System.Drawing.Point(19, 17);
+          this.line_width_numericUpDown.Maximum = 5;
+          this.line_width_numericUpDown.Minimum = 1;
+          this.line_width_numericUpDown.Name = "line_width_numericUpDown";
+          this.line_width_numericUpDown.Size = new System.Drawing.Size(270, 45);
+          this.line_width_numericUpDown.TabIndex = 0;
+          this.line_width_numericUpDown.TickStyle = System.Windows.Forms.TickStyle.Both;
+          this.line_width_numericUpDown.Value = 5;
+          this.line_width_numericUpDown.Scroll += new System.EventHandler(this.trackBarThumbTransparency_ValueChanged);
           // 
           // tpgOtherSettings
           // 
           this.tpgOtherSettings.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(152)))), ((int)(((byte)(180)))), ((int)(((byte)(194)))));
-          this.tpgOtherSettings.Controls.Add(this.chkPOIOptionsPColor);
-          this.tpgOtherSettings.Controls.Add(this.chkPOIOptionsFColor);
+          this.tpgOtherSettings.Controls.Add(this.kml_options_filter_survey_measurements_checkbox);
+          this.tpgOtherSettings.Controls.Add(this.kml_options_filter_datalogs_checkbox);
           this.tpgOtherSettings.Controls.Add(this.grbOthersTransitions);
           this.tpgOtherSettings.Controls.Add(this.grbOthersState);
           this.tpgOtherSettings.Controls.Add(this.grbPOIOptionsColorMode);
@@ -1298,173 +1297,173 @@ namespace GartaLor.KMLOptionsForm
           this.tpgOtherSettings.Padding = new System.Windows.Forms.Padding(3);
           this.tpgOtherSettings.Size = new System.Drawing.Size(377, 310);
           this.tpgOtherSettings.TabIndex = 6;
-          this.tpgOtherSettings.Text = "Others";
+          this.tpgOtherSettings.Text = "Filter";
           // 
-          // chkPOIOptionsPColor
+          // kml_options_filter_survey_measurements_checkbox
           // 
-          this.chkPOIOptionsPColor.AutoSize = true;
-          this.chkPOIOptionsPColor.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkPOIOptionsPColor.Location = new System.Drawing.Point(31, 44);
-          this.chkPOIOptionsPColor.Name = "chkPOIOptionsPColor";
-          this.chkPOIOptionsPColor.Size = new System.Drawing.Size(207, 17);
-          this.chkPOIOptionsPColor.TabIndex = 29;
-          this.chkPOIOptionsPColor.Text = "Outline";
-          this.chkPOIOptionsPColor.UseVisualStyleBackColor = true;
+          this.kml_options_filter_survey_measurements_checkbox.AutoSize = true;
+          this.kml_options_filter_survey_measurements_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_options_filter_survey_measurements_checkbox.Location = new System.Drawing.Point(31, 44);
+          this.kml_options_filter_survey_measurements_checkbox.Name = "kml_options_filter_survey_measurements_checkbox";
+          this.kml_options_filter_survey_measurements_checkbox.Size = new System.Drawing.Size(207, 17);
+          this.kml_options_filter_survey_measurements_checkbox.TabIndex = 29;
+          this.kml_options_filter_survey_measurements_checkbox.Text = "Filter Survey Measurements";
+          this.kml_options_filter_survey_measurements_checkbox.UseVisualStyleBackColor = true;
           // 
-          // chkPOIOptionsFColor
+          // kml_options_filter_datalogs_checkbox
           // 
-          this.chkPOIOptionsFColor.AutoSize = true;
-          this.chkPOIOptionsFColor.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.chkPOIOptionsFColor.Location = new System.Drawing.Point(31, 15);
-          this.chkPOIOptionsFColor.Name = "chkPOIOptionsFColor";
-          this.chkPOIOptionsFColor.Size = new System.Drawing.Size(151, 17);
-          this.chkPOIOptionsFColor.TabIndex = 28;
-          this.chkPOIOptionsFColor.Text = "Fill";
-          this.chkPOIOptionsFColor.UseVisualStyleBackColor = true;
+          this.kml_options_filter_datalogs_checkbox.AutoSize = true;
+          this.kml_options_filter_datalogs_checkbox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_options_filter_datalogs_checkbox.Location = new System.Drawing.Point(31, 15);
+          this.kml_options_filter_datalogs_checkbox.Name = "kml_options_filter_datalogs_checkbox";
+          this.kml_options_filter_datalogs_checkbox.Size = new System.Drawing.Size(151, 17);
+          this.kml_options_filter_datalogs_checkbox.TabIndex = 28;
+          this.kml_options_filter_datalogs_checkbox.Text = "Filter Data Logs";
+          this.kml_options_filter_datalogs_checkbox.UseVisualStyleBackColor = true;
           // 
           // grbOthersTransitions
           // 
-          this.grbOthersTransitions.Controls.Add(this.lblOthersPolygons);
-          this.grbOthersTransitions.Controls.Add(this.trkOthersPolygons);
+          this.grbOthersTransitions.Controls.Add(this.kml_options_filter_sample_textBox);
+          this.grbOthersTransitions.Controls.Add(this.kml_options_filter_sample_numeric);
           this.grbOthersTransitions.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbOthersTransitions.Location = new System.Drawing.Point(15, 220);
           this.grbOthersTransitions.Name = "grbOthersTransitions";
           this.grbOthersTransitions.Size = new System.Drawing.Size(345, 76);
           this.grbOthersTransitions.TabIndex = 27;
           this.grbOthersTransitions.TabStop = false;
-          this.grbOthersTransitions.Text = "Polygon Fill";
+          this.grbOthersTransitions.Text = "Sample";
           // 
-          // lblOthersPolygons
+          // kml_options_filter_sample_textBox
           // 
-          this.lblOthersPolygons.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-          this.lblOthersPolygons.AutoSize = true;
-          this.lblOthersPolygons.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.lblOthersPolygons.Location = new System.Drawing.Point(306, 34);
-          this.lblOthersPolygons.Name = "lblOthersPolygons";
-          this.lblOthersPolygons.Size = new System.Drawing.Size(13, 13);
-          this.lblOthersPolygons.TabIndex = 1;
-          this.lblOthersPolygons.Text = "0";
+          this.kml_options_filter_sample_textBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+          this.kml_options_filter_sample_textBox.AutoSize = true;
+          this.kml_options_filter_sample_textBox.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.kml_options_filter_sample_textBox.Location = new System.Drawing.Point(306, 34);
+          this.kml_options_filter_sample_textBox.Name = "kml_options_filter_sample_textBox";
+          this.kml_options_filter_sample_textBox.Size = new System.Drawing.Size(13, 13);
+          this.kml_options_filter_sample_textBox.TabIndex = 1;
+          this.kml_options_filter_sample_textBox.Text = "0";
           // 
-          // trkOthersPolygons
+          // kml_options_filter_sample_numeric
           // 
-          this.trkOthersPolygons.Location = new System.Drawing.Point(16, 20);
-          this.trkOthersPolygons.Maximum = 100;
-          this.trkOthersPolygons.Minimum = 1;
-          this.trkOthersPolygons.Name = "trkOthersPolygons";
-          this.trkOthersPolygons.Size = new System.Drawing.Size(270, 45);
-          this.trkOthersPolygons.TabIndex = 0;
-          this.trkOthersPolygons.TickFrequency = 5;
-          this.trkOthersPolygons.TickStyle = System.Windows.Forms.TickStyle.Both;
-          this.trkOthersPolygons.Value = 1;
-          this.trkOthersPolygons.Scroll += new System.EventHandler(this.trkOthersPolygons_Scroll);
+          this.kml_options_filter_sample_numeric.Location = new System.Drawing.Point(16, 20);
+          this.kml_options_filter_sample_numeric.Maximum = 100;
+          this.kml_options_filter_sample_numeric.Minimum = 1;
+          this.kml_options_filter_sample_numeric.Name = "kml_options_filter_sample_numeric";
+          this.kml_options_filter_sample_numeric.Size = new System.Drawing.Size(270, 45);
+          this.kml_options_filter_sample_numeric.TabIndex = 0;
+          this.kml_options_filter_sample_numeric.TickFrequency = 5;
+          this.kml_options_filter_sample_numeric.TickStyle = System.Windows.Forms.TickStyle.Both;
+          this.kml_options_filter_sample_numeric.Value = 1;
+          this.kml_options_filter_sample_numeric.Scroll += new System.EventHandler(this.trackBarKMLCurrentRegionLinesTransparency_ValueChanged);
           // 
           // grbOthersState
           // 
-          this.grbOthersState.Controls.Add(this.lblOthersArea);
-          this.grbOthersState.Controls.Add(this.trkOthersArea);
+          this.grbOthersState.Controls.Add(this.textBox3);
+          this.grbOthersState.Controls.Add(this.numericUpDown1);
           this.grbOthersState.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbOthersState.Location = new System.Drawing.Point(15, 138);
           this.grbOthersState.Name = "grbOthersState";
           this.grbOthersState.Size = new System.Drawing.Size(345, 76);
           this.grbOthersState.TabIndex = 26;
           this.grbOthersState.TabStop = false;
-          this.grbOthersState.Text = "Area Transparency";
+          this.grbOthersState.Text = "Minimum Satellites";
           // 
-          // lblOthersArea
+          // textBox3
           // 
-          this.lblOthersArea.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-          this.lblOthersArea.AutoSize = true;
-          this.lblOthersArea.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.lblOthersArea.Location = new System.Drawing.Point(306, 34);
-          this.lblOthersArea.Name = "lblOthersArea";
-          this.lblOthersArea.Size = new System.Drawing.Size(13, 13);
-          this.lblOthersArea.TabIndex = 1;
-          this.lblOthersArea.Text = "0";
+          this.textBox3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+          this.textBox3.AutoSize = true;
+          this.textBox3.ForeColor = System.Drawing.SystemColors.ControlText;
+          this.textBox3.Location = new System.Drawing.Point(306, 34);
+          this.textBox3.Name = "textBox3";
+          this.textBox3.Size = new System.Drawing.Size(13, 13);
+          this.textBox3.TabIndex = 1;
+          this.textBox3.Text = "0";
           // 
-          // trkOthersArea
+          // numericUpDown1
           // 
-          this.trkOthersArea.Location = new System.Drawing.Point(16, 20);
-          this.trkOthersArea.Maximum = 20;
-          this.trkOthersArea.Minimum = 1;
-          this.trkOthersArea.Name = "trkOthersArea";
-          this.trkOthersArea.Size = new System.Drawing.Size(270, 45);
-          this.trkOthersArea.TabIndex = 0;
-          this.trkOthersArea.TickStyle = System.Windows.Forms.TickStyle.Both;
-          this.trkOthersArea.Value = 1;
-          this.trkOthersArea.Scroll += new System.EventHandler(this.trkOthersArea_Scroll);
+          this.numericUpDown1.Location = new System.Drawing.Point(16, 20);
+          this.numericUpDown1.Maximum = 20;
+          this.numericUpDown1.Minimum = 1;
+          this.numericUpDown1.Name = "numericUpDown1";
+          this.numericUpDown1.Size = new System.Drawing.Size(270, 45);
+          this.numericUpDown1.TabIndex = 0;
+          this.numericUpDown1.TickStyle = System.Windows.Forms.TickStyle.Both;
+          this.numericUpDown1.Value = 1;
+          this.numericUpDown1.Scroll += new System.EventHandler(this.trackBarKMLCurrentRegionFillTransparency_ValueChanged);
           // 
           // grbPOIOptionsColorMode
           // 
-          this.grbPOIOptionsColorMode.Controls.Add(this.cbxPOIOptionsColor);
+          this.grbPOIOptionsColorMode.Controls.Add(this.comboBox1);
           this.grbPOIOptionsColorMode.ForeColor = System.Drawing.SystemColors.ControlText;
           this.grbPOIOptionsColorMode.Location = new System.Drawing.Point(15, 71);
           this.grbPOIOptionsColorMode.Name = "grbPOIOptionsColorMode";
           this.grbPOIOptionsColorMode.Size = new System.Drawing.Size(345, 61);
           this.grbPOIOptionsColorMode.TabIndex = 25;
           this.grbPOIOptionsColorMode.TabStop = false;
-          this.grbPOIOptionsColorMode.Text = "Color Mode";
+          this.grbPOIOptionsColorMode.Text = "Precision";
           // 
-          // cbxPOIOptionsColor
+          // comboBox1
           // 
-          this.cbxPOIOptionsColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-          this.cbxPOIOptionsColor.FormattingEnabled = true;
-          this.cbxPOIOptionsColor.Location = new System.Drawing.Point(16, 23);
-          this.cbxPOIOptionsColor.Name = "cbxPOIOptionsColor";
-          this.cbxPOIOptionsColor.Size = new System.Drawing.Size(315, 21);
-          this.cbxPOIOptionsColor.TabIndex = 2;
+          this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+          this.comboBox1.FormattingEnabled = true;
+          this.comboBox1.Location = new System.Drawing.Point(16, 23);
+          this.comboBox1.Name = "comboBox1";
+          this.comboBox1.Size = new System.Drawing.Size(315, 21);
+          this.comboBox1.TabIndex = 2;
           // 
-          // colorDialogMainTFinal
+          // Label_colour_highlight_button
           // 
-          this.colorDialogMainTFinal.Color = System.Drawing.Color.Red;
+          this.Label_colour_highlight_button.Color = System.Drawing.Color.Red;
           // 
-          // colorDialogMainTTop
+          // Label_colour_normal_button
           // 
-          this.colorDialogMainTTop.Color = System.Drawing.Color.Red;
+          this.Label_colour_normal_button.Color = System.Drawing.Color.Red;
           // 
-          // colorDialogMainBColor
+          // line_colour_button
           // 
-          this.colorDialogMainBColor.Color = System.Drawing.Color.Red;
+          this.line_colour_button.Color = System.Drawing.Color.Red;
           // 
-          // colorDialogMainTOutline
+          // kml_tag_markerdata_color_button
           // 
-          this.colorDialogMainTOutline.Color = System.Drawing.Color.Red;
+          this.kml_tag_markerdata_color_button.Color = System.Drawing.Color.Red;
           // 
-          // colorDialogMainBColSelect
+          // Icon_colour_normal_button
           // 
-          this.colorDialogMainBColSelect.Color = System.Drawing.Color.Red;
+          this.Icon_colour_normal_button.Color = System.Drawing.Color.Red;
           // 
-          // bixSelectAll
+          // kml_tag_surveyheader_color_textbox
           // 
-          this.bixSelectAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-          this.bixSelectAll.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-          this.bixSelectAll.Location = new System.Drawing.Point(278, 26);
-          this.bixSelectAll.Name = "bixSelectAll";
-          this.bixSelectAll.Size = new System.Drawing.Size(50, 23);
-          this.bixSelectAll.TabIndex = 7;
-          this.bixSelectAll.UseVisualStyleBackColor = true;
-          this.bixSelectAll.Click += new System.EventHandler(this.bixSelectAll_Click);
+          this.kml_tag_surveyheader_color_textbox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+          this.kml_tag_surveyheader_color_textbox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+          this.kml_tag_surveyheader_color_textbox.Location = new System.Drawing.Point(278, 26);
+          this.kml_tag_surveyheader_color_textbox.Name = "kml_tag_surveyheader_color_textbox";
+          this.kml_tag_surveyheader_color_textbox.Size = new System.Drawing.Size(50, 23);
+          this.kml_tag_surveyheader_color_textbox.TabIndex = 7;
+          this.kml_tag_surveyheader_color_textbox.UseVisualStyleBackColor = true;
+          this.kml_tag_surveyheader_color_textbox.Click += new System.EventHandler(this.labelColorDefaultNode_Click);
           // 
-          // bixDeselectAll
+          // kml_tag_locatedata_color_textbox
           // 
-          this.bixDeselectAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-          this.bixDeselectAll.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-          this.bixDeselectAll.Location = new System.Drawing.Point(278, 62);
-          this.bixDeselectAll.Name = "bixDeselectAll";
-          this.bixDeselectAll.Size = new System.Drawing.Size(50, 23);
-          this.bixDeselectAll.TabIndex = 8;
-          this.bixDeselectAll.UseVisualStyleBackColor = true;
-          this.bixDeselectAll.Click += new System.EventHandler(this.bixDeselectAll_Click);
+          this.kml_tag_locatedata_color_textbox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+          this.kml_tag_locatedata_color_textbox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+          this.kml_tag_locatedata_color_textbox.Location = new System.Drawing.Point(278, 62);
+          this.kml_tag_locatedata_color_textbox.Name = "kml_tag_locatedata_color_textbox";
+          this.kml_tag_locatedata_color_textbox.Size = new System.Drawing.Size(50, 23);
+          this.kml_tag_locatedata_color_textbox.TabIndex = 8;
+          this.kml_tag_locatedata_color_textbox.UseVisualStyleBackColor = true;
+          this.kml_tag_locatedata_color_textbox.Click += new System.EventHandler(this.labelColorDefaultLabel_Click);
           // 
-          // bixColorsCode
+          // kml_tag_markerdata_color_textbox
           // 
-          this.bixColorsCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-          this.bixColorsCode.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-          this.bixColorsCode.Location = new System.Drawing.Point(278, 98);
-          this.bixColorsCode.Name = "bixColorsCode";
-          this.bixColorsCode.Size = new System.Drawing.Size(50, 23);
-          this.bixColorsCode.TabIndex = 9;
-          this.bixColorsCode.UseVisualStyleBackColor = true;
-          this.bixColorsCode.Click += new System.EventHandler(this.bixColorsCode_Click);
+          this.kml_tag_markerdata_color_textbox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+          this.kml_tag_markerdata_color_textbox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+          this.kml_tag_markerdata_color_textbox.Location = new System.Drawing.Point(278, 98);
+          this.kml_tag_markerdata_color_textbox.Name = "kml_tag_markerdata_color_textbox";
+          this.kml_tag_markerdata_color_textbox.Size = new System.Drawing.Size(50, 23);
+          this.kml_tag_markerdata_color_textbox.TabIndex = 9;
+          this.kml_tag_markerdata_color_textbox.UseVisualStyleBackColor = true;
+          this.kml_tag_markerdata_color_textbox.Click += new System.EventHandler(this.labelShowTextColor_Click);
           // 
           // KMLOptionsForm
           // 
@@ -1480,8 +1479,8 @@ namespace GartaLor.KMLOptionsForm
           this.MinimizeBox = false;
           this.Name = "KMLOptionsForm";
           this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-          this.Text = "Sources";
-          this.Load += new System.EventHandler(this.KMLOptionsForm_Load);
+          this.Text = "KML Options";
+          this.Load += new System.EventHandler(this.kml_options_load);
           this.tpgMain.ResumeLayout(false);
           this.grbMainTextSize.ResumeLayout(false);
           this.grbMainTextSize.PerformLayout();
@@ -1489,12 +1488,12 @@ namespace GartaLor.KMLOptionsForm
           this.grbMainTextColorMode.PerformLayout();
           this.rbnMainTextColorModeUsed.ResumeLayout(false);
           this.rbnMainTextColorModeUsed.PerformLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkMainTextSize)).EndInit();
+          ((System.ComponentModel.ISupportInitialize)(this.label_scale_numericUpDown)).EndInit();
           this.grpMainTextV.ResumeLayout(false);
           this.grpMainTextV.PerformLayout();
           this.grpMainTextC.ResumeLayout(false);
           this.grpMainTextC.PerformLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkMainTextOpacity)).EndInit();
+          ((System.ComponentModel.ISupportInitialize)(this.label_opacity_numericUpDown)).EndInit();
           this.tpgBackColour.ResumeLayout(false);
           this.grbMainTextColorModeSub.ResumeLayout(false);
           this.grbMainTextColorModeSub.PerformLayout();
@@ -1502,7 +1501,7 @@ namespace GartaLor.KMLOptionsForm
           this.grpMainTextBColorMode.PerformLayout();
           this.grpMainTextBOpacity.ResumeLayout(false);
           this.grpMainTextBOpacity.PerformLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkMainTextBOpacity)).EndInit();
+          ((System.ComponentModel.ISupportInitialize)(this.icon_opacity_numericUpDown)).EndInit();
           this.grbMainTextMainColor.ResumeLayout(false);
           ((System.ComponentModel.ISupportInitialize)(this.grpMainTextMainColor)).EndInit();
           this.tpgPOIOptions.ResumeLayout(false);
@@ -1521,19 +1520,19 @@ namespace GartaLor.KMLOptionsForm
           this.grbExtrasExtrudeOption.PerformLayout();
           this.tpgIconsSetting.ResumeLayout(false);
           this.tpgIconsSetting.PerformLayout();
-          this.grbExtrasTessellate.ResumeLayout(false);
-          this.grbExtrasTessellate.PerformLayout();
-          this.grpExtrasCustomIcon.ResumeLayout(false);
-          this.grpExtrasCustomIcon.PerformLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkExtrasExtrudeHeight)).EndInit();
+          this.line_colour_title_label.ResumeLayout(false);
+          this.line_colour_title_label.PerformLayout();
+          this.line_width_label.ResumeLayout(false);
+          this.line_width_label.PerformLayout();
+          ((System.ComponentModel.ISupportInitialize)(this.line_width_numericUpDown)).EndInit();
           this.tpgOtherSettings.ResumeLayout(false);
           this.tpgOtherSettings.PerformLayout();
           this.grbOthersTransitions.ResumeLayout(false);
           this.grbOthersTransitions.PerformLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkOthersPolygons)).EndInit();
+          ((System.ComponentModel.ISupportInitialize)(this.kml_options_filter_sample_numeric)).EndInit();
           this.grbOthersState.ResumeLayout(false);
           this.grbOthersState.PerformLayout();
-          ((System.ComponentModel.ISupportInitialize)(this.trkOthersArea)).EndInit();
+          ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
           this.grbPOIOptionsColorMode.ResumeLayout(false);
           this.ResumeLayout(false);
 
@@ -1546,115 +1545,115 @@ namespace GartaLor.KMLOptionsForm
       private System.Windows.Forms.ToolTip tlpMain;
       private System.Windows.Forms.TabPage tpgMain;
       private System.Windows.Forms.GroupBox grpMainTextV;
-      private System.Windows.Forms.RadioButton rbnMainTextV;
-      private System.Windows.Forms.RadioButton rbnMainTextH;
-      private System.Windows.Forms.RadioButton rbnMainTextVH;
+      private System.Windows.Forms.RadioButton radioButton2;
+      private System.Windows.Forms.RadioButton radioButton3;
+      private System.Windows.Forms.RadioButton radioButton1;
       private System.Windows.Forms.GroupBox grpMainTextC;
       private System.Windows.Forms.PictureBox grpMainTextMainColor;
       private System.Windows.Forms.GroupBox grbMainTextColorMode;
       private System.Windows.Forms.GroupBox rbnMainTextColorModeUsed;
-      private System.Windows.Forms.ColorDialog colorDialogMainTFinal;
-      private System.Windows.Forms.ColorDialog colorDialogMainTTop;
+      private System.Windows.Forms.ColorDialog Label_colour_highlight_button;
+      private System.Windows.Forms.ColorDialog Label_colour_normal_button;
       private System.Windows.Forms.GroupBox grbMainTextSize;
       private System.Windows.Forms.TabPage tpgBackColour;
       private System.Windows.Forms.GroupBox grpMainTextBColorMode;
       private System.Windows.Forms.GroupBox grbMainTextMainColor;
       private System.Windows.Forms.GroupBox grpMainTextBOpacity;
-      private System.Windows.Forms.ColorDialog colorDialogMainBColor;
-      private System.Windows.Forms.ColorDialog colorDialogMainTOutline;
-      private System.Windows.Forms.ColorDialog colorDialogMainBColSelect;
-      private System.Windows.Forms.ColorDialog colorDialogMainNOutline;
-      private System.Windows.Forms.ColorDialog colorDialogMainNFill;
-      private System.Windows.Forms.ColorDialog colorDialogMainSubColor;
-      private Button bixSelectAll;
-      private Button bixDeselectAll;
-      private Button bixColorsCode;
+      private System.Windows.Forms.ColorDialog line_colour_button;
+      private System.Windows.Forms.ColorDialog kml_tag_markerdata_color_button;
+      private System.Windows.Forms.ColorDialog Icon_colour_normal_button;
+      private System.Windows.Forms.ColorDialog kml_tag_surveyheader_color_button;
+      private System.Windows.Forms.ColorDialog kml_tag_locatedata_color_button;
+      private System.Windows.Forms.ColorDialog Icon_colour_highlight_button;
+      private Button kml_tag_surveyheader_color_textbox;
+      private Button kml_tag_locatedata_color_textbox;
+      private Button kml_tag_markerdata_color_textbox;
       private TabPage tpgPOIOptions;
       private TabControl tcrPOIOptions;
       private TabPage tpgExtrasOptions;
       private GroupBox grbExtrasAltitudeMode;
-      private Label lblExtrasColorsCode;
-      private Label lblExtrasDeselectAll;
-      private Label lblExtrasSelectAll;
+      private Label kml_tag_markerdata_color_label;
+      private Label kml_tag_locatedata_color_label;
+      private Label kml_tag_surveyheader_color_label;
       private GroupBox grbExtrasExtrudeOption;
-      private RadioButton rbnTagsRouteDivided;
-      private RadioButton rbnTagsRouteUndivided;
+      private RadioButton radioButton7;
+      private RadioButton radioButton6;
       private TabPage tpgIconsSetting;
-      private CheckBox chkExtrasCustomIcon;
-      private GroupBox grbExtrasTessellate;
-      private Button bixExtrasTessellateColor;
-      private Label lblExtrasTessellateColor;
-      private GroupBox grpExtrasCustomIcon;
-      private Label lblExtrasCustomIcon;
-      private TrackBar trkExtrasExtrudeHeight;
+      private CheckBox enable_Lines_checkBox;
+      private GroupBox line_colour_title_label;
+      private Button line_colour_textBox;
+      private Label line_colour_label;
+      private GroupBox line_width_label;
+      private Label textBox4;
+      private TrackBar line_width_numericUpDown;
       private TabPage tpgTagsContent;
       private TabPage tpgOthersContent;
       private TabPage tpgOtherSettings;
       private GroupBox grbOthersTransitions;
-      private Label lblOthersPolygons;
-      private TrackBar trkOthersPolygons;
+      private Label kml_options_filter_sample_textBox;
+      private TrackBar kml_options_filter_sample_numeric;
       private GroupBox grbOthersState;
-      private Label lblOthersArea;
-      private TrackBar trkOthersArea;
+      private Label textBox3;
+      private TrackBar numericUpDown1;
       private GroupBox grbPOIOptionsColorMode;
-      private ComboBox cbxPOIOptionsColor;
-      private CheckBox chkPOIOptionsPColor;
-      private CheckBox chkPOIOptionsFColor;
-      private CheckBox chkRefNamesTextColour;
-      private CheckBox chkRefNullateTextColour;
-      private CheckBox chkrefNamesShowTextColour;
-      private CheckBox chkrefNamesShowBackTextColour;
-      private CheckBox chkrefNamesTransparentBackTextColour;
-      private CheckBox chkrefNamesMaxVisibleTextColour;
-      private CheckBox chkrefNamesMaxVisibleBackTextColour;
-      private CheckBox chkrefNamesOffsetTextColour;
-      private CheckBox chkrefNamesOffsetBackTextColour;
-      private CheckBox chkrefNamesBlinkTextColour;
-      private CheckBox chkrefNamesBlinkBackTextColour;
-      private CheckBox chkrefNamesPinningTextColour;
-      private CheckBox chkOthersShow;
-      private CheckBox chkOthersStatic;
-      private TrackBar trkMainTextSize;
-      private TrackBar trkMainTextOpacity;
-      private TrackBar trkMainTextBOpacity;
-      private Button lblMainTextSelectedOption;
-      private Button lblMainTextColorModeNormal;
-      private Label rbnMainTextColorModeRandom;
+      private ComboBox comboBox1;
+      private CheckBox kml_options_filter_survey_measurements_checkbox;
+      private CheckBox kml_options_filter_datalogs_checkbox;
+      private CheckBox kml_tag_markerdata_type_checkbox;
+      private CheckBox kml_tag_markerdata_gain_checkbox;
+      private CheckBox kml_tag_markerdata_depth_checkbox;
+      private CheckBox kml_tag_markerdata_signal_checkbox;
+      private CheckBox kml_tag_loglocate_signalstrength_checkbox;
+      private CheckBox kml_tag_loglocate_antennamenu_checkbox;
+      private CheckBox kml_options_log_sond_freq_checkbox;
+      private CheckBox kml_tag_loglocate_volume_checkbox;
+      private CheckBox kml_tag_loglocate_cdphase_checkbox;
+      private CheckBox kml_tag_loglocate_logid_checkbox;
+      private CheckBox kml_tag_loglocate_curr_checkbox;
+      private CheckBox kml_tag_loglocate_fw_checkbox;
+      private CheckBox kml_tag_loglocate_gain_checkbox;
+      private CheckBox kml_tag_loglocate_depth_checkbox;
+      private TrackBar label_scale_numericUpDown;
+      private TrackBar label_opacity_numericUpDown;
+      private TrackBar icon_opacity_numericUpDown;
+      private Button label_colour_highlight_textBox;
+      private Button label_colour_normal_textBox;
+      private Label label_colour_normal_label;
       private Label lblMainTextColorModeStyle3;
-      private Label lblMainTextColorModeStyle2;
-      private CheckBox rbnMainTextOthersZip;
-      private CheckBox rbnMainTextOthersPOIs;
-      private CheckBox rbnMainTextOthersDuplicateWay;
-      private CheckBox rbnMainTextOthersRefresh;
-      private CheckBox rbnMainTextOthersSimulate;
-      private CheckBox rbnMainTextOthersAuxiliar;
-      private CheckBox rbnMainTextOthersWay;
-      private CheckBox rbnMainTextOthersPOI;
-      private CheckBox rbnMainTextOthersRoute;
-      private CheckBox rbnMainTextOthersNotAssigned;
-      private CheckBox rbnMainTextOthersConnection;
-      private CheckBox rbnMainTextOthersElevation;
-      private CheckBox rbnMainTextOthersCrossing;
-      private CheckBox rbnMainTextOthersNetwork;
-      private CheckBox rbnMainTextOthersCentroid;
-      private CheckBox rbnMainTextOthersNumber;
-      private CheckBox rbnMainTextOthersName;
-      private CheckBox rbnMainTextOthersToll;
-      private CheckBox rbnMainTextOthersLock;
-      private CheckBox rbnMainTextOthersBBox;
-      private CheckBox rbnMainTextOthersCustomIcons;
-      private CheckBox rbnMainTextOthersTooltips;
-      private CheckBox rbnMainTextOthersMultiLines;
-      private CheckBox rbnMainTextOthersElementsId;
-      private CheckBox rbnMainTextOthersQualityScore;
-      private Label lblMainTextSize;
+      private Label label_scale_textbox;
+      private CheckBox kml_tag_loglocate_altmenu2_checkbox;
+      private CheckBox kml_tag_datalog_power_setting_checkbox;
+      private CheckBox kml_tag_datalog_depth_units_checkbox;
+      private CheckBox kml_tag_loglocate_compassdata_checkbox;
+      private CheckBox kml_tag_loglocate_warning_checkbox;
+      private CheckBox kml_tag_loglocate_rightarrow_checkbox;
+      private CheckBox kml_tag_loglocate_surveydata_checkbox;
+      private CheckBox kml_tag_log_gmk_inc_marker_checkbox;
+      private CheckBox kml_tag_loglocate_icon_options_checkbox;
+      private CheckBox kml_tag_loglocate_othermenu_checkbox;
+      private CheckBox kml_tag_loglocate_altmenu1_checkbox;
+      private CheckBox kml_tag_datalog_dop_status_checkbox;
+      private CheckBox kml_tag_loglocate_other_checkbox;
+      private CheckBox kml_tag_loglocate_sondevength_checkbox;
+      private CheckBox kml_tag_loglocate_firmware_checkbox;
+      private CheckBox kml_tag_loglocate_ffdepth_checkbox;
+      private CheckBox kml_tag_loglocate_user_warning_checkbox;
+      private CheckBox kml_tag_datalog_accessory_enabled_checkbox;
+      private CheckBox kml_tag_datalog_marker_mode_checkbox;
+      private CheckBox kml_tag_loglocate_ffsignal_checkbox;
+      private CheckBox kml_tag_loglocate_battery_checkbox;
+      private CheckBox kml_tag_loglocate_leftarrow_checkbox;
+      private CheckBox kml_tag_loglocate_line_checkbox;
+      private CheckBox kml_tag_loglocate_compassangle_checkbox;
+      private CheckBox kml_tag_loglocate_accessory_type_checkbox;
+      private Label label_colour_highlight_label;
       private GroupBox grbMainTextColorModeSub;
-      private Button lblMainTextSubColorSelect;
-      private Label lblMainTextSubColor;
-      private Button lblMainTextBColSelect;
-      private Label klrMainTextBColSelect;
-      private ComboBox cbxMainTextMainTextColor;
-      private Label lblMainTextBOpacity;
+      private Button icon_colour_highlight_textbox;
+      private Label icon_colour_highlight_label;
+      private Button icon_colour_normal_textbox;
+      private Label icon_colour_normal_label;
+      private ComboBox Icon_comboBox;
+      private Label textBox2;
       private Label lblBOpacityTitle;
       private TabControl tcooOptions;
       private TabPage tpgTextColour;

@@ -148,29 +148,6 @@ namespace GartaLor.KMLOptionsForm
         private System.Windows.Forms.Button buttonKmlUnselectedUVSelector;
         #endregion Private Fields
 
-        #region Public Constructors
-
-        public KMLOptionsForm()
-        {
-            // Only InitializeComponent is inside the try. Code added after it in this constructor
-            // would run even when setup failed partway.
-            try
-            {
-                this.InitializeComponent();
-            }
-            catch (Exception ExceptionIn)
-            {
-                // A failure is logged and not rethrown, so the caller still gets a form object.
-                // Any control that InitializeComponent had not created before the exception stays
-                // null, and later code that touches it will fail on null. The message text is
-                // fixed, so every entry from this constructor reads the same and only the attached
-                // exception differs.
-                ExceptionLog.Instance.Write("Exception in KMLOptionsForm" + " " + "25278" + ".", ExceptionIn);
-            }
-        }
-
-        #endregion Public Constructors
-
         #region Protected Methods
 
         /// <summary>
