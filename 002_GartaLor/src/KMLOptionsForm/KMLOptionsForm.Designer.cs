@@ -361,7 +361,7 @@ namespace GartaLor.KMLOptionsForm
           // 
           this.radioButton3.AutoSize = true;
           this.radioButton3.ForeColor = System.Drawing.SystemColors.ControlText;
-          this.radioButton3.Location = new System.Drawing.Point(211, 31);
+          this.radioButton3.Location = new System.Drawing.Point(250, 31);
           this.radioButton3.Name = "radioButton3";
           this.radioButton3.Size = new System.Drawing.Size(83, 17);
           this.radioButton3.TabIndex = 1;
