@@ -28,7 +28,9 @@ namespace Tests
                 Find<RadioButton>(form, "radioButton2").Checked = true;
                 Find<Button>(form, "line_colour_textBox").BackColor = Color.FromArgb(10, 20, 30);
                 Find<CheckBox>(form, "kml_options_filter_datalogs_checkbox").Checked = true;
-                Find<ComboBox>(form, "comboBox1").SelectedIndex = 3;
+                ComboBox precision = Find<ComboBox>(form, "comboBox1");
+                Assert.Equal(6, precision.Items.Count);
+                precision.SelectedIndex = 3;
                 Find<TrackBar>(form, "numericUpDown1").Value = 7;
                 Find<Button>(form, "bixOk").PerformClick();
                 Assert.True(form.IsDisposed);
