@@ -142,7 +142,7 @@ namespace Tests
         public void UnreadableLogFileAndMissingLogFolderLoadWithoutFailing()
         {
             string szLogs = Path.Combine(GartaLorTests.DataFolder(), "logs");
-            File.WriteAllText(Path.Combine(szLogs, "ABC99999.log"), "not a log");
+            File.WriteAllText(Path.Combine(szLogs, "ABC00000.log"), "not a log");
             try
             {
                 using (CALVERENDataForm form = Open())
@@ -152,7 +152,7 @@ namespace Tests
             }
             finally
             {
-                File.Delete(Path.Combine(szLogs, "ABC99999.log"));
+                File.Delete(Path.Combine(szLogs, "ABC00000.log"));
             }
             Directory.Move(szLogs, szLogs + ".away");
             try
