@@ -21,6 +21,9 @@ namespace Tests
         public DataStoreTests()
         {
             Settings.Instance.GetDataFolder(ref mDataFolder);
+            // The exception log keeps the folder it is first made in: make it in the run's data
+            // folder before these tests move the data folder.
+            Assert.NotNull(GartaLor.ExceptionLog.ExceptionLog.Instance);
             Directory.CreateDirectory(Path.Combine(mDir, "logs"));
             Settings.Instance.SetDataFolder(mDir + Path.DirectorySeparatorChar);
         }
