@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using CustomFrequenciesControl;
 using Xunit;
@@ -57,5 +58,31 @@ public class CustomFrequenciesTests
         Assert.Equal(2, raised);
         c.SetLineOrSonde(2, CustomFrequencies.LineOrSonde.sonde);
         Assert.True(raised > 2);
+    }
+
+    [Fact]
+    public void EachWarningShowsOnlyOnce()
+    {
+        CustomFrequencies c = Loaded();
+        HashSet<Form> warnings = new HashSet<Form>();
+        Timer closer = new Timer { Interval = 100 };
+        closer.Tick += (s, e) =>
+        {
+            foreach (Form open in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+            {
+                if (open.Modal && warnings.Add(open))
+                {
+                    open.Close();
+                }
+            }
+        };
+        closer.Start();
+        c.SetFrequency(1, 700);
+        c.SetFrequency(2, 700);
+        c.SetFrequency(3, 440);
+        c.SetFrequency(4, 440);
+        closer.Stop();
+        Assert.Equal(2, warnings.Count);
+        Assert.Equal(440u, c.GetFrequency(4));
     }
 }
