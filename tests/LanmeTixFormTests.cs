@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     // The main window as the program starts it, on logs written by the GartaLor logging store.
-    public class LanmeTixFormTests
+    public partial class LanmeTixFormTests
     {
         const string Serial = "2987", Reference = "3027", LocalDate = "3054", GpsDate = "3989";
 

@@ -64,7 +64,23 @@ namespace GartaLor.SelectionData
                     }
                     return true;
                 }
+                return ReadLogs(ref selections);
+            }
+            catch (Exception ex)
+            {
+                ExceptionLog.ExceptionLog.Instance.Write("SelectionData.Read", ex);
+                return false;
+            }
+        }
 
+        /// <summary>
+        /// Every unit log and every date in it, whatever the saved selection holds.
+        /// </summary>
+        public static bool ReadLogs(ref List<Selection> selections)
+        {
+            try
+            {
+                selections.Clear();
                 foreach (string szLogFile in new CALVERENLoggingData.CALVERENLoggingData().SerialNumberFiles())
                 {
                     // The same label as the grid's serial column, e.g. "ABC12345" gives "12-345".
@@ -88,7 +104,35 @@ namespace GartaLor.SelectionData
             }
             catch (Exception ex)
             {
-                ExceptionLog.ExceptionLog.Instance.Write("SelectionData.Read", ex);
+                ExceptionLog.ExceptionLog.Instance.Write("SelectionData.ReadLogs", ex);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Saves the selection in the form Read reads, in place of any saved before.
+        /// </summary>
+        public static bool Write(List<Selection> selections)
+        {
+            try
+            {
+                XmlDocument document = new XmlDocument();
+                XmlElement root = (XmlElement)document.AppendChild(document.CreateElement("LanmeTixSelection"));
+                foreach (Selection selection in selections)
+                {
+                    XmlElement node = (XmlElement)root.AppendChild(document.CreateElement("Selection"));
+                    node.SetAttribute("SerialNumber", selection.SerialNumber);
+                    foreach (string szDate in selection.Dates)
+                    {
+                        node.AppendChild(document.CreateElement("Date")).InnerText = szDate;
+                    }
+                }
+                document.Save(FileName());
+                return true;
+            }
+            catch (Exception ex)
+            {
+                ExceptionLog.ExceptionLog.Instance.Write("SelectionData.Write", ex);
                 return false;
             }
         }
