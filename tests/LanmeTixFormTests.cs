@@ -40,13 +40,13 @@ namespace Tests
             data.Write(CALVERENLoggingData.FileName(szSerial));
         }
 
-        static T Get<T>(object o, string szName)
+        internal static T Get<T>(object o, string szName)
         {
             return (T)o.GetType().GetField(szName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         // Showing the window runs its Load: the captions and the first load of the logs.
-        static CALVERENDataForm Open()
+        internal static CALVERENDataForm Open()
         {
             CALVERENDataForm form = new CALVERENDataForm(false);
             form.Show();

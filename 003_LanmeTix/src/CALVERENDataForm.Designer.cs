@@ -4,6 +4,8 @@ namespace LanmeTix
 {
     public partial class CALVERENDataForm
     {
+        private System.Windows.Forms.ToolStripMenuItem saveAsMenuItem;
+
         /// <summary>
         /// Creates the window's controls and wires them to the form's handlers. The captions are
         /// set on Load by ApplyLanguageTexts.
@@ -23,6 +25,7 @@ namespace LanmeTix
             this.SelectionDropDown = new System.Windows.Forms.ToolStripDropDownButton();
             this.exportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.referenceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveAsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.importMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ReferenceDropDown = new System.Windows.Forms.ToolStripDropDownButton();
@@ -96,6 +99,7 @@ namespace LanmeTix
             this.SelectionDropDown.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.exportMenuItem,
             this.referenceMenuItem,
+            this.saveAsMenuItem,
             this.fileSeparator,
             this.importMenuItem});
             this.SelectionDropDown.Name = "SelectionDropDown";
@@ -112,6 +116,12 @@ namespace LanmeTix
             this.referenceMenuItem.Name = "referenceMenuItem";
             this.referenceMenuItem.Text = "Export list";
             this.referenceMenuItem.Click += new System.EventHandler(this.SaveDataFileWithRowLimit);
+            // 
+            // saveAsMenuItem: the export with the choice of format
+            // 
+            this.saveAsMenuItem.Name = "saveAsMenuItem";
+            this.saveAsMenuItem.Text = "Save as...";
+            this.saveAsMenuItem.Click += new System.EventHandler(this.SaveDataFileAs);
             // 
             // importMenuItem: the DRAW item
             // 

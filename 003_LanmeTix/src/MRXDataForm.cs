@@ -53,11 +53,11 @@ namespace LanmeTix
             {
                 OutputEventArgs e = new OutputEventArgs(outputPath);
                 string szExt = Path.GetExtension(outputPath);
-                if (String.Compare(szExt, "csv") == 0)
+                if (String.Compare(szExt, ".csv") == 0)
                 {
                     WriteGridToCsv(this, e);
                 }
-                else if (String.Compare(szExt, "xlsx") == 0)
+                else if (String.Compare(szExt, ".xlsx") == 0)
                 {
                     ConvertViaTempCsv(this, e);
 
@@ -66,7 +66,7 @@ namespace LanmeTix
 
 
                 }
-                else if (String.Compare(szExt, "xls") == 0)
+                else if (String.Compare(szExt, ".xls") == 0)
                 {
                     ConvertViaTempCsv(this, e);
 
@@ -187,8 +187,8 @@ namespace LanmeTix
                 WriteGridToCsv(this, new OutputEventArgs(szTempCSVFile));
 
                 string szTargetExt = Path.GetExtension(e.mszFile);
-                // The second argument is true when the target extension compares equal to "xlsx".
-                Excel.ReFormatCSV(szTempCSVFile, String.Compare(szTargetExt, "xlsx") == 0);
+                // The second argument is true when the target extension compares equal to ".xlsx".
+                Excel.ReFormatCSV(szTempCSVFile, String.Compare(szTargetExt, ".xlsx") == 0);
                 File.Delete(szTempCSVFile);
             }
             catch (Exception Ex)
@@ -197,9 +197,74 @@ namespace LanmeTix
             }
         }
 
-        // TODO issue 6: the Excel 2003 export. An empty body, so that Output builds.
+        /// <summary>
+        /// Writes the selected, visible rows and the visible columns as an Excel 2003 XML
+        /// spreadsheet (SpreadsheetML): text cells, and the two date columns as dates in the
+        /// short date format.
+        /// </summary>
         private void Output_Excel2003(object sender, OutputEventArgs e)
         {
+            try
+            {
+                const string ss = "urn:schemas-microsoft-com:office:spreadsheet";
+                System.Xml.XmlTextWriter xw = new System.Xml.XmlTextWriter(e.mszFile, Encoding.UTF8);
+                xw.WriteStartDocument();
+                xw.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
+                xw.WriteStartElement("Workbook", ss);
+                xw.WriteAttributeString("xmlns", "ss", null, ss);
+                xw.WriteStartElement("Styles", ss);
+                xw.WriteStartElement("Style", ss);
+                xw.WriteAttributeString("ID", ss, "Date");
+                xw.WriteStartElement("NumberFormat", ss);
+                xw.WriteAttributeString("Format", ss, "Short Date");
+                xw.WriteEndElement();
+                xw.WriteEndElement();
+                xw.WriteEndElement();
+                xw.WriteStartElement("Worksheet", ss);
+                xw.WriteAttributeString("Name", ss, "Sheet1");
+                xw.WriteStartElement("Table", ss);
+                DateFormat df = MRXRegistry.Instance.GetDateFormat();
+                for (int irow = -1; irow < dataGrid.RowCount; irow++)
+                {
+                    if (irow >= 0 && !(dataGrid.Rows[irow].Visible && dataGrid.Rows[irow].Selected))
+                    {
+                        continue;
+                    }
+                    xw.WriteStartElement("Row", ss);
+                    for (int icol = 0; icol < dataGrid.Columns.Count; icol++)
+                    {
+                        if (!dataGrid.Columns[icol].Visible)
+                        {
+                            continue;
+                        }
+                        string str = irow < 0 ? dataGrid.Columns[icol].HeaderText : dataGrid.Rows[irow].Cells[icol].Value.ToString();
+                        string szType = "String";
+                        xw.WriteStartElement("Cell", ss);
+                        // Non-empty cells of the date columns are parsed with the registry date
+                        // format, as for the CSV, and written as dates.
+                        if (irow >= 0 && !String.IsNullOrEmpty(str) && (String.Compare(dataGrid.Columns[icol].HeaderText, firstDateColumn, true) == 0 || String.Compare(dataGrid.Columns[icol].HeaderText, secondDateColumn, true) == 0))
+                        {
+                            Date dtTemp = new Date();
+                            dtTemp.ConvertStringToDate(str, df);
+                            str = new DateTime((int)dtTemp.Year, (int)dtTemp.Month, (int)dtTemp.Day).ToString("yyyy-MM-ddT00:00:00.000", CultureInfo.InvariantCulture);
+                            szType = "DateTime";
+                            xw.WriteAttributeString("StyleID", ss, "Date");
+                        }
+                        xw.WriteStartElement("Data", ss);
+                        xw.WriteAttributeString("Type", ss, szType);
+                        xw.WriteString(str);
+                        xw.WriteEndElement();
+                        xw.WriteEndElement();
+                    }
+                    xw.WriteEndElement();
+                }
+                xw.WriteEndDocument();
+                xw.Close();
+            }
+            catch (Exception Ex)
+            {
+                ExceptionLog.Instance.Write("MRXDataFormクラス Output_Excel2003 メソッド", Ex);
+            }
         }
 
         // TODO issue 8: reload after the watchdog saw the logs change. An empty body, so that
