@@ -123,7 +123,7 @@ namespace Tests
             Assert.Equal("Short Date", doc.SelectSingleNode("//ss:Style[@ss:ID='Date']/ss:NumberFormat/@ss:Format", ns).Value);
             List<string[]> rows = doc.SelectNodes("//ss:Table/ss:Row", ns).Cast<XmlNode>().Select(r => r.SelectNodes("ss:Cell", ns).Cast<XmlElement>().Select(c =>
                 c.GetAttribute("StyleID", ns.LookupNamespace("ss")) == "Date" ? DateTime.Parse(c.InnerText, CultureInfo.InvariantCulture).ToShortDateString() : c.InnerText).ToArray()).ToList();
-            Assert.Equal(Expected(), rows);
+            Assert.Equal(Expected().Select(r => r.Select(v => v.Replace('\0', '?'))), rows);
         }
 
         [Fact]

@@ -252,7 +252,8 @@ namespace LanmeTix
                         }
                         xw.WriteStartElement("Data", ss);
                         xw.WriteAttributeString("Type", ss, szType);
-                        xw.WriteString(str);
+                        // XML cannot hold a NUL character: '?' stands for it, as NPOI writes it in xlsx.
+                        xw.WriteString(str.Replace('\0', '?'));
                         xw.WriteEndElement();
                         xw.WriteEndElement();
                     }

@@ -42,11 +42,13 @@ namespace LanmeTix.PleaseWaitForm
         /// <summary>
         /// Ends the box's ShowDialog. The worker can finish before ShowDialog has shown the box,
         /// so the request is kept and carried out by the timer, which ticks only in a message loop,
-        /// once the box is up.
+        /// once the box is up. A box already up closes at once, before a message box the caller
+        /// shows next (closed from that message box's loop, Mono leaves it up and modal).
         /// </summary>
         public new void Close()
         {
             mCloseRequested = true;
+            OnCloseTimerTick(this, EventArgs.Empty);
         }
 
         private void OnCloseTimerTick(object sender, EventArgs e)
