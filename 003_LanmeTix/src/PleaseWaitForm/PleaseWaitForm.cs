@@ -13,6 +13,7 @@ namespace LanmeTix.PleaseWaitForm
         private Label mTextLabel;
         private Timer mCloseTimer;
         private bool mCloseRequested;
+        private bool mShown;
 
         public PleaseWaitForm()
         {
@@ -43,7 +44,8 @@ namespace LanmeTix.PleaseWaitForm
         /// Ends the box's ShowDialog. The worker can finish before ShowDialog has shown the box,
         /// so the request is kept and carried out by the timer, which ticks only in a message loop,
         /// once the box is up. A box already up closes at once, before a message box the caller
-        /// shows next (closed from that message box's loop, Mono leaves it up and modal).
+        /// shows next (closed from that message box's loop, Mono leaves it up and modal). "Up" is
+        /// after Shown: closed while Mono still maps its window, the box's ShowDialog never returns.
         /// </summary>
         public new void Close()
         {
@@ -53,11 +55,17 @@ namespace LanmeTix.PleaseWaitForm
 
         private void OnCloseTimerTick(object sender, EventArgs e)
         {
-            if (mCloseRequested && Visible)
+            if (mCloseRequested && mShown)
             {
                 mCloseRequested = false;
                 base.Close();
             }
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            mShown = true;
         }
 
         /// <summary>
