@@ -23,7 +23,7 @@ namespace Tests
             WriteLog("ABC22222", 3);
         }
 
-        static void WriteLog(string szSerial, params byte[] days)
+        internal static void WriteLog(string szSerial, params byte[] days)
         {
             CALVERENLoggingData data = new CALVERENLoggingData();
             foreach (byte day in days)
@@ -40,20 +40,20 @@ namespace Tests
             data.Write(CALVERENLoggingData.FileName(szSerial));
         }
 
-        static T Get<T>(object o, string szName)
+        internal static T Get<T>(object o, string szName)
         {
             return (T)o.GetType().GetField(szName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         // Showing the window runs its Load: the captions and the first load of the logs.
-        static CALVERENDataForm Open()
+        internal static CALVERENDataForm Open()
         {
             CALVERENDataForm form = new CALVERENDataForm(false);
             form.Show();
             return form;
         }
 
-        static List<string> Cells(CALVERENDataForm form, string szColumn)
+        internal static List<string> Cells(CALVERENDataForm form, string szColumn)
         {
             return Get<DataGridView>(form, "dataGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[szColumn].Value.ToString()).ToList();
         }

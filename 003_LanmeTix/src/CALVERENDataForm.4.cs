@@ -107,7 +107,7 @@ namespace LanmeTix
 							}
 							else if (list.Count > 0)
 							{
-								string text4 = CALVERENLoggingData.FileName(text2);
+								string text4 = CALVERENLoggingData.FileName(this.unitSerials[text2]);
 								CALVERENLoggingData mrxloggingData = new CALVERENLoggingData();
 								CALVERENLoggingData.Read(text4, ref mrxloggingData);
 								mrxloggingData.UpdateLogReference(list, this.SelectedReference);
@@ -132,7 +132,7 @@ namespace LanmeTix
 				// triggers it.
 				if (list.Count > 0)
 				{
-					string text5 = CALVERENLoggingData.FileName(text2);
+					string text5 = CALVERENLoggingData.FileName(this.unitSerials[text2]);
 					CALVERENLoggingData mrxloggingData2 = new CALVERENLoggingData();
 					CALVERENLoggingData.Read(text5, ref mrxloggingData2);
 					mrxloggingData2.UpdateLogReference(list, this.SelectedReference);

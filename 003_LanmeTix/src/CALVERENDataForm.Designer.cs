@@ -170,6 +170,7 @@ namespace LanmeTix
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFormKeyDownShortcut);
             this.Load += new System.EventHandler(this.ApplyLanguageTexts);
             this.Load += new System.EventHandler(this.ClearData);
+            this.Load += new System.EventHandler(this.StartWatchdog);
             this.mainToolStrip.ResumeLayout(false);
             this.mainToolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).EndInit();

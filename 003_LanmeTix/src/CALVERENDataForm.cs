@@ -53,6 +53,9 @@ namespace LanmeTix
         private ToolStripControlHost referenceHost;
         private ToolStripDropDown referenceDropDown;
         private string SelectedReference;
+        // The serial number of each unit label the grid shows (e.g. "12-345" for ABC12345.log);
+        // a unit's log file is named by the serial itself.
+        private System.Collections.Generic.Dictionary<string, string> unitSerials = new System.Collections.Generic.Dictionary<string, string>();
 
         // Filter Thread related
         private Thread filterThread;
@@ -247,6 +250,11 @@ namespace LanmeTix
             // designer's components container may only be released when it is true.
             if (disposing)
             {
+                // Ends the log-folder watchdog with the window.
+                if (exportRequestEvent != null)
+                {
+                    exportRequestEvent.Set();
+                }
                 if (components != null)
                 {
                     components.Dispose();

@@ -533,7 +533,7 @@ namespace LanmeTix
         /// <summary>
         /// 启动监视线程
         /// </summary>
-        private void StartWatchdog()
+        private void StartWatchdog(object sender, EventArgs e)
         {
             try
             {

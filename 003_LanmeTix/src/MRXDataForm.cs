@@ -202,10 +202,12 @@ namespace LanmeTix
         {
         }
 
-        // TODO issue 8: reload after the watchdog saw the logs change. An empty body, so that
-        // UpdateData builds.
+        /// <summary>
+        /// Reloads the grid after the watchdog saw the logs change, as F5 does.
+        /// </summary>
         private void DataChange()
         {
+            ResetAndStartPopulate();
         }
      }
 }

@@ -36,9 +36,10 @@ namespace LanmeTix.WatchdogProcess
             {
                 sLastUpdateTime = DateTime.Now;
                 // Waits before the first poll, so writes in the first 5 seconds after start count
-                // as changes.
-                Thread.Sleep(5000);
-                while (true)
+                // as changes. Each wait ends early when the form sets the stop event, which ends
+                // the loop.
+                mEventStop.WaitOne(5000, true);
+                while (!IsStopRequested())
                 {
                     // Check for updates to calveren files
                     sPSNFiles = CALVERENData.Instance.LoggingData.SerialNumberFiles();
@@ -57,7 +58,7 @@ namespace LanmeTix.WatchdogProcess
                     }
 
                     sLastUpdateTime = DateTime.Now;
-                    Thread.Sleep(5000);
+                    mEventStop.WaitOne(5000, true);
                 }
             }
             catch (Exception ex)
