@@ -23,7 +23,7 @@ namespace Tests
             WriteLog("ABC22222", 3);
         }
 
-        static void WriteLog(string szSerial, params byte[] days)
+        internal static void WriteLog(string szSerial, params byte[] days)
         {
             CALVERENLoggingData data = new CALVERENLoggingData();
             foreach (byte day in days)
@@ -53,7 +53,7 @@ namespace Tests
             return form;
         }
 
-        static List<string> Cells(CALVERENDataForm form, string szColumn)
+        internal static List<string> Cells(CALVERENDataForm form, string szColumn)
         {
             return Get<DataGridView>(form, "dataGrid").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[szColumn].Value.ToString()).ToList();
         }
