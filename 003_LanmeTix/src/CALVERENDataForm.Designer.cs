@@ -117,6 +117,7 @@ namespace LanmeTix
             // 
             this.importMenuItem.Name = "importMenuItem";
             this.importMenuItem.Text = "Draw";
+            this.importMenuItem.Click += new System.EventHandler(this.SaveKmlFile);
             // 
             // ReferenceDropDown: its drop-down, the reference control, is set in the constructor
             // 

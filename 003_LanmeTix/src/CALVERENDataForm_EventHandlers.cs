@@ -458,6 +458,40 @@ namespace LanmeTix
         }
 
         /// <summary>
+        /// DRAW: writes the selected rows to the KML file chosen in the save dialog and opens it
+        /// as an export is opened.
+        /// </summary>
+        private void SaveKmlFile(object sender, EventArgs e)
+        {
+            try
+            {
+                string initialDirectory = string.Empty;
+                GartaLor.CALVERENRegistry.CALVERENRegistry.Instance.GetDataFolder(ref initialDirectory);
+                this.saveFileDialog.InitialDirectory = initialDirectory;
+                saveFileDialog.OverwritePrompt = true;
+                saveFileDialog.FileName = DateTime.Now.ToString(@"yyyyMMdd_HHmmss", CultureInfo.InvariantCulture);
+                saveFileDialog.Filter = Constants.FILE_FILTER_KML;
+
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    outputPath = saveFileDialog.FileName;
+                    // The grid is read on this thread, inside the wait dialog's loop, and
+                    // OpenExportedFile closes the dialog as it does when an export finishes.
+                    this.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        WriteKmlFile(this, new LanmeTix.Event.OutputEventArgs(outputPath));
+                        OpenExportedFile();
+                    }));
+                    this.waitForm.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                GartaLor.ExceptionLog.ExceptionLog.Instance.Write(Constants.EXC_SAVE_KML, ex);
+            }
+        }
+
+        /// <summary>
         /// 输出数据文件
         /// </summary>
         private void StartExport()

@@ -46,6 +46,7 @@ namespace LanmeTix
         // Save dialog filters
         public const string FILE_FILTER_CSV = "CSV (*.csv)|*.csv";
         public const string FILE_FILTER_XLSX = "Excel (*.xlsx)|*.xlsx";
+        public const string FILE_FILTER_KML = "KML (*.kml)|*.kml";
         public const string FILE_FILTER_SAVE_AS = "CSV (*.csv)|*.csv|Excel (*.xlsx)|*.xlsx|Excel 97-2003 (*.xls)|*.xls|Excel 2003 XML (*.xml)|*.xml";
 
         // Thread names
@@ -67,6 +68,7 @@ namespace LanmeTix
         public const string EXC_EXPORT_REPORT = "CALVERENDataForm.SaveDataFile";
         public const string EXC_EXPORT_LIST = "CALVERENDataForm.SaveDataFileWithRowLimit";
         public const string EXC_SAVE_AS = "CALVERENDataForm.SaveDataFileAs";
+        public const string EXC_SAVE_KML = "CALVERENDataForm.SaveKmlFile";
         public const string EXC_EXPORT_FILE = "CALVERENDataForm.StartExport";
         public const string EXC_START_EXPORT_THREAD = "CALVERENDataForm.RunExportProcess";
         public const string EXC_POST_PROCESS_FOR_EXPORT = "CALVERENDataForm.OpenExportedFile";
