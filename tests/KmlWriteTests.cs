@@ -1,0 +1,143 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using GartaLor.CALVERENLoggingData;
+using GartaLor.CALVERENRegistry;
+using GartaLor.CommonData;
+using LanmeTix;
+using LanmeTix.Event;
+using Xunit;
+
+namespace Tests
+{
+    // The KML file the DRAW item writes (WriteKmlFile) from the main window's selected rows, with
+    // the settings the KML options dialog saves, set here through the same registry setters.
+    public class KmlWriteTests
+    {
+        delegate bool Getter(ref string szValue);
+
+        static readonly XNamespace Kml = "http://earth.google.com/kml/2.1";
+        static readonly CALVERENRegistry R = CALVERENRegistry.Instance;
+
+        // Sets one setting; the returned action puts back the value it had.
+        static Action Set(Getter get, Func<string, bool> set, string szValue)
+        {
+            string szOld = string.Empty;
+            get(ref szOld);
+            set(szValue);
+            return () => set(szOld);
+        }
+
+        // Logs of one unit taken with 5 and 6 satellites, loaded by the main window; both rows are
+        // selected and written. Returns the file's text.
+        static string WriteSelectedRows()
+        {
+            string szLog = CALVERENLoggingData.FileName("ABC33333");
+            string szFolder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(Path.GetDirectoryName(szLog));
+            Directory.CreateDirectory(szFolder);
+            CALVERENLoggingData data = new CALVERENLoggingData();
+            for (byte n = 5; n <= 6; n++)
+            {
+                UnitLoggingData log = new UnitLoggingData();
+                log.RtcData.Date = new Date(n, 4, 2021);
+                log.RtcData.Time = new Time(9, n, 0);
+                log.GpsData.Latitude = 50 + n;
+                log.GpsData.Longitude = -n;
+                log.GpsData.Altitude = 10 + n;
+                log.GpsData.NumberSatellites = n;
+                log.UserData.Description = "kml" + n;
+                data.Add(log);
+            }
+            data.Write(szLog);
+            try
+            {
+                using (CALVERENDataForm form = new CALVERENDataForm(false))
+                {
+                    form.Show();
+                    DataGridView grid = (DataGridView)typeof(CALVERENDataForm).GetField("dataGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    foreach (DataGridViewRow row in grid.Rows)
+                    {
+                        row.Selected = row.Cells["3027"].Value.ToString().StartsWith("kml");
+                    }
+                    string szKml = Path.Combine(szFolder, "rows.kml");
+                    typeof(CALVERENDataForm).GetMethod("WriteKmlFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, new OutputEventArgs(szKml) });
+                    // A failed write leaves its file open.
+                    using (StreamReader reader = new StreamReader(new FileStream(szKml, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    {
+                        return reader.ReadToEnd();
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(szLog);
+                File.Delete(szLog + ".bak");
+                Directory.Delete(szFolder, true);
+            }
+        }
+
+        static XElement[] Placemarks(string szKml)
+        {
+            return XDocument.Parse(szKml).Descendants(Kml + "Placemark").ToArray();
+        }
+
+        [Fact]
+        public void TwoSelectedRowsGiveAPlacemarkEachAndThePath()
+        {
+            Action restore = Set(R.GetKmlDisplayLine, R.SetKmlDisplayLine, "True")
+                + Set(R.GetKmlLabelFormat, R.SetKmlLabelFormat, "Time")
+                + Set(R.GetKmlFilterDataLogs, R.SetKmlFilterDataLogs, "False")
+                + Set(R.GetKmlIconColourNormalRed, R.SetKmlIconColourNormalRed, "255")
+                + Set(R.GetKmlIconColourNormalGreen, R.SetKmlIconColourNormalGreen, "128")
+                + Set(R.GetKmlIconColourNormalBlue, R.SetKmlIconColourNormalBlue, "0");
+            try
+            {
+                string szKml = WriteSelectedRows();
+                XElement[] placemarks = Placemarks(szKml);
+                Assert.Equal(new[] { "06/04/2021 09:06:00", "05/04/2021 09:05:00", "Path" }, placemarks.Select(p => p.Element(Kml + "name").Value));
+                Assert.Equal(new[] { "6", "5" }, placemarks.Take(2).Select(p => p.Element(Kml + "satellites").Value));
+                Assert.Equal(new[] { "-6,56,16", "-5,55,15" }, placemarks.Take(2).Select(p => p.Element(Kml + "LookAt").Element(Kml + "coordinates").Value));
+                Assert.Contains("kml6", placemarks[0].Element(Kml + "status").Value);
+                Assert.Equal("-6,56,16\n-5,55,15\n", placemarks[2].Descendants(Kml + "coordinates").Single().Value);
+                Assert.Equal("ff0080FF", XDocument.Parse(szKml).Descendants(Kml + "IconStyle").First().Element(Kml + "color").Value);
+            }
+            finally
+            {
+                restore();
+            }
+        }
+
+        [Fact]
+        public void FilterDropsRowsBelowTheSatelliteMinimumAndSampleZeroWritesNoPlacemark()
+        {
+            Action restore = Set(R.GetKmlDisplayLine, R.SetKmlDisplayLine, "False")
+                + Set(R.GetKmlLabelFormat, R.SetKmlLabelFormat, "Number")
+                + Set(R.GetKmlFilterDataLogs, R.SetKmlFilterDataLogs, "True")
+                + Set(R.GetKmlFilterPrecision, R.SetKmlFilterPrecision, "1")
+                + Set(R.GetKmlFilterSatellites, R.SetKmlFilterSatellites, "6")
+                + Set(R.GetKmlFilterSample, R.SetKmlFilterSample, "1");
+            try
+            {
+                XElement placemark = Placemarks(WriteSelectedRows()).Single();
+                Assert.Equal("1", placemark.Element(Kml + "name").Value);
+                Assert.Equal("6", placemark.Element(Kml + "satellites").Value);
+
+                // Sample distance 0 divides by zero at the first row: the write ends in the log.
+                R.SetKmlFilterSatellites("0");
+                R.SetKmlFilterSample("0");
+                string szLog = Path.Combine(GartaLorTests.DataFolder(), "ExceptionLog.txt");
+                int nLogged = File.ReadAllText(szLog).Length;
+                Assert.DoesNotContain("Placemark", WriteSelectedRows());
+                Assert.Contains("divide by zero", File.ReadAllText(szLog).Substring(nLogged));
+            }
+            finally
+            {
+                restore();
+            }
+        }
+    }
+}
