@@ -49,6 +49,7 @@ namespace Tests
                 log.GpsData.Longitude = -n;
                 log.GpsData.Altitude = 10 + n;
                 log.GpsData.NumberSatellites = n;
+                log.GpsData.GPSFix = 1;
                 log.UserData.Description = "kml" + n;
                 data.Add(log);
             }
@@ -63,6 +64,8 @@ namespace Tests
                     {
                         row.Selected = row.Cells["3027"].Value.ToString().StartsWith("kml");
                     }
+                    // Rows with a GPS fix enable the DRAW item.
+                    Assert.True(((ToolStripMenuItem)typeof(CALVERENDataForm).GetField("importMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Enabled);
                     string szKml = Path.Combine(szFolder, "rows.kml");
                     typeof(CALVERENDataForm).GetMethod("WriteKmlFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, new OutputEventArgs(szKml) });
                     // A failed write leaves its file open.

@@ -40,8 +40,10 @@ namespace LanmeTix
         // DataView.RowFilter templates: {0} the column, {1} the filter text.
         public const string FILTER_NUMBER_TEMPLATE = "Convert([{0}], 'System.String') = '{1}'";
         public const string LIKE_WILDCARD = "Convert([{0}], 'System.String') LIKE '*{1}*'";
-        public const string RECORD_TYPE_Y = "Y";
-        public const string RECORD_TYPE_R = "R";
+        // GPS fix codes as the GPS-fix column shows them (GpsFix has no names): 1 a GPS fix, 2 a
+        // differential fix; a selected row with either enables DRAW.
+        public const string RECORD_TYPE_Y = "1";
+        public const string RECORD_TYPE_R = "2";
 
         // Save dialog filters
         public const string FILE_FILTER_CSV = "CSV (*.csv)|*.csv";
