@@ -88,6 +88,17 @@ namespace Tests
         }
 
         [Fact]
+        public void TeaEncryptedWordsDecryptToTheOriginal()
+        {
+            GartaLor.Encryption.CEncryption.SetParameters(0x9E3779B9, new uint[] { 1, 2, 3, 4 });
+            uint[] words = { 0x01020304, 0xA0B0C0D0, 7, 8 };
+            GartaLor.Encryption.CEncryption.DoEncryption(ref words, 16);
+            Assert.NotEqual(new uint[] { 0x01020304, 0xA0B0C0D0, 7, 8 }, words);
+            GartaLor.Encryption.CEncryption.DoDecryption(ref words, 16);
+            Assert.Equal(new uint[] { 0x01020304, 0xA0B0C0D0, 7, 8 }, words);
+        }
+
+        [Fact]
         public void TokenNamingNoRoleGrantsNone()
         {
             string szToken = string.Empty;
