@@ -138,7 +138,7 @@ namespace LanmeTix
                     // then the separator, then everything from index 5 on. For example, "ABC12345"
                     // gives "12" + separator + "345". Names shorter than 5 characters throw and
                     // end the whole load through the catch below.
-                    serialNumber = serialNumber.Substring(3, 2) + FormDefs.LoggingFile_Separator + serialNumber.Substring(5, serialNumber.Length - 5); ;
+                    serialNumber = FormDefs.UnitLabel(serialNumber);
                     unitSerials[serialNumber] = Path.GetFileNameWithoutExtension(fileName);
                     progressText = String.Format(DataCollectorStatus.ReadingLoggingDataStatus, serialNumber, numberFiles, numberOfFiles);
                     waitForm.SetText(progressText);

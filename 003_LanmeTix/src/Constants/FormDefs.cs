@@ -8,6 +8,15 @@ namespace LanmeTix
     public static class FormDefs
     {
         public const string LoggingFile_Separator = "-";
+
+        /// <summary>
+        /// The label the grid and the data filter show for a unit: characters 3 and 4 of its
+        /// serial, the separator, then the rest, e.g. "ABC12345" gives "12-345".
+        /// </summary>
+        public static string UnitLabel(string szSerialNumber)
+        {
+            return szSerialNumber.Substring(3, 2) + LoggingFile_Separator + szSerialNumber.Substring(5, szSerialNumber.Length - 5);
+        }
         public const bool ShowLocatingCable = false;
         public const string MissingLogsCaption = "CALVERENDataForm.MissingLogsCaption";
         public const string MissingLogsText = "CALVERENDataForm.MissingLogsText";

@@ -83,10 +83,9 @@ namespace GartaLor.SelectionData
                 selections.Clear();
                 foreach (string szLogFile in new CALVERENLoggingData.CALVERENLoggingData().SerialNumberFiles())
                 {
-                    // The same label as the grid's serial column, e.g. "ABC12345" gives "12-345".
-                    string szName = Path.GetFileNameWithoutExtension(szLogFile);
+                    // The same label as the grid's serial column.
                     Selection selection = new Selection();
-                    selection.SerialNumber = szName.Substring(3, 2) + LanmeTix.FormDefs.LoggingFile_Separator + szName.Substring(5);
+                    selection.SerialNumber = LanmeTix.FormDefs.UnitLabel(Path.GetFileNameWithoutExtension(szLogFile));
 
                     CALVERENLoggingData.CALVERENLoggingData data = new CALVERENLoggingData.CALVERENLoggingData();
                     CALVERENLoggingData.CALVERENLoggingData.Read(szLogFile, ref data);
