@@ -57,6 +57,8 @@ namespace Tests
         {
             using (CALVERENDataForm form = LanmeTixFormTests.Open())
             {
+                LanmeTixFormTests.Get<ToolStripDropDownButton>(form, "ReferenceDropDown").ShowDropDown();
+                Assert.Equal(200, LanmeTixFormTests.Get<Control>(form, "ReferenceInput").Width);
                 ApplyReference(form, "Pipe 4", "XYZ77701/6", "XYZ77702/7");
                 Assert.Equal(new[] { "XYZ77701/5", "Pipe 4" }, Descriptions("XYZ77701"));
                 Assert.Equal(new[] { "Pipe 4" }, Descriptions("XYZ77702"));

@@ -23,6 +23,8 @@ namespace LanmeTix.ReferenceControl
                 mReferenceTextBox.KeyPress += new KeyPressEventHandler(OnReferenceKeyPress);
                 this.Controls.Add(mReferenceTextBox);
                 this.Size = new System.Drawing.Size(200, mReferenceTextBox.PreferredHeight);
+                // The drop-down's host lays the control out at its minimum size under Mono.
+                this.MinimumSize = this.Size;
             }
             catch (Exception ex)
             {
