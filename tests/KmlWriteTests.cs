@@ -114,6 +114,23 @@ namespace Tests
             }
         }
 
+        // The icon list shipped with the program, put into the data folder as the start does.
+        [Fact]
+        public void IconChosenInTheDialogsIconTabIsTheHrefOfTheWrittenIcons()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "maps_icons.kml"), Path.Combine(GartaLorTests.DataFolder(), "maps_icons.kml"), true);
+            using (GartaLor.KMLOptionsForm.KMLOptionsForm form = new GartaLor.KMLOptionsForm.KMLOptionsForm())
+            {
+                form.Show();
+                ComboBox icons = (ComboBox)form.Controls.Find("Icon_comboBox", true)[0];
+                Assert.Equal(4, icons.Items.Count);
+                icons.SelectedIndex = 1;
+                ((Button)form.Controls.Find("bixOk", true)[0]).PerformClick();
+            }
+            string szHref = "http://maps.google.com/mapfiles/kml/pushpin/red-pushpin.png";
+            Assert.Equal(new[] { szHref, szHref }, XDocument.Parse(WriteSelectedRows()).Descendants(Kml + "IconStyle").Select(s => s.Element(Kml + "Icon").Element(Kml + "href").Value));
+        }
+
         [Fact]
         public void FilterDropsRowsBelowTheSatelliteMinimumAndSampleZeroWritesNoPlacemark()
         {
