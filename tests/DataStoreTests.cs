@@ -63,7 +63,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SurveyWrittenAndReadBack()
+        public void SurveyWrittenIsReadBackFoundAndCounted()
         {
             UnitSurveyData point = new UnitSurveyData();
             point.LocatorData.LogID = 7;
@@ -72,6 +72,9 @@ namespace Tests
             survey.UpdateGpsDistance(new Date(1, 3, 2023), "09:30:00", "Site A", 12.5);
             string szFile = CALVERENSurveyData.FileName("SN 1");
             survey.Write(szFile);
+            Assert.True(survey.SerialNumberExists("SN 1"));
+            Assert.False(survey.SerialNumberExists("SN 2"));
+            Assert.Equal(1, survey.SerialNumberCount());
 
             CALVERENSurveyData back = null;
             Assert.True(CALVERENSurveyData.Read(Path.Combine(mDir, "SN1.mrs"), ref back));

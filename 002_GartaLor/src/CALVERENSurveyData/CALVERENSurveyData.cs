@@ -81,9 +81,9 @@ namespace GartaLor.CALVERENSurveyData
             {
                 string      szPath = string.Empty;
                 bool        status = CALVERENRegistry.CALVERENRegistry.Instance.GetDataFolder(ref szPath);
-                string      szDataFilesPath = szPath + "\\Data Files";
+                string      szDataFilesPath = szPath;
                 string      szSN = szSerialNumber.Trim('\0', ' ').Replace(" ", string.Empty);
-                string[]    files = Directory.GetFiles(szDataFilesPath, "CALVERENSurveyData" + szSN + ".mrs");
+                string[]    files = Directory.GetFiles(szDataFilesPath, szSN + ".mrs");
 
                 return      files.Length > 0;
             }
@@ -100,8 +100,8 @@ namespace GartaLor.CALVERENSurveyData
             {
                 string      szPath = string.Empty;
                 bool        status = CALVERENRegistry.CALVERENRegistry.Instance.GetDataFolder(ref szPath);
-                string      szDataFilesPath = szPath + "\\Data Files";
-                string[]    files = Directory.GetFiles(szDataFilesPath, "CALVERENSurveyData_*.mrs");
+                string      szDataFilesPath = szPath;
+                string[]    files = Directory.GetFiles(szDataFilesPath, "*.mrs");
                 
                 return      files;
             }
@@ -119,8 +119,8 @@ namespace GartaLor.CALVERENSurveyData
             {
                 string      szPath = string.Empty;
                 bool        status = CALVERENRegistry.CALVERENRegistry.Instance.GetDataFolder(ref szPath);
-                string      szDataFilesPath = szPath + "\\Data Files";
-                string[]    files = Directory.GetFiles(szDataFilesPath, "CALVERENSurveyData_*.mrs");
+                string      szDataFilesPath = szPath;
+                string[]    files = Directory.GetFiles(szDataFilesPath, "*.mrs");
                 
                 return      files.Length;
             }
