@@ -541,10 +541,11 @@ namespace LanmeTix
                 // program is found, when opening fails, and when the catch shows its message box.
                 this.waitForm.Close();
                 string exefullpath = GartaLor.Utilities.Utilities.FindExecutable(outputPath);
-                // With no program associated to the file, the message below tells where it was saved.
+                // With no program associated to the file, the method returns quietly and the saved
+                // file is left unopened.
                 if (string.IsNullOrEmpty(exefullpath))
                 {
-                    throw new System.IO.FileNotFoundException("No program opens the file", outputPath);
+                    return;
                 }
                 // Passing the file path opens it with the program the shell associates with its
                 // extension.
