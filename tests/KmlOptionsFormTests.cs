@@ -7,13 +7,13 @@ namespace Tests
 {
     public class KmlOptionsFormTests
     {
-        private static T Find<T>(Form form, string szName) where T : Control
+        internal static T Find<T>(Form form, string szName) where T : Control
         {
             return (T)form.Controls.Find(szName, true)[0];
         }
 
         // Show raises Load (kml_options_load), as ShowDialog does in the program.
-        private static KMLOptionsForm Open()
+        internal static KMLOptionsForm Open()
         {
             KMLOptionsForm form = new KMLOptionsForm();
             form.Show();

@@ -119,13 +119,12 @@ namespace Tests
         public void IconChosenInTheDialogsIconTabIsTheHrefOfTheWrittenIcons()
         {
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "maps_icons.kml"), Path.Combine(GartaLorTests.DataFolder(), "maps_icons.kml"), true);
-            using (GartaLor.KMLOptionsForm.KMLOptionsForm form = new GartaLor.KMLOptionsForm.KMLOptionsForm())
+            using (Form form = KmlOptionsFormTests.Open())
             {
-                form.Show();
-                ComboBox icons = (ComboBox)form.Controls.Find("Icon_comboBox", true)[0];
+                ComboBox icons = KmlOptionsFormTests.Find<ComboBox>(form, "Icon_comboBox");
                 Assert.Equal(4, icons.Items.Count);
                 icons.SelectedIndex = 1;
-                ((Button)form.Controls.Find("bixOk", true)[0]).PerformClick();
+                KmlOptionsFormTests.Find<Button>(form, "bixOk").PerformClick();
             }
             string szHref = "http://maps.google.com/mapfiles/kml/pushpin/red-pushpin.png";
             Assert.Equal(new[] { szHref, szHref }, XDocument.Parse(WriteSelectedRows()).Descendants(Kml + "IconStyle").Select(s => s.Element(Kml + "Icon").Element(Kml + "href").Value));
