@@ -346,12 +346,15 @@ namespace GartaLor.CALVERENCalibrationData
             try
             {
                 bool flag2 = CALVERENRegistry.Instance.GetCalibrationFile(ref szFile);
+                string szTempFile = szFile + ".tmp";
+                Write(szTempFile);
+
                 if (File.Exists(szFile))
                 {
                     File.Delete(szFile);
                 }
 
-                Write(szFile);
+                File.Move(szTempFile, szFile);
             }
             catch (Exception er)
             {
@@ -383,6 +386,7 @@ namespace GartaLor.CALVERENCalibrationData
             catch (Exception er)
             {
                 ExceptionLog.Instance.Write("CALVERENCalibrationData(), Write Exception", er);
+                throw;
             }
         }
 
