@@ -87,6 +87,7 @@ namespace Tests
         {
             UnitCalibrationData calibration = new UnitCalibrationData("Acme", "1 High St", "15/03/2023", "15/03/2024");
             calibration.FlashCalibrationData.Frequency.Add(new Frequency { Freq = "33kHz", Status = "PASS" });
+            calibration.FlashCalibrationData.Frequency.Add(new Frequency { Freq = "65kHz", Status = "FAIL" });
             calibration.FlashCalibrationData.Instrument.Add(new Instrument { Model = "DMM-9" });
             calibration.MarkerCalibrationData.Add(new MarkerCalibrationData { Gain = "G40", Red = "R1" });
             UnitHeader header = new UnitHeader { SerialNumber = "MX-1" };
@@ -105,6 +106,9 @@ namespace Tests
             string szText = File.ReadAllText(szHtml);
             foreach (string szPart in new[] { "MX-1", "Acme", "33kHz", "DMM-9", "G40", "R1" })
                 Assert.Contains(szPart, szText);
+            // The failed frequency's row says so, as does the overall result.
+            string szFail = GartaLor.LanguageData.LanguageData.Instance.GetTagFromName("Fail_Calibration_Result", "Falló La Calibración");
+            Assert.Equal(3, szText.Split(new[] { szFail }, StringSplitOptions.None).Length);
         }
 
         [Fact]

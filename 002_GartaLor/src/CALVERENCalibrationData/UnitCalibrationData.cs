@@ -372,7 +372,7 @@ namespace GartaLor.CALVERENCalibrationData
                     swr.Write(@"	<td align=""center"" height=""16""><font size=""2"">{0}</font></td>", FlashCalibrationData.Frequency[idx].Uncertainty);
                     swr.Write(@"	<td align=""center"" height=""16""><font size=""2"">{0}</font></td>", FlashCalibrationData.Frequency[idx].HighLimit);
                     swr.Write(@"	<td align=""center"" height=""16""><font size=""2"">{0}</font></td>", FlashCalibrationData.Frequency[idx].LowLimit);
-                    swr.WriteLine(@"	<td align=""center"" height=""16""><font size=""2"">{0}</font></td></tr>", szPassCalibrationResult);
+                    swr.WriteLine(@"	<td align=""center"" height=""16""><font size=""2"">{0}</font></td></tr>", string.Compare(FlashCalibrationData.Frequency[idx].Status, @"PASS", true) == 0 ? szPassCalibrationResult : szFailCalibrationResult);
                 }
 
 				swr.WriteLine(@"	</table>");
