@@ -107,6 +107,7 @@ namespace GartaLor.CALVERENConfigData {
                 mMarkerModeData = (System.Collections.Generic.List<MarkerModeData>)info.GetValue("MarkerModeData", typeof(List<MarkerModeData>));
             }catch(Exception e) {
                 GartaLor.ExceptionLog.ExceptionLog.Instance.Write("Class ConfigCALVERENConfigData, Function New.", e);
+                throw;
             }
         }
 
@@ -221,6 +222,7 @@ namespace GartaLor.CALVERENConfigData {
                 fsOut.Dispose();
             }catch(Exception e) {
                 GartaLor.ExceptionLog.ExceptionLog.Instance.Write("Write Failed", e);
+                throw;
             }
         }
 
