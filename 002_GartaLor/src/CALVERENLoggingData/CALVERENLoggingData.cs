@@ -229,6 +229,7 @@ namespace GartaLor.CALVERENLoggingData
             catch (Exception ex)
             {
                 ExceptionLog.ExceptionLog.Instance.Write(".CALVERENLoggingData.WriteData", ex);
+                throw;
             }
         }
         public void GetObjectData(SerializationInfo info, StreamingContext ctxt)
