@@ -54,6 +54,14 @@ namespace Tests
         }
 
         [Fact]
+        public void OldTopLevelKeyWithoutValueIsRemovedAtStart()
+        {
+            Microsoft.Win32.Registry.CurrentUser.CreateSubKey("CALVEREN").Close();
+            CALVERENRegistry.Instance.Create();
+            Assert.Null(Microsoft.Win32.Registry.CurrentUser.OpenSubKey("CALVEREN"));
+        }
+
+        [Fact]
         public void ExceptionIsWrittenToTheLogInTheDataFolder()
         {
             GartaLor.ExceptionLog.ExceptionLog.Instance.Write("GartaLorTests: ", new InvalidOperationException("probe failure"));

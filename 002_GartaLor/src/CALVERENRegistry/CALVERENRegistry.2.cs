@@ -86,7 +86,7 @@ namespace GartaLor.CALVERENRegistry
 
 					// If the old key exists but cannot be opened for writing, its value is lost,
 					// because the tree is still deleted below.
-					if (sk2 != null)
+					if (sk2 != null && sk2.GetValue("") != null)
 					{
 						currentSettingsKey.SetValue("", sk2.GetValue(""));
 					}
