@@ -51,6 +51,13 @@ namespace Tests
 
             string szFile = Path.Combine(szConfig, "Translations", "English", "Translate.xml");
             Assert.Contains("Test.NewKey", File.ReadAllText(szFile));
+
+            // A text holding the list separator comes back whole from its own CSV export.
+            string szCsv = Path.Combine(szConfig, "Translate.csv");
+            LanguageData.Instance.GetTagFromName("Test.Comma", "One, two");
+            LanguageData.Instance.WriteCSV(szCsv);
+            LanguageData.Instance.ReadCSV(szCsv);
+            Assert.Equal("One, two", LanguageData.Instance.GetTagFromName("Test.Comma", "missing"));
         }
 
         [Fact]

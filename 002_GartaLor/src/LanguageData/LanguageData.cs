@@ -569,7 +569,8 @@ namespace GartaLor.LanguageData
                 {
                     // The first line is the header; its cells become column names in file order,
                     // so the KEY column must come first for the level 1 filter to read keys.
-                    string[] szParselines = szLine.Split(',');
+                    string[] szParselines = SplitCSVLine(szLine,
+                    System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator);
 
                     //создается таблица DataTable
                     if (bFirst)
@@ -635,21 +636,59 @@ namespace GartaLor.LanguageData
         }
 
         /// <summary>
+        /// Splits one csv line on the separator, honouring quoted cells.
+        /// </summary>
+        private static string[] SplitCSVLine(string szLine, string szSeparator)
+        {
+            List<string> cells = new List<string>();
+            System.Text.StringBuilder cell = new System.Text.StringBuilder();
+            bool bQuoted = false;
+            int i = 0;
+            while (i < szLine.Length)
+            {
+                if (szLine[i] == '"')
+                {
+                    if (bQuoted && i + 1 < szLine.Length && szLine[i + 1] == '"')
+                    {
+                        cell.Append('"');
+                        i += 2;
+                        continue;
+                    }
+                    bQuoted = !bQuoted;
+                    i++;
+                    continue;
+                }
+                if (!bQuoted && string.CompareOrdinal(szLine, i, szSeparator, 0, szSeparator.Length) == 0)
+                {
+                    cells.Add(cell.ToString());
+                    cell.Length = 0;
+                    i += szSeparator.Length;
+                    continue;
+                }
+                cell.Append(szLine[i]);
+                i++;
+            }
+            cells.Add(cell.ToString());
+            return cells.ToArray();
+        }
+
+        /// <summary>
         /// Читаем xls файл во внутренюю таблицу.
         /// </summary>
         /// <param name="szFileName">Имя файла</param>
         public void ReadXLS(string szFileName)
         {
+            Microsoft.Office.Interop.Excel.Application objApp = null;
+            Microsoft.Office.Interop.Excel.Workbook objBook = null;
             try
             {
                 //создаем документ
-                Microsoft.Office.Interop.Excel.Application objApp =
+                objApp =
                 (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(
                 new Guid("00024500-0000-0000-C000-000000000046")));
 
                 //делаем его невидимым
                 objApp.Visible = false;
-                Microsoft.Office.Interop.Excel.Workbook objBook = null;
 
                 //открываем файл
                 objBook = objApp.Workbooks.Open(
@@ -759,13 +798,16 @@ namespace GartaLor.LanguageData
                     dataTable.Rows.Add(dataRow);
                 }
 
-                //закрыть файл, и закончить работу с excel (как в случае записи)
-                objBook.Close();
-                objApp.Quit();
             }
             catch (Exception ex)
             {
                 ExceptionLog.ExceptionLog.Instance.Write("ReadXLS", ex);
+            }
+            finally
+            {
+                //закрыть файл, и закончить работу с excel (как в случае записи)
+                if (objBook != null) objBook.Close();
+                if (objApp != null) objApp.Quit();
             }
         }
 
@@ -804,8 +846,15 @@ namespace GartaLor.LanguageData
                 {
                     foreach (DataColumn column in dataTable.Columns)
                     {
-                        // Cell text is written as is, with no quoting.
-                        szCSV += row[column.Ordinal].ToString();
+                        // Cell text holding the separator or a quote is quoted, with inner quotes
+                        // doubled.
+                        string szCell = row[column.Ordinal].ToString();
+                        if (szCell.Contains(System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator)
+                        || szCell.Contains("\""))
+                        {
+                            szCell = "\"" + szCell.Replace("\"", "\"\"") + "\"";
+                        }
+                        szCSV += szCell;
 
                         if (column.Ordinal < dataTable.Columns.Count - 1)
                         {
@@ -833,9 +882,11 @@ namespace GartaLor.LanguageData
         /// <param name="szFileName">Имя файла</param>
         public void WriteXLS(string szFileName)
         {
+            Microsoft.Office.Interop.Excel.Application objApp = null;
+            Microsoft.Office.Interop.Excel.Workbook objBook = null;
             try
             {
-                Microsoft.Office.Interop.Excel.Application objApp =
+                objApp =
                     (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(
                     Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
 
@@ -843,8 +894,6 @@ namespace GartaLor.LanguageData
                 // Alerts are turned off so that SaveAs over an existing file does not stop on a
                 // prompt.
                 objApp.DisplayAlerts = false;
-
-                Microsoft.Office.Interop.Excel.Workbook objBook = null;
 
                 //создать объект excel
                 objBook = objApp.Workbooks.Add(System.Type.Missing);
@@ -889,13 +938,16 @@ namespace GartaLor.LanguageData
                     Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal,
                     null, null, false, false, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlShared, false, false, null, null, null);
 
-                //закрыть excel
-                objBook.Close();
-                objApp.Quit();
             }
             catch (Exception ex)
             {
                 ExceptionLog.ExceptionLog.Instance.Write("WriteXLS", ex);
+            }
+            finally
+            {
+                //закрыть excel
+                if (objBook != null) objBook.Close();
+                if (objApp != null) objApp.Quit();
             }
         }
 
