@@ -217,7 +217,7 @@ namespace GartaLor.USBInterface
         public const int NOR_ADDRESS_CALIBRATION = (0x0B0000);
         public const int NOR_ADDRESS_SECTOR_24 = (0x0A8000);
         public const int NOR_ADDRESS_SECTOR_23 = (0x0A0000);
-        public const int NOR_ADDRESS_SECTOR_22 = (0x0980000);
+        public const int NOR_ADDRESS_SECTOR_22 = (0x098000);
         public const int NOR_ADDRESS_RESERVED_APP = (0x078000);
         public const int NOR_ADDRESS_USB2 = (0x058000);
         public const int NOR_ADDRESS_USB1 = (0x038000);
@@ -411,6 +411,7 @@ namespace GartaLor.USBInterface
                 // Up to ten reads are attempted. Setting the count to zero on a good sample ends
                 // the loop early.
                 int retryCount = 10;
+                bool bSampleOk = false;
                 while (retryCount > 0)
                 {
                     USBInterface.ResetMessageBuffers();
@@ -460,6 +461,7 @@ namespace GartaLor.USBInterface
                         //# Post-test ADC samples have valid levels
                         //#
                         retryCount = 0;
+                        bSampleOk = true;
                     }
                     else
                     {
@@ -478,6 +480,10 @@ namespace GartaLor.USBInterface
                     // Waits 100 ms after every pass, including the final successful one. Ten
                     // failed tries therefore take at least one second.
                     System.Threading.Thread.Sleep(100);
+                }
+                if (!bSampleOk && (retCode == 0))
+                {
+                    retCode = MESSAGE_ERROR_BAD_RESPONSE_LENGTH;
                 }
             }
             catch (Exception exc)
