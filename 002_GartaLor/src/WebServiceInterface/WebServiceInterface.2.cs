@@ -129,6 +129,7 @@ namespace GartaLor.WebServiceInterface
 				Encryption.Encrypt(szPrivilege, ref szPrivilegeEncrypt);
 				Encryption.Encrypt(szNotification, ref szNotificationEncrypt);
 				Encryption.Encrypt(szMarketingNotification, ref szMarketingNotificationEncrypt);
+				Encryption.Encrypt(szRealName, ref szRealNameEncrypt);
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
 					result = this.c27a3451920acff48e2fef9d665578bda.AddUserRecord(szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
@@ -318,6 +319,7 @@ namespace GartaLor.WebServiceInterface
 				Encryption.Encrypt(szPrivilege, ref szPrivilegeEncrypt);
 				Encryption.Encrypt(szNotification, ref szNotificationEncrypt);
 				Encryption.Encrypt(szMarketingNotification, ref szMarketingNotificationEncrypt);
+				Encryption.Encrypt(szRealName, ref szRealNameEncrypt);
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
 					result = this.c27a3451920acff48e2fef9d665578bda.EditUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
@@ -401,6 +403,7 @@ namespace GartaLor.WebServiceInterface
 				Encryption.Encrypt(szPrivilege, ref szPrivilegeEncrypt);
 				Encryption.Encrypt(szNotification, ref szNotificationEncrypt);
 				Encryption.Encrypt(szMarketingNotification, ref szMarketingNotificationEncrypt);
+				Encryption.Encrypt(szRealName, ref szRealNameEncrypt);
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
 					result = this.c27a3451920acff48e2fef9d665578bda.EditUserRecord2(szOldEmailAddressEncrypt, szOldPassWordEncrypt, szNewEmailAddressEncrypt, szNewPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
@@ -468,6 +471,7 @@ namespace GartaLor.WebServiceInterface
 				{
 					result = this.cca26690f6b9077fda474cab2c6f5f53d.GetUserRecord(ref szEmailAddressEncrypt, ref szPassWordEncrypt, ref szRealNameEncrypt, ref szAccessEncrypt, ref szCompanyEncrypt, ref szAddressLine1Encrypt, ref szAddressLine2Encrypt, ref szPostCodeEncrypt, ref szCountyStateEncrypt, ref szCountryRegionEncrypt, ref szTelephoneNumberEncrypt, ref szMobileNumberEncrypt, ref szEcertCountEncrypt, ref szPrivilegeEncrypt, ref szNotificationEncrypt, ref szMarketingNotificationEncrypt);
 				}
+				Encryption.Decrypt(szRealNameEncrypt, ref szRealName);
 				Encryption.Decrypt(szAccessEncrypt, ref szAccess);
 				Encryption.Decrypt(szCompanyEncrypt, ref szCompany);
 				Encryption.Decrypt(szAddressLine1Encrypt, ref szAddressLine1);
