@@ -748,12 +748,14 @@ namespace GartaLor.WebServiceInterface
                 // back to -1 when an exception occurs.
                 nNumberOfRecords = AddMessageRecord(szUsername, szFrom, nDay, nMonth, nYear, nHour, nMinute,
                     nSecond, szSubject, szBody, ref nID, ref szError);
+                if (nNumberOfRecords == -1)
+                    return -1;
 
                 // Add to all users in the list
                 string szUserList = "Allusers";
                 // This call overwrites the count from AddMessageRecord, so the return value
-                // reflects only the recipient step. If the first step failed, nID is -1 here and
-                // the recipient record is still attempted.
+                // reflects only the recipient step. If the first step failed, the method has
+                // already returned -1 and no recipient record is attempted.
                 nNumberOfRecords = AddMessageToRecord(nID, szTo, szUserList, ref szError);
             }
             catch (Exception exception)
