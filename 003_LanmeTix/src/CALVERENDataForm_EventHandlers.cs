@@ -187,6 +187,7 @@ namespace LanmeTix
                 {
                     // With no filter text or column, the table itself is bound, and the grid shows
                     // it through its DefaultView with the sort set above.
+                    LanmeTix.CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.DefaultView.RowFilter = string.Empty;
                     dataGrid.DataSource = LanmeTix.CALVERENDataTable.CALVERENDataTable.Instance.mDataTable;
                 }
 
