@@ -141,6 +141,7 @@ namespace GartaLor.CALVERENOptionData
             catch (Exception exception)
             {
                 ExceptionLog.ExceptionLog.Instance.Write("CALVERENOptionData::Write", exception);
+                throw;
             }
         }
         /*====================================================================*/

@@ -283,6 +283,7 @@ namespace GartaLor.CALVERENSurveyData
             catch(Exception               e)
             {
                 ExceptionLog.ExceptionLog.Instance.Write("CALVERENSurveyData.cs - Write_p(...)", e);
+                throw;
             }
         }
 
