@@ -67,6 +67,7 @@ namespace GartaLor.CALVERENCalibrationData
             catch (Exception er)
             {
                 ExceptionLog.Instance.Write("CALVERENCalibrationData(), Properties Constructor Exception", er);
+                throw;
             }
         }
 

@@ -40,6 +40,7 @@ namespace GartaLor.CALVERENLoggingData
             catch (Exception ex)
             {
                 ExceptionLog.ExceptionLog.Instance.Write(".CALVERENLoggingData.CALVERENLoggingData", ex);
+                throw;
             }
         }
 

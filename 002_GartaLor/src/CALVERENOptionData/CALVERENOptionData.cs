@@ -44,6 +44,7 @@ namespace GartaLor.CALVERENOptionData
 			catch (System.Exception ex)
 			{
 				ExceptionLog.ExceptionLog.Instance.Write("CALVERENOptionData::CALVERENOptionData", ex);
+				throw;
 			}
 		}
 		#endregion

@@ -41,6 +41,7 @@ namespace GartaLor.CALVERENSurveyData
             catch(Exception               e)
             {
                 ExceptionLog.ExceptionLog.Instance.Write("CALVERENSurveyData.cs - CALVERENSurveyData(...)", e);
+                throw;
             }
         }
 
