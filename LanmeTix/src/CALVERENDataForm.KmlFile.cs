@@ -296,7 +296,7 @@ namespace LanmeTix
                                 // than "Time" or "Chainage" falls back to a running number.
                                 if (string.Compare(szLabelFormat, "Time") == 0)
                                 {
-                                    oXmlTextWriter.WriteElementString("name", oRow.Cells[firstDateColumn].Value + " " + oRow.Cells[dateFormatColumn].Value);
+                                    oXmlTextWriter.WriteElementString("name", oRow.Cells[firstDateColumn].Value + " " + oRow.Cells[localTimeColumn].Value);
                                 }
                                 else if (string.Compare(szLabelFormat, "Chainage") == 0)
                                 {
@@ -312,7 +312,7 @@ namespace LanmeTix
                                 }
 
                                 oXmlTextWriter.WriteElementString("day", oRow.Cells[firstDateColumn].Value.ToString());
-                                oXmlTextWriter.WriteElementString("time", oRow.Cells[dateFormatColumn].Value.ToString());
+                                oXmlTextWriter.WriteElementString("time", oRow.Cells[localTimeColumn].Value.ToString());
                                 oXmlTextWriter.WriteElementString("satellites", oRow.Cells[indexColumn].Value.ToString());
 
                                 string szStatus = string.Empty;

@@ -139,7 +139,7 @@ namespace LanmeTix
                 // Both cells must hold values for every row.
                 var locateString = surveyDataListListRow.Cells[firstDateColumn].Value.ToString()
                                     + ", "
-                                    + surveyDataListListRow.Cells[dateFormatColumn].Value
+                                    + surveyDataListListRow.Cells[localTimeColumn].Value
                                     + Environment.NewLine;
 
                 // This blank line separates the heading block from the location line. It is

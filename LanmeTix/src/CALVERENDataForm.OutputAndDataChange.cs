@@ -62,7 +62,7 @@ namespace LanmeTix
                     ConvertViaTempCsv(this, e);
 
                     // The date-format pass runs after the workbook exists at outputPath.
-                    Excel.ExcelDateFormatConversion(outputPath, new String[] { firstDateColumn, secondDateColumn }, new String[] { dateFormatColumn });
+                    Excel.ExcelDateFormatConversion(outputPath, new String[] { firstDateColumn, secondDateColumn }, new String[] { localTimeColumn });
 
 
                 }
@@ -70,7 +70,7 @@ namespace LanmeTix
                 {
                     ConvertViaTempCsv(this, e);
 
-                    Excel.ExcelDateFormatConversion(outputPath, new String[] { firstDateColumn, secondDateColumn }, new String[] { dateFormatColumn });
+                    Excel.ExcelDateFormatConversion(outputPath, new String[] { firstDateColumn, secondDateColumn }, new String[] { localTimeColumn });
                 }
                 else
                 {

@@ -48,7 +48,7 @@ namespace LanmeTix
                 // This column is typed CDate rather than string, so the grid can sort it by date
                 // instead of by text in the chosen date format.
                 DataColumn localDate = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(firstDateColumn, typeof(CDate));
-                DataColumn localTime = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(dateFormatColumn, typeof(string));
+                DataColumn localTime = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(localTimeColumn, typeof(string));
                 DataColumn rtcUpdateColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_RTCUpdate, typeof(string));
                 DataColumn modeColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_ModeColumn, typeof(string));
                 DataColumn accessoryColumn = CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Add(MRXDataFormDefs.ColumnTag.MRXDataForm_Accessory, typeof(string));

@@ -36,18 +36,18 @@ namespace LanmeTix
 			{
 				// Falls back to the local zone when the stored id is empty or matches no zone on
 				// this machine. The match is exact and case-sensitive.
-				string text = string.Empty;
-				CALVERENRegistry.Instance.GetTimeZone(ref text);
+				string szTimeZone = string.Empty;
+				CALVERENRegistry.Instance.GetTimeZone(ref szTimeZone);
 				TimeZoneInfo timeZoneInfo = TimeZoneInfo.Local;
 				IEnumerator<TimeZoneInfo> enumerator = TimeZoneInfo.GetSystemTimeZones().GetEnumerator();
 				try
 				{
 					while (enumerator.MoveNext())
 					{
-						TimeZoneInfo timeZoneInfo2 = enumerator.Current;
-						if (string.Compare(text, timeZoneInfo2.Id) == 0)
+						TimeZoneInfo systemZone = enumerator.Current;
+						if (string.Compare(szTimeZone, systemZone.Id) == 0)
 						{
-							timeZoneInfo = timeZoneInfo2;
+							timeZoneInfo = systemZone;
 							break;
 						}
 					}
@@ -59,9 +59,9 @@ namespace LanmeTix
 						((IDisposable)enumerator).Dispose();
 					}
 				}
-				List<Tuple<Date, string>> list = new List<Tuple<Date, string>>();
+				List<Tuple<Date, string>> logTimes = new List<Tuple<Date, string>>();
 				DateFormat dateFormat = CALVERENRegistry.Instance.GetDateFormat();
-				string text2 = string.Empty;
+				string szSerialNumber = string.Empty;
 				IEnumerator enumerator2 = ((IEnumerable)this.dataGrid.Rows).GetEnumerator();
 				try
 				{
@@ -73,48 +73,48 @@ namespace LanmeTix
 						// split by another unit's rows is rewritten once per run.
 						if (dataGridViewRow.Selected && dataGridViewRow.Visible)
 						{
-							if (string.IsNullOrEmpty(text2))
+							if (string.IsNullOrEmpty(szSerialNumber))
 							{
-								text2 = dataGridViewRow.Cells[this.SerialNumberColumn].Value.ToString();
+								szSerialNumber = dataGridViewRow.Cells[this.SerialNumberColumn].Value.ToString();
 							}
 							// Only the part before the first space is parsed as the date, e.g.
 							// "12/03/2020 14:05:30" gives "12/03/2020".
-							string text3 = dataGridViewRow.Cells[this.firstDateColumn].Value.ToString();
-							int num = text3.IndexOf(" ");
-							if (num > 0)
+							string szDate = dataGridViewRow.Cells[this.firstDateColumn].Value.ToString();
+							int nSpace = szDate.IndexOf(" ");
+							if (nSpace > 0)
 							{
-								text3 = text3.Substring(0, num);
+								szDate = szDate.Substring(0, nSpace);
 							}
 							Date date = new Date();
-							date.ConvertStringToDate(text3, dateFormat);
+							date.ConvertStringToDate(szDate, dateFormat);
 							// The time must be "H:M:S" with each part between 0 and 255, e.g.
 							// "14:05:30" gives Time(14, 5, 30). A part that fails to convert
 							// throws into the outer catch. That stops the loop, leaving logs
 							// already written as they are.
-							string[] array = dataGridViewRow.Cells[this.dateFormatColumn].Value.ToString().Split(new char[]
+							string[] timeParts = dataGridViewRow.Cells[this.localTimeColumn].Value.ToString().Split(new char[]
 							{
 								':'
 							});
-							Time time = new Time(Convert.ToByte(array[0]), Convert.ToByte(array[1]), Convert.ToByte(array[2]));
-							Date d = new Date();
-							Time time2 = new Time();
+							Time time = new Time(Convert.ToByte(timeParts[0]), Convert.ToByte(timeParts[1]), Convert.ToByte(timeParts[2]));
+							Date utcDate = new Date();
+							Time utcTime = new Time();
 							// The log is keyed by UTC, so local times are converted before lookup.
-							Utilities.ConvertTZtoUTC(date, time, timeZoneInfo, ref d, ref time2);
-							if (text2 == dataGridViewRow.Cells[this.SerialNumberColumn].Value.ToString())
+							Utilities.ConvertTZtoUTC(date, time, timeZoneInfo, ref utcDate, ref utcTime);
+							if (szSerialNumber == dataGridViewRow.Cells[this.SerialNumberColumn].Value.ToString())
 							{
-								list.Add(Tuple.Create<Date, string>(d, time2.AsString()));
+								logTimes.Add(Tuple.Create<Date, string>(utcDate, utcTime.AsString()));
 								dataGridViewRow.Cells[this.ReferenceColumn].Value = this.SelectedReference;
 							}
-							else if (list.Count > 0)
+							else if (logTimes.Count > 0)
 							{
-								string text4 = CALVERENLoggingData.FileName(this.unitSerials[text2]);
-								CALVERENLoggingData mrxloggingData = new CALVERENLoggingData();
-								CALVERENLoggingData.Read(text4, ref mrxloggingData);
-								mrxloggingData.UpdateLogReference(list, this.SelectedReference);
-								mrxloggingData.Write(text4);
-								list.Clear();
-								text2 = dataGridViewRow.Cells[this.SerialNumberColumn].Value.ToString();
-								list.Add(Tuple.Create<Date, string>(d, time2.AsString()));
+								string szLogFile = CALVERENLoggingData.FileName(this.unitSerials[szSerialNumber]);
+								CALVERENLoggingData loggingData = new CALVERENLoggingData();
+								CALVERENLoggingData.Read(szLogFile, ref loggingData);
+								loggingData.UpdateLogReference(logTimes, this.SelectedReference);
+								loggingData.Write(szLogFile);
+								logTimes.Clear();
+								szSerialNumber = dataGridViewRow.Cells[this.SerialNumberColumn].Value.ToString();
+								logTimes.Add(Tuple.Create<Date, string>(utcDate, utcTime.AsString()));
 								dataGridViewRow.Cells[this.ReferenceColumn].Value = this.SelectedReference;
 							}
 						}
@@ -130,17 +130,17 @@ namespace LanmeTix
 				}
 				// Flushes the last run, which the loop never writes because no later serial change
 				// triggers it.
-				if (list.Count > 0)
+				if (logTimes.Count > 0)
 				{
-					string text5 = CALVERENLoggingData.FileName(this.unitSerials[text2]);
-					CALVERENLoggingData mrxloggingData2 = new CALVERENLoggingData();
-					CALVERENLoggingData.Read(text5, ref mrxloggingData2);
-					mrxloggingData2.UpdateLogReference(list, this.SelectedReference);
-					mrxloggingData2.Write(text5);
-					list.Clear();
+					string szLogFile = CALVERENLoggingData.FileName(this.unitSerials[szSerialNumber]);
+					CALVERENLoggingData loggingData = new CALVERENLoggingData();
+					CALVERENLoggingData.Read(szLogFile, ref loggingData);
+					loggingData.UpdateLogReference(logTimes, this.SelectedReference);
+					loggingData.Write(szLogFile);
+					logTimes.Clear();
 				}
-				MethodInvoker d2 = new MethodInvoker(this.ClearGridRows);
-				this.Invoke(d2);
+				MethodInvoker clearRows = new MethodInvoker(this.ClearGridRows);
+				this.Invoke(clearRows);
 				this.PopulateDataGrid();
 			}
 			catch (Exception ex)
@@ -159,9 +159,9 @@ namespace LanmeTix
 		{
 			try
 			{
-				List<string> list = new List<string>();
-				LanmeTix.DataCollectionData.DataCollectionData.Instance.GetVisibleFields(ref list);
-				int count = list.Count;
+				List<string> visibleFields = new List<string>();
+				LanmeTix.DataCollectionData.DataCollectionData.Instance.GetVisibleFields(ref visibleFields);
+				int count = visibleFields.Count;
 				if (count != 0)
 				{
 					if (LanmeTix.CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Count != 0)
@@ -170,7 +170,7 @@ namespace LanmeTix
 						{
 							// Columns are collected first and removed afterwards because removing
 							// from the collection while enumerating it throws.
-							List<DataColumn> list2 = new List<DataColumn>();
+							List<DataColumn> hiddenColumns = new List<DataColumn>();
 							IEnumerator enumerator = LanmeTix.CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.GetEnumerator();
 							try
 							{
@@ -178,9 +178,9 @@ namespace LanmeTix
 								{
 									DataColumn dataColumn = (DataColumn)enumerator.Current;
 									string columnName = dataColumn.ColumnName;
-									if (!list.Contains(columnName))
+									if (!visibleFields.Contains(columnName))
 									{
-										list2.Add(dataColumn);
+										hiddenColumns.Add(dataColumn);
 									}
 								}
 							}
@@ -192,11 +192,11 @@ namespace LanmeTix
 									disposable.Dispose();
 								}
 							}
-							foreach (DataColumn column in list2)
+							foreach (DataColumn column in hiddenColumns)
 							{
 								LanmeTix.CALVERENDataTable.CALVERENDataTable.Instance.mDataTable.Columns.Remove(column);
 							}
-							list2.Clear();
+							hiddenColumns.Clear();
 							// Each display index from 0 to count - 1 must name a column still in
 							// the table. A missing name makes the indexer return null and ends in
 							// the catch, leaving later columns in their old order.

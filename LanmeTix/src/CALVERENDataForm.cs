@@ -88,7 +88,7 @@ namespace LanmeTix
         private string localizedText02 = StringTable.GetString(3014);
         private string ReferenceColumn = StringTable.GetString(3027);
         private string firstDateColumn = StringTable.GetString(3054);
-        private string dateFormatColumn = StringTable.GetString(3063);
+        private string localTimeColumn = StringTable.GetString(3063);
         private string localizedText06 = StringTable.GetString(3072);
         private string localizedText07 = StringTable.GetString(3087);
         private string localizedText08 = StringTable.GetString(3110);
