@@ -142,23 +142,23 @@ namespace GartaLor.CALVERENCalibrationData
                     mCalibrationHistory.Add(new UnitCalibrationHistoryData(data.SerialNumber));
                 }
 
-                foreach (UnitCalibrationHistoryData type in mCalibrationHistory)
+                foreach (UnitCalibrationHistoryData history in mCalibrationHistory)
                 {
-                    if (string.Compare(type.SerialNumber, data.SerialNumber, true) == 0)
+                    if (string.Compare(history.SerialNumber, data.SerialNumber, true) == 0)
                     {
-                        foreach (UnitCalibrationData weight in data.UnitCalibrationData)
+                        foreach (UnitCalibrationData calibration in data.UnitCalibrationData)
                         {
-                            if (type.UnitCalibrationData.FindIndex(x => x.IssueDate == weight.IssueDate) == -1)
+                            if (history.UnitCalibrationData.FindIndex(x => x.IssueDate == calibration.IssueDate) == -1)
                             {
-                                type.UnitCalibrationData.Add(weight);
+                                history.UnitCalibrationData.Add(calibration);
                             }
                         }
 
-                        foreach (UnitValidationData data2 in data.UnitValidationData)
+                        foreach (UnitValidationData validation in data.UnitValidationData)
                         {
-                            if (type.UnitValidationData.FindIndex(x => x.IssueDate == data2.IssueDate) == -1)
+                            if (history.UnitValidationData.FindIndex(x => x.IssueDate == validation.IssueDate) == -1)
                             {
-                                type.UnitValidationData.Add(data2);
+                                history.UnitValidationData.Add(validation);
                             }
                         }
                     }
@@ -184,17 +184,17 @@ namespace GartaLor.CALVERENCalibrationData
                     mCalibrationHistory.Add(new UnitCalibrationHistoryData(unitHeader.SerialNumber));
                 }
 
-                foreach (UnitCalibrationHistoryData type in mCalibrationHistory)
+                foreach (UnitCalibrationHistoryData history in mCalibrationHistory)
                 {
-                    if (string.Compare(type.SerialNumber, unitHeader.SerialNumber, true) == 0)
+                    if (string.Compare(history.SerialNumber, unitHeader.SerialNumber, true) == 0)
                     {
-                        int num = type.UnitCalibrationData.FindIndex(x => x.IssueDate == unitCalibrationData.IssueDate);
-                        if (num != -1)
+                        int nIndex = history.UnitCalibrationData.FindIndex(x => x.IssueDate == unitCalibrationData.IssueDate);
+                        if (nIndex != -1)
                         {
-                            type.UnitCalibrationData.RemoveAt(num);
+                            history.UnitCalibrationData.RemoveAt(nIndex);
                         }
 
-                        type.UnitCalibrationData.Add(unitCalibrationData);
+                        history.UnitCalibrationData.Add(unitCalibrationData);
                     }
                 }
             }
@@ -218,17 +218,17 @@ namespace GartaLor.CALVERENCalibrationData
                     mCalibrationHistory.Add(new UnitCalibrationHistoryData(unitHeader.SerialNumber));
                 }
 
-                foreach (UnitCalibrationHistoryData type in mCalibrationHistory)
+                foreach (UnitCalibrationHistoryData history in mCalibrationHistory)
                 {
-                    if (string.Compare(type.SerialNumber, unitHeader.SerialNumber, true) == 0)
+                    if (string.Compare(history.SerialNumber, unitHeader.SerialNumber, true) == 0)
                     {
-                        int num = type.UnitValidationData.FindIndex(x => x.IssueDate == unitValidationData.IssueDate);
-                        if (num != -1)
+                        int nIndex = history.UnitValidationData.FindIndex(x => x.IssueDate == unitValidationData.IssueDate);
+                        if (nIndex != -1)
                         {
-                            type.UnitValidationData.RemoveAt(num);
+                            history.UnitValidationData.RemoveAt(nIndex);
                         }
 
-                        type.UnitValidationData.Add(unitValidationData);
+                        history.UnitValidationData.Add(unitValidationData);
                     }
                 }
             }
@@ -247,25 +247,25 @@ namespace GartaLor.CALVERENCalibrationData
         {
             try
             {
-                bool flag = false;
-                int num = mCalibrationHistory.FindIndex(x => x.SerialNumber == szSerialNumber);
-                if (num == -1)
+                bool bEmpty = false;
+                int nIndex = mCalibrationHistory.FindIndex(x => x.SerialNumber == szSerialNumber);
+                if (nIndex == -1)
                 {
                     return;
                 }
 
-                foreach (UnitCalibrationHistoryData type in mCalibrationHistory)
+                foreach (UnitCalibrationHistoryData history in mCalibrationHistory)
                 {
-                    if (string.Compare(type.SerialNumber, szSerialNumber, true) == 0)
+                    if (string.Compare(history.SerialNumber, szSerialNumber, true) == 0)
                     {
-                        type.UnitCalibrationData.RemoveAll(x => x.IssueDate == szDate);
-                        flag = type.UnitCalibrationData.Count == 0 && type.UnitValidationData.Count == 0;
+                        history.UnitCalibrationData.RemoveAll(x => x.IssueDate == szDate);
+                        bEmpty = history.UnitCalibrationData.Count == 0 && history.UnitValidationData.Count == 0;
                         break;
                     }
                 }
-                if (flag)
+                if (bEmpty)
                 {
-                    mCalibrationHistory.RemoveAt(num);
+                    mCalibrationHistory.RemoveAt(nIndex);
                 }
             }
             catch (Exception er)
@@ -283,25 +283,25 @@ namespace GartaLor.CALVERENCalibrationData
         {
             try
             {
-                bool flag = false;
-                int num = mCalibrationHistory.FindIndex(x => x.SerialNumber == szSerialNumber);
-                if (num == -1)
+                bool bEmpty = false;
+                int nIndex = mCalibrationHistory.FindIndex(x => x.SerialNumber == szSerialNumber);
+                if (nIndex == -1)
                 {
                     return;
                 }
 
-                foreach (UnitCalibrationHistoryData type in mCalibrationHistory)
+                foreach (UnitCalibrationHistoryData history in mCalibrationHistory)
                 {
-                    if (string.Compare(type.SerialNumber, szSerialNumber, true) == 0)
+                    if (string.Compare(history.SerialNumber, szSerialNumber, true) == 0)
                     {
-                        int num2 = type.UnitValidationData.RemoveAll(x => x.IssueDate == szDate);
-                        flag = type.UnitCalibrationData.Count == 0 && type.UnitValidationData.Count == 0;
+                        int nRemoved = history.UnitValidationData.RemoveAll(x => x.IssueDate == szDate);
+                        bEmpty = history.UnitCalibrationData.Count == 0 && history.UnitValidationData.Count == 0;
                         break;
                     }
                 }
-                if (flag)
+                if (bEmpty)
                 {
-                    mCalibrationHistory.RemoveAt(num);
+                    mCalibrationHistory.RemoveAt(nIndex);
                 }
             }
             catch (Exception er)
@@ -342,11 +342,11 @@ namespace GartaLor.CALVERENCalibrationData
         /// </summary>
         public void Write()
         {
-            bool flag = true;
+            bool bWritten = true;
             string szFile = string.Empty;
             try
             {
-                bool flag2 = CALVERENRegistry.Instance.GetCalibrationFile(ref szFile);
+                bool bFound = CALVERENRegistry.Instance.GetCalibrationFile(ref szFile);
                 string szTempFile = szFile + ".tmp";
                 Write(szTempFile);
 
@@ -360,11 +360,11 @@ namespace GartaLor.CALVERENCalibrationData
             catch (Exception er)
             {
                 ExceptionLog.Instance.Write("CALVERENCalibrationData(), Write Exception", er);
-                flag = false;
+                bWritten = false;
             }
             finally
             {
-                if (flag)
+                if (bWritten)
                 {
                     Utilities.BackupCreate(szFile);
                 }
