@@ -56,7 +56,7 @@ namespace LanmeTix
 				{
 					if (enumerator != null)
 					{
-						((IDisposable)enumerator).Dispose();
+						enumerator.Dispose();
 					}
 				}
 				List<Tuple<Date, string>> logTimes = new List<Tuple<Date, string>>();
@@ -139,8 +139,7 @@ namespace LanmeTix
 					loggingData.Write(szLogFile);
 					logTimes.Clear();
 				}
-				MethodInvoker clearRows = new MethodInvoker(this.ClearGridRows);
-				this.Invoke(clearRows);
+				this.Invoke(new MethodInvoker(this.ClearGridRows));
 				this.PopulateDataGrid();
 			}
 			catch (Exception ex)
@@ -218,13 +217,13 @@ namespace LanmeTix
 		
 		private void OnFormFocusRequested(object sender, EventArgs e)
 		{
-			bool flag = base.Focus();
+			base.Focus();
 		}
 
 		
 		private void OnFormFocusRefresh(object sender, EventArgs e)
 		{
-			bool flag = base.Focus();
+			base.Focus();
 		}
 
 		
