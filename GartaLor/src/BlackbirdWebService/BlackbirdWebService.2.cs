@@ -53,192 +53,192 @@ namespace GartaLor.BlackbirdWebService {
             // another. Adding the same handler twice means it runs twice and must be removed
             // twice.
             add {
-                CombineEventHandler(ref this.c805ba35526c69822227d21de3f9ad2f9, value);
+                CombineEventHandler(ref this.DeleteConfigFeatureLinkRecordCompletedEvent, value);
             }
             // Removing a handler that was never added leaves the list as it was and raises no
             // error.
             remove {
-                RemoveEventHandler(ref this.c805ba35526c69822227d21de3f9ad2f9, value);
+                RemoveEventHandler(ref this.DeleteConfigFeatureLinkRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event DeleteConfigFeatureLinkRecordOnConfigIDCompletedEventHandler DeleteConfigFeatureLinkRecordOnConfigIDCompleted {
             add {
-                CombineEventHandler(ref this.c139ebf6911fc6809aac8732dd66f1c13, value);
+                CombineEventHandler(ref this.DeleteConfigFeatureLinkRecordOnConfigIDCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c139ebf6911fc6809aac8732dd66f1c13, value);
+                RemoveEventHandler(ref this.DeleteConfigFeatureLinkRecordOnConfigIDCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event EditConfigFeatureLinkRecordCompletedEventHandler EditConfigFeatureLinkRecordCompleted {
             add {
-                CombineEventHandler(ref this.c5a887b1a2bbd64bece56b21dc860ed30, value);
+                CombineEventHandler(ref this.EditConfigFeatureLinkRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c5a887b1a2bbd64bece56b21dc860ed30, value);
+                RemoveEventHandler(ref this.EditConfigFeatureLinkRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event GetAllConfigFeatureLinkRecordsCompletedEventHandler GetAllConfigFeatureLinkRecordsCompleted {
             add {
-                CombineEventHandler(ref this.c0ba6fb665dfd8c394f95fd147cfe7726, value);
+                CombineEventHandler(ref this.GetAllConfigFeatureLinkRecordsCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c0ba6fb665dfd8c394f95fd147cfe7726, value);
+                RemoveEventHandler(ref this.GetAllConfigFeatureLinkRecordsCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event AddConfigDspFunctionRecordCompletedEventHandler AddConfigDspFunctionRecordCompleted {
             add {
-                CombineEventHandler(ref this.c4cbc7e5c0ca7723dd02e5cf4663f0b15, value);
+                CombineEventHandler(ref this.AddConfigDspFunctionRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c4cbc7e5c0ca7723dd02e5cf4663f0b15, value);
+                RemoveEventHandler(ref this.AddConfigDspFunctionRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event DeleteConfigDspFunctionRecordCompletedEventHandler DeleteConfigDspFunctionRecordCompleted {
             add {
-                CombineEventHandler(ref this.ca56f6c2c057e2214b9dcbf7da915a793, value);
+                CombineEventHandler(ref this.DeleteConfigDspFunctionRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.ca56f6c2c057e2214b9dcbf7da915a793, value);
+                RemoveEventHandler(ref this.DeleteConfigDspFunctionRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event EditConfigDspFunctionRecordCompletedEventHandler EditConfigDspFunctionRecordCompleted {
             add {
-                CombineEventHandler(ref this.c0fbeda2f7371626b1271720d3a3f7ae7, value);
+                CombineEventHandler(ref this.EditConfigDspFunctionRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c0fbeda2f7371626b1271720d3a3f7ae7, value);
+                RemoveEventHandler(ref this.EditConfigDspFunctionRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event GetAllConfigDspFunctionRecordsCompletedEventHandler GetAllConfigDspFunctionRecordsCompleted {
             add {
-                CombineEventHandler(ref this.c1f2e9273b81e091427b47b16bdbd47cd, value);
+                CombineEventHandler(ref this.GetAllConfigDspFunctionRecordsCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c1f2e9273b81e091427b47b16bdbd47cd, value);
+                RemoveEventHandler(ref this.GetAllConfigDspFunctionRecordsCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event GetConfigDSPFunctionIDFromNameCompletedEventHandler GetConfigDSPFunctionIDFromNameCompleted {
             add {
-                CombineEventHandler(ref this.c9dd54099416f991e0a83ab3d7cdd50b3, value);
+                CombineEventHandler(ref this.GetConfigDSPFunctionIDFromNameCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c9dd54099416f991e0a83ab3d7cdd50b3, value);
+                RemoveEventHandler(ref this.GetConfigDSPFunctionIDFromNameCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event AddConfigPassiveFunctionRecordCompletedEventHandler AddConfigPassiveFunctionRecordCompleted {
             add {
-                CombineEventHandler(ref this.cf0af376f4ade2da77180c9a22c9baded, value);
+                CombineEventHandler(ref this.AddConfigPassiveFunctionRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.cf0af376f4ade2da77180c9a22c9baded, value);
+                RemoveEventHandler(ref this.AddConfigPassiveFunctionRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event DeleteConfigPassiveFunctionRecordCompletedEventHandler DeleteConfigPassiveFunctionRecordCompleted {
             add {
-                CombineEventHandler(ref this.cfeea34bd3d87b80aec64f73dc6cb8da5, value);
+                CombineEventHandler(ref this.DeleteConfigPassiveFunctionRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.cfeea34bd3d87b80aec64f73dc6cb8da5, value);
+                RemoveEventHandler(ref this.DeleteConfigPassiveFunctionRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event EditConfigPassiveFunctionRecordCompletedEventHandler EditConfigPassiveFunctionRecordCompleted {
             add {
-                CombineEventHandler(ref this.ca0520c01c40f7b4098e57f026b83b1fe, value);
+                CombineEventHandler(ref this.EditConfigPassiveFunctionRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.ca0520c01c40f7b4098e57f026b83b1fe, value);
+                RemoveEventHandler(ref this.EditConfigPassiveFunctionRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event GetAllConfigPassiveFunctionRecordsCompletedEventHandler GetAllConfigPassiveFunctionRecordsCompleted {
             add {
-                CombineEventHandler(ref this.c31e4e99351e2bcb903162576fac92f0a, value);
+                CombineEventHandler(ref this.GetAllConfigPassiveFunctionRecordsCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c31e4e99351e2bcb903162576fac92f0a, value);
+                RemoveEventHandler(ref this.GetAllConfigPassiveFunctionRecordsCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event GetConfigPassiveFunctionIDFromNameCompletedEventHandler GetConfigPassiveFunctionIDFromNameCompleted {
             add {
-                CombineEventHandler(ref this.c9fbe0abf56deb74a6319c75f9e527b2b, value);
+                CombineEventHandler(ref this.GetConfigPassiveFunctionIDFromNameCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c9fbe0abf56deb74a6319c75f9e527b2b, value);
+                RemoveEventHandler(ref this.GetConfigPassiveFunctionIDFromNameCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event AddConfigCalibrationFrequencyIndexRecordCompletedEventHandler AddConfigCalibrationFrequencyIndexRecordCompleted {
             add {
-                CombineEventHandler(ref this.c4f96b255b115c19e41c6846540a6fdd2, value);
+                CombineEventHandler(ref this.AddConfigCalibrationFrequencyIndexRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c4f96b255b115c19e41c6846540a6fdd2, value);
+                RemoveEventHandler(ref this.AddConfigCalibrationFrequencyIndexRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event DeleteConfigCalibrationFrequencyIndexRecordCompletedEventHandler DeleteConfigCalibrationFrequencyIndexRecordCompleted {
             add {
-                CombineEventHandler(ref this.c01cda846526e9aa8eb55aa62a4d0d09c, value);
+                CombineEventHandler(ref this.DeleteConfigCalibrationFrequencyIndexRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c01cda846526e9aa8eb55aa62a4d0d09c, value);
+                RemoveEventHandler(ref this.DeleteConfigCalibrationFrequencyIndexRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event EditConfigCalibrationFrequencyIndexRecordCompletedEventHandler EditConfigCalibrationFrequencyIndexRecordCompleted {
             add {
-                CombineEventHandler(ref this.c4a7acc50f33d64d2b511ef4c5f68e009, value);
+                CombineEventHandler(ref this.EditConfigCalibrationFrequencyIndexRecordCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c4a7acc50f33d64d2b511ef4c5f68e009, value);
+                RemoveEventHandler(ref this.EditConfigCalibrationFrequencyIndexRecordCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event GetAllConfigCalibrationFrequencyIndexRecordsCompletedEventHandler GetAllConfigCalibrationFrequencyIndexRecordsCompleted {
             add {
-                CombineEventHandler(ref this.c64f744e2a40745e512fea7501956a993, value);
+                CombineEventHandler(ref this.GetAllConfigCalibrationFrequencyIndexRecordsCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.c64f744e2a40745e512fea7501956a993, value);
+                RemoveEventHandler(ref this.GetAllConfigCalibrationFrequencyIndexRecordsCompletedEvent, value);
             }
         }
         
         /// <remarks/>
         public event GetConfigCalibrationFrequencyIndexIDFromNameCompletedEventHandler GetConfigCalibrationFrequencyIndexIDFromNameCompleted {
             add {
-                CombineEventHandler(ref this.cfe37f9476b8c7f54d6a96184c5bf5f3d, value);
+                CombineEventHandler(ref this.GetConfigCalibrationFrequencyIndexIDFromNameCompletedEvent, value);
             }
             remove {
-                RemoveEventHandler(ref this.cfe37f9476b8c7f54d6a96184c5bf5f3d, value);
+                RemoveEventHandler(ref this.GetConfigCalibrationFrequencyIndexIDFromNameCompletedEvent, value);
             }
         }
     }

@@ -13,15 +13,15 @@ namespace GartaLor.CalverenWebService {
         public void GetSystemRecordAsync(string szName, string szValue, object userState) {
             // The callback delegate is created on first use and reused for every later
             // GetSystemRecord call on this instance.
-            if ((this.cddef83f53d6130e9d47d126aeeb77e0f == null)) {
-                this.cddef83f53d6130e9d47d126aeeb77e0f = new System.Threading.SendOrPostCallback(this.OnGetSystemRecordOperationCompleted);
+            if ((this.GetSystemRecordOperationCompleted == null)) {
+                this.GetSystemRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSystemRecordOperationCompleted);
             }
             // The operation name must match the web method on the service, and the array order
             // must match its parameters. Wrapped parameters are written to the request by
             // position.
             this.InvokeAsync("GetSystemRecord", new object[] {
                         szName,
-                        szValue}, this.cddef83f53d6130e9d47d126aeeb77e0f, userState);
+                        szValue}, this.GetSystemRecordOperationCompleted, userState);
         }
         
         /// <summary>
@@ -31,12 +31,12 @@ namespace GartaLor.CalverenWebService {
         private void OnGetSystemRecordOperationCompleted(object arg) {
             // With no handler attached, the completed result is dropped, including any Error or
             // Cancelled state. A failed async call then goes unnoticed.
-            if ((this.c8d6c73dbedfe3e91a58b0c937714f217 != null)) {
+            if ((this.GetSystemRecordCompleted != null)) {
                 // The protocol always posts an InvokeCompletedEventArgs here, so the cast holds.
                 // Results keeps the order used by the synchronous method: return value at index 0,
                 // then ref values.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c8d6c73dbedfe3e91a58b0c937714f217(this, new GetSystemRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSystemRecordCompleted(this, new GetSystemRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -67,23 +67,23 @@ namespace GartaLor.CalverenWebService {
         public void GetAllSystemRecordsAsync(System.Data.DataTable dataTable, object userState) {
             // The delegate is cached in a field, so repeated calls do not allocate a new callback
             // each time.
-            if ((this.c33d28e6acdf83e1ce3ce228d49271c96 == null)) {
-                this.c33d28e6acdf83e1ce3ce228d49271c96 = new System.Threading.SendOrPostCallback(this.OnGetAllSystemRecordsOperationCompleted);
+            if ((this.GetAllSystemRecordsOperationCompleted == null)) {
+                this.GetAllSystemRecordsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllSystemRecordsOperationCompleted);
             }
             // The result table comes back only through the completed event. The dataTable argument
             // here is not updated in place.
             this.InvokeAsync("GetAllSystemRecords", new object[] {
-                        dataTable}, this.c33d28e6acdf83e1ce3ce228d49271c96, userState);
+                        dataTable}, this.GetAllSystemRecordsOperationCompleted, userState);
         }
         
         private void OnGetAllSystemRecordsOperationCompleted(object arg) {
             // Completion is discarded when no handler is attached, so errors from the server are
             // lost.
-            if ((this.cfdc550ed5dbcd5a4139f4774ff351e90 != null)) {
+            if ((this.GetAllSystemRecordsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. Read Error
                 // before Results: a failed call has no usable result.
-                this.cfdc550ed5dbcd5a4139f4774ff351e90(this, new GetAllSystemRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllSystemRecordsCompleted(this, new GetAllSystemRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,8 +112,8 @@ namespace GartaLor.CalverenWebService {
         public void AddUpgradeRecordAsync(string szSerialNumber, int nOldConfiguration, int nNewConfiguration, string szComment, object userState) {
             // The callback is created on first use and shared by every later AddUpgradeRecord
             // call.
-            if ((this.cd9f3815cf0e6ea2d2dece02e3944f974 == null)) {
-                this.cd9f3815cf0e6ea2d2dece02e3944f974 = new System.Threading.SendOrPostCallback(this.OnAddUpgradeRecordOperationCompleted);
+            if ((this.AddUpgradeRecordOperationCompleted == null)) {
+                this.AddUpgradeRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddUpgradeRecordOperationCompleted);
             }
             // The argument order must stay in step with the synchronous AddUpgradeRecord, since
             // the server reads wrapped parameters by position.
@@ -121,14 +121,14 @@ namespace GartaLor.CalverenWebService {
                         szSerialNumber,
                         nOldConfiguration,
                         nNewConfiguration,
-                        szComment}, this.cd9f3815cf0e6ea2d2dece02e3944f974, userState);
+                        szComment}, this.AddUpgradeRecordOperationCompleted, userState);
         }
         
         private void OnAddUpgradeRecordOperationCompleted(object arg) {
             // Without a subscriber the outcome, including any Error, is dropped.
-            if ((this.cbb0719963855b1d8d3152acdfb5ed085 != null)) {
+            if ((this.AddUpgradeRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cbb0719963855b1d8d3152acdfb5ed085(this, new AddUpgradeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUpgradeRecordCompleted(this, new AddUpgradeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,8 +157,8 @@ namespace GartaLor.CalverenWebService {
         public void DeleteUpgradeRecordAsync(int nID, string szSerialNumber, int nOldConfiguration, int nNewConfiguration, string szComment, object userState) {
             // The delegate is cached after first use and reused by all DeleteUpgradeRecord calls
             // on this instance.
-            if ((this.c0cf55188dcd532a560487f08616037d9 == null)) {
-                this.c0cf55188dcd532a560487f08616037d9 = new System.Threading.SendOrPostCallback(this.OnDeleteUpgradeRecordOperationCompleted);
+            if ((this.DeleteUpgradeRecordOperationCompleted == null)) {
+                this.DeleteUpgradeRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUpgradeRecordOperationCompleted);
             }
             // Same positional order as the synchronous DeleteUpgradeRecord. nID stays first.
             this.InvokeAsync("DeleteUpgradeRecord", new object[] {
@@ -166,14 +166,14 @@ namespace GartaLor.CalverenWebService {
                         szSerialNumber,
                         nOldConfiguration,
                         nNewConfiguration,
-                        szComment}, this.c0cf55188dcd532a560487f08616037d9, userState);
+                        szComment}, this.DeleteUpgradeRecordOperationCompleted, userState);
         }
         
         private void OnDeleteUpgradeRecordOperationCompleted(object arg) {
             // Completion is dropped when no handler is attached.
-            if ((this.c5528c2502d2046b3bca88f292fdf8de4 != null)) {
+            if ((this.DeleteUpgradeRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c5528c2502d2046b3bca88f292fdf8de4(this, new DeleteUpgradeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteUpgradeRecordCompleted(this, new DeleteUpgradeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,8 +200,8 @@ namespace GartaLor.CalverenWebService {
         /// <remarks/>
         public void EditUpgradeRecordAsync(int nID, string szSerialNumber, int nOldConfiguration, int nNewConfiguration, string szComment, object userState) {
             // The callback is built once and reused for later EditUpgradeRecord calls.
-            if ((this.cbdc2717ff4368e6bb672dda0d933acb0 == null)) {
-                this.cbdc2717ff4368e6bb672dda0d933acb0 = new System.Threading.SendOrPostCallback(this.OnEditUpgradeRecordOperationCompleted);
+            if ((this.EditUpgradeRecordOperationCompleted == null)) {
+                this.EditUpgradeRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEditUpgradeRecordOperationCompleted);
             }
             // The order must match the synchronous EditUpgradeRecord parameter list.
             this.InvokeAsync("EditUpgradeRecord", new object[] {
@@ -209,14 +209,14 @@ namespace GartaLor.CalverenWebService {
                         szSerialNumber,
                         nOldConfiguration,
                         nNewConfiguration,
-                        szComment}, this.cbdc2717ff4368e6bb672dda0d933acb0, userState);
+                        szComment}, this.EditUpgradeRecordOperationCompleted, userState);
         }
         
         private void OnEditUpgradeRecordOperationCompleted(object arg) {
             // Without a subscriber the result and any Error are discarded.
-            if ((this.c2b9acb0a5fefde45ea1e9437c065e9b2 != null)) {
+            if ((this.EditUpgradeRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c2b9acb0a5fefde45ea1e9437c065e9b2(this, new EditUpgradeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EditUpgradeRecordCompleted(this, new EditUpgradeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,8 +252,8 @@ namespace GartaLor.CalverenWebService {
         /// <remarks/>
         public void GetUpgradeRecordAsync(string szSerialNumber, int nOldConfiguration, int nNewConfiguration, string szComment, object userState) {
             // The callback is created once and then reused for GetUpgradeRecord calls.
-            if ((this.cb83ee558092e8c1c9420efee66843814 == null)) {
-                this.cb83ee558092e8c1c9420efee66843814 = new System.Threading.SendOrPostCallback(this.OnGetUpgradeRecordOperationCompleted);
+            if ((this.GetUpgradeRecordOperationCompleted == null)) {
+                this.GetUpgradeRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUpgradeRecordOperationCompleted);
             }
             // The same four values as the synchronous call, in the same order. The last three are
             // sent as input even though the service returns fresh ones.
@@ -261,16 +261,16 @@ namespace GartaLor.CalverenWebService {
                         szSerialNumber,
                         nOldConfiguration,
                         nNewConfiguration,
-                        szComment}, this.cb83ee558092e8c1c9420efee66843814, userState);
+                        szComment}, this.GetUpgradeRecordOperationCompleted, userState);
         }
         
         private void OnGetUpgradeRecordOperationCompleted(object arg) {
             // Completion is dropped when no handler is attached.
-            if ((this.c74d189ca3ac0737472af48d865054f3b != null)) {
+            if ((this.GetUpgradeRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event arguments get the full results array. Index 0 is the status and
                 // indexes 1 to 3 are the returned values.
-                this.c74d189ca3ac0737472af48d865054f3b(this, new GetUpgradeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUpgradeRecordCompleted(this, new GetUpgradeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,20 +297,20 @@ namespace GartaLor.CalverenWebService {
         /// <remarks/>
         public void GetAllUpgradeRecordsAsync(System.Data.DataTable dataTable, object userState) {
             // The callback is cached after first use.
-            if ((this.c08ec210abe9af263f1b23a9ce9274ac4 == null)) {
-                this.c08ec210abe9af263f1b23a9ce9274ac4 = new System.Threading.SendOrPostCallback(this.OnGetAllUpgradeRecordsOperationCompleted);
+            if ((this.GetAllUpgradeRecordsOperationCompleted == null)) {
+                this.GetAllUpgradeRecordsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllUpgradeRecordsOperationCompleted);
             }
             // The returned table is available only from the completed event. The dataTable passed
             // here is left as it was.
             this.InvokeAsync("GetAllUpgradeRecords", new object[] {
-                        dataTable}, this.c08ec210abe9af263f1b23a9ce9274ac4, userState);
+                        dataTable}, this.GetAllUpgradeRecordsOperationCompleted, userState);
         }
         
         private void OnGetAllUpgradeRecordsOperationCompleted(object arg) {
             // Without a subscriber the table and any Error are discarded.
-            if ((this.cf5675433997e8af1cbc1f1be14121bef != null)) {
+            if ((this.GetAllUpgradeRecordsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf5675433997e8af1cbc1f1be14121bef(this, new GetAllUpgradeRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllUpgradeRecordsCompleted(this, new GetAllUpgradeRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,8 +350,8 @@ namespace GartaLor.CalverenWebService {
         /// <remarks/>
         public void AddUserRecordAsync(string szEmailAddress, string szPassWord, string szRealName, string szAccess, string szCompany, string szAddressLine1, string szAddressLine2, string szPostCode, string szCountyState, string szCountryRegion, string szTelephoneNumber, string szMobileNumber, string szEcertCount, string szPrivilege, string szNotification, string szMarketingNotification, object userState) {
             // The callback is created on first use and reused by later AddUserRecord calls.
-            if ((this.c4f030e79d48cbfeebe4da85a3b31e5aa == null)) {
-                this.c4f030e79d48cbfeebe4da85a3b31e5aa = new System.Threading.SendOrPostCallback(this.OnAddUserRecordOperationCompleted);
+            if ((this.AddUserRecordOperationCompleted == null)) {
+                this.AddUserRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddUserRecordOperationCompleted);
             }
             // The order must stay identical to the synchronous AddUserRecord.
             this.InvokeAsync("AddUserRecord", new object[] {
@@ -370,14 +370,14 @@ namespace GartaLor.CalverenWebService {
                         szEcertCount,
                         szPrivilege,
                         szNotification,
-                        szMarketingNotification}, this.c4f030e79d48cbfeebe4da85a3b31e5aa, userState);
+                        szMarketingNotification}, this.AddUserRecordOperationCompleted, userState);
         }
         
         private void OnAddUserRecordOperationCompleted(object arg) {
             // Completion is dropped when no handler is attached.
-            if ((this.c79982407205bd8e6e1b00674bbd28b93 != null)) {
+            if ((this.AddUserRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c79982407205bd8e6e1b00674bbd28b93(this, new AddUserRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddUserRecordCompleted(this, new AddUserRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,8 +416,8 @@ namespace GartaLor.CalverenWebService {
         /// <remarks/>
         public void DeleteUserRecordAsync(int nID, string szEmailAddress, string szPassWord, string szRealName, string szAccess, string szCompany, string szAddressLine1, string szAddressLine2, string szPostCode, string szCountyState, string szCountryRegion, string szTelephoneNumber, string szMobileNumber, string szEcertCount, string szPrivilege, string szNotification, string szMarketingNotification, object userState) {
             // The callback is cached after first use.
-            if ((this.c73bbc9404a463f5c33a2b6206e8acf66 == null)) {
-                this.c73bbc9404a463f5c33a2b6206e8acf66 = new System.Threading.SendOrPostCallback(this.OnDeleteUserRecordOperationCompleted);
+            if ((this.DeleteUserRecordOperationCompleted == null)) {
+                this.DeleteUserRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserRecordOperationCompleted);
             }
             // Positional order as in the synchronous DeleteUserRecord, with nID first.
             this.InvokeAsync("DeleteUserRecord", new object[] {
@@ -437,14 +437,14 @@ namespace GartaLor.CalverenWebService {
                         szEcertCount,
                         szPrivilege,
                         szNotification,
-                        szMarketingNotification}, this.c73bbc9404a463f5c33a2b6206e8acf66, userState);
+                        szMarketingNotification}, this.DeleteUserRecordOperationCompleted, userState);
         }
         
         private void OnDeleteUserRecordOperationCompleted(object arg) {
             // Without a subscriber the outcome is lost.
-            if ((this.c7f4e83e17fead0dbdf67d9d17c4ba8e9 != null)) {
+            if ((this.DeleteUserRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c7f4e83e17fead0dbdf67d9d17c4ba8e9(this, new DeleteUserRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteUserRecordCompleted(this, new DeleteUserRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,20 +467,20 @@ namespace GartaLor.CalverenWebService {
         /// <remarks/>
         public void DeleteUserRecord2Async(string szEmailAddress, string szPassWord, object userState) {
             // The callback is created once and reused for DeleteUserRecord2 calls.
-            if ((this.cdebc1d61ee660ce54b05d44624f4d1e7 == null)) {
-                this.cdebc1d61ee660ce54b05d44624f4d1e7 = new System.Threading.SendOrPostCallback(this.OnDeleteUserRecord2OperationCompleted);
+            if ((this.DeleteUserRecord2OperationCompleted == null)) {
+                this.DeleteUserRecord2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserRecord2OperationCompleted);
             }
             // Email address first, then password, matching the synchronous form.
             this.InvokeAsync("DeleteUserRecord2", new object[] {
                         szEmailAddress,
-                        szPassWord}, this.cdebc1d61ee660ce54b05d44624f4d1e7, userState);
+                        szPassWord}, this.DeleteUserRecord2OperationCompleted, userState);
         }
         
         private void OnDeleteUserRecord2OperationCompleted(object arg) {
             // Completion is dropped when no handler is attached.
-            if ((this.c953f6b57e464e237bcf2da2e2192ab89 != null)) {
+            if ((this.DeleteUserRecord2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c953f6b57e464e237bcf2da2e2192ab89(this, new DeleteUserRecord2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteUserRecord2Completed(this, new DeleteUserRecord2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,8 +519,8 @@ namespace GartaLor.CalverenWebService {
         /// <remarks/>
         public void EditUserRecordAsync(int nID, string szEmailAddress, string szPassWord, string szRealName, string szAccess, string szCompany, string szAddressLine1, string szAddressLine2, string szPostCode, string szCountyState, string szCountryRegion, string szTelephoneNumber, string szMobileNumber, string szEcertCount, string szPrivilege, string szNotification, string szMarketingNotification, object userState) {
             // The callback is built on first use and shared by later EditUserRecord calls.
-            if ((this.c07d067a57bc4b1db6200ea65c4b4f5cb == null)) {
-                this.c07d067a57bc4b1db6200ea65c4b4f5cb = new System.Threading.SendOrPostCallback(this.OnEditUserRecordOperationCompleted);
+            if ((this.EditUserRecordOperationCompleted == null)) {
+                this.EditUserRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEditUserRecordOperationCompleted);
             }
             // The order must match the synchronous EditUserRecord, with nID first and the sixteen
             // strings after it.
@@ -541,14 +541,14 @@ namespace GartaLor.CalverenWebService {
                         szEcertCount,
                         szPrivilege,
                         szNotification,
-                        szMarketingNotification}, this.c07d067a57bc4b1db6200ea65c4b4f5cb, userState);
+                        szMarketingNotification}, this.EditUserRecordOperationCompleted, userState);
         }
         
         private void OnEditUserRecordOperationCompleted(object arg) {
             // Without a subscriber the result and any Error are discarded.
-            if ((this.c2e17d6b771d8b8b1db4891090c956a79 != null)) {
+            if ((this.EditUserRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c2e17d6b771d8b8b1db4891090c956a79(this, new EditUserRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EditUserRecordCompleted(this, new EditUserRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

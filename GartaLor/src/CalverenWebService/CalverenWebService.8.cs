@@ -87,8 +87,8 @@ namespace GartaLor.CalverenWebService {
         public void DeleteConfigModeRecordAsync(int nID, int nDspFunctionID, int nPassiveFunctionID, int nModeIcons, int nCalibrationFrequencyIndexID, int nSignalUnitsID, int nGradientMethodID, double dK1, int nPowerSwitchID, int nDepthSwitchID, double dActiveFrequency, int nCDEnabled, double dCDRatio, int nDecimation, int nActiveSincOrder, int nFIRBandwidth, int nLOTracking, int nSignalPathID, int nIntermediateFrequency, int nFPGAPreScalar, int nWaveformID, int nTransformID, int nAlphanumericIndicatorID, int nSoundID, int nMenuOptionID, string szDescription, object userState) {
             // The completion callback is created on the first asynchronous call and then reused by
             // every later call of this operation.
-            if ((this.c6e119aa7dd999f06dd188b7dfc18b16b == null)) {
-                this.c6e119aa7dd999f06dd188b7dfc18b16b = new System.Threading.SendOrPostCallback(this.OnDeleteConfigModeRecordOperationCompleted);
+            if ((this.DeleteConfigModeRecordOperationCompleted == null)) {
+                this.DeleteConfigModeRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteConfigModeRecordOperationCompleted);
             }
             // This returns at once. A failure is not thrown here; it is delivered as the Error of
             // the completed event args. userState comes back unchanged in those args and is the
@@ -119,7 +119,7 @@ namespace GartaLor.CalverenWebService {
                         nAlphanumericIndicatorID,
                         nSoundID,
                         nMenuOptionID,
-                        szDescription}, this.c6e119aa7dd999f06dd188b7dfc18b16b, userState);
+                        szDescription}, this.DeleteConfigModeRecordOperationCompleted, userState);
         }
         
         /// <summary>
@@ -128,11 +128,11 @@ namespace GartaLor.CalverenWebService {
         /// outcome is dropped, including any error.
         /// </summary>
         private void OnDeleteConfigModeRecordOperationCompleted(object arg) {
-            if ((this.c71ec1a508b6b27eff1cbfdcb5f7329e0 != null)) {
+            if ((this.DeleteConfigModeRecordCompleted != null)) {
                 // The base class passes an InvokeCompletedEventArgs here. Its Results hold the
                 // whole results array, with the return code first, and are handed on unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c71ec1a508b6b27eff1cbfdcb5f7329e0(this, new DeleteConfigModeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteConfigModeRecordCompleted(this, new DeleteConfigModeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,8 +208,8 @@ namespace GartaLor.CalverenWebService {
         
         /// <remarks/>
         public void EditConfigModeRecordAsync(int nID, int nDspFunctionID, int nPassiveFunctionID, int nModeIcons, int nCalibrationFrequencyIndexID, int nSignalUnitsID, int nGradientMethodID, double dK1, int nPowerSwitchID, int nDepthSwitchID, double dActiveFrequency, int nCDEnabled, double dCDRatio, int nDecimation, int nActiveSincOrder, int nFIRBandwidth, int nLOTracking, int nSignalPathID, int nIntermediateFrequency, int nFPGAPreScalar, int nWaveformID, int nTransformID, int nAlphanumericIndicatorID, int nSoundID, int nMenuOptionID, string szDescription, object userState) {
-            if ((this.cfc35935d5b0175dd3a2060b7fa107f49 == null)) {
-                this.cfc35935d5b0175dd3a2060b7fa107f49 = new System.Threading.SendOrPostCallback(this.OnEditConfigModeRecordOperationCompleted);
+            if ((this.EditConfigModeRecordOperationCompleted == null)) {
+                this.EditConfigModeRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEditConfigModeRecordOperationCompleted);
             }
             // The array must keep the same order as the one in the blocking overload, because both
             // are bound to the same parameter list.
@@ -239,7 +239,7 @@ namespace GartaLor.CalverenWebService {
                         nAlphanumericIndicatorID,
                         nSoundID,
                         nMenuOptionID,
-                        szDescription}, this.cfc35935d5b0175dd3a2060b7fa107f49, userState);
+                        szDescription}, this.EditConfigModeRecordOperationCompleted, userState);
         }
         
         /// <summary>
@@ -247,9 +247,9 @@ namespace GartaLor.CalverenWebService {
         /// handler is attached.
         /// </summary>
         private void OnEditConfigModeRecordOperationCompleted(object arg) {
-            if ((this.cb9e6e4ba5b2f63ef685ea82e9c9f8ce7 != null)) {
+            if ((this.EditConfigModeRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb9e6e4ba5b2f63ef685ea82e9c9f8ce7(this, new EditConfigModeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EditConfigModeRecordCompleted(this, new EditConfigModeRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,20 +279,20 @@ namespace GartaLor.CalverenWebService {
         public void GetAllConfigModeRecordsAsync(System.Data.DataTable dataTable, object userState) {
             // This checks the cached callback for this operation, as the other asynchronous
             // overloads do for theirs.
-            if ((this.cf27161530760b90505120c1989e21c9d == null)) {
-                this.cf27161530760b90505120c1989e21c9d = new System.Threading.SendOrPostCallback(this.OnGetAllConfigModeRecordsOperationCompleted);
+            if ((this.GetAllConfigModeRecordsOperationCompleted == null)) {
+                this.GetAllConfigModeRecordsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllConfigModeRecordsOperationCompleted);
             }
             // The table passed here is serialized into the request, just as in the blocking call.
             this.InvokeAsync("GetAllConfigModeRecords", new object[] {
-                        dataTable}, this.cf27161530760b90505120c1989e21c9d, userState);
+                        dataTable}, this.GetAllConfigModeRecordsOperationCompleted, userState);
         }
         
         private void OnGetAllConfigModeRecordsOperationCompleted(object arg) {
             // The event only fires when a handler is attached. The returned table is then
             // reachable only through these event args.
-            if ((this.cc345defc14dbcfb244d14aaaa875df4d != null)) {
+            if ((this.GetAllConfigModeRecordsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc345defc14dbcfb244d14aaaa875df4d(this, new GetAllConfigModeRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllConfigModeRecordsCompleted(this, new GetAllConfigModeRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,20 +320,20 @@ namespace GartaLor.CalverenWebService {
         
         /// <remarks/>
         public void GetModeIDFromDescriptionAsync(string szDescription, int nId, object userState) {
-            if ((this.c8cb3901c6d20f9bcc48d5df4d0e0bb99 == null)) {
-                this.c8cb3901c6d20f9bcc48d5df4d0e0bb99 = new System.Threading.SendOrPostCallback(this.OnGetModeIDFromDescriptionOperationCompleted);
+            if ((this.GetModeIDFromDescriptionOperationCompleted == null)) {
+                this.GetModeIDFromDescriptionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetModeIDFromDescriptionOperationCompleted);
             }
             // The description goes first and nId second, matching the blocking call's order.
             this.InvokeAsync("GetModeIDFromDescription", new object[] {
                         szDescription,
-                        nId}, this.c8cb3901c6d20f9bcc48d5df4d0e0bb99, userState);
+                        nId}, this.GetModeIDFromDescriptionOperationCompleted, userState);
         }
         
         private void OnGetModeIDFromDescriptionOperationCompleted(object arg) {
             // When no handler is attached, the looked-up ID is discarded.
-            if ((this.c51b788007f87797d59ed442e90ea8094 != null)) {
+            if ((this.GetModeIDFromDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c51b788007f87797d59ed442e90ea8094(this, new GetModeIDFromDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetModeIDFromDescriptionCompleted(this, new GetModeIDFromDescriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,8 +369,8 @@ namespace GartaLor.CalverenWebService {
         
         /// <remarks/>
         public void AddConfigModeLinkRecordAsync(int nConfigID, int nModeID, int nAntennaMode1ID, int nAntennaMode2ID, int nAntennaMode3ID, int nAntennaMode4ID, int nAntennaMode5ID, int nAntennaModeCount, int nFrequencyEnabled, int nCompassEnabled, int nHWHighGainEnabled, object userState) {
-            if ((this.c354b0c7a76a1a209a3ebbb6ccfe81098 == null)) {
-                this.c354b0c7a76a1a209a3ebbb6ccfe81098 = new System.Threading.SendOrPostCallback(this.OnAddConfigModeLinkRecordOperationCompleted);
+            if ((this.AddConfigModeLinkRecordOperationCompleted == null)) {
+                this.AddConfigModeLinkRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddConfigModeLinkRecordOperationCompleted);
             }
             // The order matches the blocking AddConfigModeLinkRecord, with no record ID.
             this.InvokeAsync("AddConfigModeLinkRecord", new object[] {
@@ -384,7 +384,7 @@ namespace GartaLor.CalverenWebService {
                         nAntennaModeCount,
                         nFrequencyEnabled,
                         nCompassEnabled,
-                        nHWHighGainEnabled}, this.c354b0c7a76a1a209a3ebbb6ccfe81098, userState);
+                        nHWHighGainEnabled}, this.AddConfigModeLinkRecordOperationCompleted, userState);
         }
         
         /// <summary>
@@ -392,9 +392,9 @@ namespace GartaLor.CalverenWebService {
         /// handler is attached.
         /// </summary>
         private void OnAddConfigModeLinkRecordOperationCompleted(object arg) {
-            if ((this.c5ed212f149daa2b7ff4ae51f39e1fdf1 != null)) {
+            if ((this.AddConfigModeLinkRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c5ed212f149daa2b7ff4ae51f39e1fdf1(this, new AddConfigModeLinkRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddConfigModeLinkRecordCompleted(this, new AddConfigModeLinkRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,8 +430,8 @@ namespace GartaLor.CalverenWebService {
         
         /// <remarks/>
         public void DeleteConfigModeLinkRecordAsync(int nID, int nConfigID, int nModeID, int nAntennaMode1ID, int nAntennaMode2ID, int nAntennaMode3ID, int nAntennaMode4ID, int nAntennaMode5ID, int nAntennaModeCount, int nFrequencyEnabled, int nCompassEnabled, int nHWHighGainEnabled, object userState) {
-            if ((this.c1dbdcd391ef514b0b79d926d5e941990 == null)) {
-                this.c1dbdcd391ef514b0b79d926d5e941990 = new System.Threading.SendOrPostCallback(this.OnDeleteConfigModeLinkRecordOperationCompleted);
+            if ((this.DeleteConfigModeLinkRecordOperationCompleted == null)) {
+                this.DeleteConfigModeLinkRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteConfigModeLinkRecordOperationCompleted);
             }
             // The order matches the blocking DeleteConfigModeLinkRecord, with nID first.
             this.InvokeAsync("DeleteConfigModeLinkRecord", new object[] {
@@ -446,7 +446,7 @@ namespace GartaLor.CalverenWebService {
                         nAntennaModeCount,
                         nFrequencyEnabled,
                         nCompassEnabled,
-                        nHWHighGainEnabled}, this.c1dbdcd391ef514b0b79d926d5e941990, userState);
+                        nHWHighGainEnabled}, this.DeleteConfigModeLinkRecordOperationCompleted, userState);
         }
         
         /// <summary>
@@ -454,9 +454,9 @@ namespace GartaLor.CalverenWebService {
         /// handler is attached.
         /// </summary>
         private void OnDeleteConfigModeLinkRecordOperationCompleted(object arg) {
-            if ((this.c70e896bd1ec5e9a68276299f7413a958 != null)) {
+            if ((this.DeleteConfigModeLinkRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c70e896bd1ec5e9a68276299f7413a958(this, new DeleteConfigModeLinkRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteConfigModeLinkRecordCompleted(this, new DeleteConfigModeLinkRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,13 +480,13 @@ namespace GartaLor.CalverenWebService {
         
         /// <remarks/>
         public void DeleteConfigModeLinkRecordOnConfigIDAsync(int nConfigID, object userState) {
-            if ((this.c78d284b6547649640c7da567b289f132 == null)) {
-                this.c78d284b6547649640c7da567b289f132 = new System.Threading.SendOrPostCallback(this.OnDeleteConfigModeLinkRecordOnConfigIDOperationCompleted);
+            if ((this.DeleteConfigModeLinkRecordOnConfigIDOperationCompleted == null)) {
+                this.DeleteConfigModeLinkRecordOnConfigIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteConfigModeLinkRecordOnConfigIDOperationCompleted);
             }
             // The configuration ID is the only value carried, and it is carried the same way as in
             // the blocking call.
             this.InvokeAsync("DeleteConfigModeLinkRecordOnConfigID", new object[] {
-                        nConfigID}, this.c78d284b6547649640c7da567b289f132, userState);
+                        nConfigID}, this.DeleteConfigModeLinkRecordOnConfigIDOperationCompleted, userState);
         }
         
         /// <summary>
@@ -494,9 +494,9 @@ namespace GartaLor.CalverenWebService {
         /// handler is attached.
         /// </summary>
         private void OnDeleteConfigModeLinkRecordOnConfigIDOperationCompleted(object arg) {
-            if ((this.cbd09a58c08a326d1bf0c0e33f4f0530d != null)) {
+            if ((this.DeleteConfigModeLinkRecordOnConfigIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cbd09a58c08a326d1bf0c0e33f4f0530d(this, new DeleteConfigModeLinkRecordOnConfigIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteConfigModeLinkRecordOnConfigIDCompleted(this, new DeleteConfigModeLinkRecordOnConfigIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,8 +531,8 @@ namespace GartaLor.CalverenWebService {
         
         /// <remarks/>
         public void EditConfigModeLinkRecordAsync(int nID, int nConfigID, int nModeID, int nAntennaMode1ID, int nAntennaMode2ID, int nAntennaMode3ID, int nAntennaMode4ID, int nAntennaMode5ID, int nAntennaModeCount, int nFrequencyEnabled, int nCompassEnabled, int nHWHighGainEnabled, object userState) {
-            if ((this.cf69b4b90fe7f323dbb8659647f8075c0 == null)) {
-                this.cf69b4b90fe7f323dbb8659647f8075c0 = new System.Threading.SendOrPostCallback(this.OnEditConfigModeLinkRecordOperationCompleted);
+            if ((this.EditConfigModeLinkRecordOperationCompleted == null)) {
+                this.EditConfigModeLinkRecordOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEditConfigModeLinkRecordOperationCompleted);
             }
             // The order matches the blocking EditConfigModeLinkRecord, with nID first.
             this.InvokeAsync("EditConfigModeLinkRecord", new object[] {
@@ -547,7 +547,7 @@ namespace GartaLor.CalverenWebService {
                         nAntennaModeCount,
                         nFrequencyEnabled,
                         nCompassEnabled,
-                        nHWHighGainEnabled}, this.cf69b4b90fe7f323dbb8659647f8075c0, userState);
+                        nHWHighGainEnabled}, this.EditConfigModeLinkRecordOperationCompleted, userState);
         }
         
         /// <summary>
@@ -555,9 +555,9 @@ namespace GartaLor.CalverenWebService {
         /// handler is attached.
         /// </summary>
         private void OnEditConfigModeLinkRecordOperationCompleted(object arg) {
-            if ((this.c41a9170f6d3e03ca2a897020f5e30f41 != null)) {
+            if ((this.EditConfigModeLinkRecordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c41a9170f6d3e03ca2a897020f5e30f41(this, new EditConfigModeLinkRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EditConfigModeLinkRecordCompleted(this, new EditConfigModeLinkRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

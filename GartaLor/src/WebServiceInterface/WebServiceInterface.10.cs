@@ -37,11 +37,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if ( WebServiceConnected == WebServiceConnectedEnum.Calveren )
                 {
-                    nFoundRecords = c27a3451920acff48e2fef9d665578bda.DeleteConfigSoundRecord( nID, szSound, nValue );
+                    nFoundRecords = calverenWebService.DeleteConfigSoundRecord( nID, szSound, nValue );
                 }
                 else
                 {
-                    nFoundRecords = cca26690f6b9077fda474cab2c6f5f53d.DeleteConfigSoundRecord( nID, szSound, nValue );
+                    nFoundRecords = blackbirdWebService.DeleteConfigSoundRecord( nID, szSound, nValue );
                 }
             }
             catch ( System.Exception e )
@@ -95,11 +95,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if ( WebServiceConnected == WebServiceConnectedEnum.Calveren )
                 {
-                    nFoundRecords = c27a3451920acff48e2fef9d665578bda.EditConfigSoundRecord( nID, szSound, nValue );
+                    nFoundRecords = calverenWebService.EditConfigSoundRecord( nID, szSound, nValue );
                 }
                 else
                 {
-                    nFoundRecords = cca26690f6b9077fda474cab2c6f5f53d.EditConfigSoundRecord( nID, szSound, nValue ); 
+                    nFoundRecords = blackbirdWebService.EditConfigSoundRecord( nID, szSound, nValue ); 
                 }
             }
             catch ( System.Exception e )
@@ -133,11 +133,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if ( WebServiceConnected == WebServiceConnectedEnum.Calveren )
                 {
-                    nFoundRecords = c27a3451920acff48e2fef9d665578bda.GetAllConfigSoundRecords( ref dataTable );
+                    nFoundRecords = calverenWebService.GetAllConfigSoundRecords( ref dataTable );
                 }
                 else
                 {
-                    nFoundRecords = cca26690f6b9077fda474cab2c6f5f53d.GetAllConfigSoundRecords( ref dataTable );
+                    nFoundRecords = blackbirdWebService.GetAllConfigSoundRecords( ref dataTable );
                 }
             }
             catch ( System.Exception e )
@@ -167,11 +167,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if ( WebServiceConnected == WebServiceConnectedEnum.Calveren )
                 {
-                    nFoundRecords = c27a3451920acff48e2fef9d665578bda.GetConfigSoundIDFromName( szSound, ref nId );
+                    nFoundRecords = calverenWebService.GetConfigSoundIDFromName( szSound, ref nId );
                 }
                 else
                 {
-                    nFoundRecords = cca26690f6b9077fda474cab2c6f5f53d.GetConfigSoundIDFromName( szSound, ref nId ); 
+                    nFoundRecords = blackbirdWebService.GetConfigSoundIDFromName( szSound, ref nId ); 
                 }
             }
             catch ( System.Exception e )

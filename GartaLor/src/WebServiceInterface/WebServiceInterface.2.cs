@@ -28,11 +28,11 @@ namespace GartaLor.WebServiceInterface
 			{
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.GetUpgradeRecord(szSerialNumber, ref nOldConfiguration, ref nNewConfiguration, ref szComment);
+					result = this.calverenWebService.GetUpgradeRecord(szSerialNumber, ref nOldConfiguration, ref nNewConfiguration, ref szComment);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.GetUpgradeRecord(szSerialNumber, ref nOldConfiguration, ref nNewConfiguration, ref szComment);
+					result = this.blackbirdWebService.GetUpgradeRecord(szSerialNumber, ref nOldConfiguration, ref nNewConfiguration, ref szComment);
 				}
 			}
 			catch (Exception ex)
@@ -59,11 +59,11 @@ namespace GartaLor.WebServiceInterface
 			{
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.GetAllUpgradeRecords(ref dataTable);
+					result = this.calverenWebService.GetAllUpgradeRecords(ref dataTable);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.GetAllUpgradeRecords(ref dataTable);
+					result = this.blackbirdWebService.GetAllUpgradeRecords(ref dataTable);
 				}
 			}
 			catch (Exception ex)
@@ -132,11 +132,11 @@ namespace GartaLor.WebServiceInterface
 				Encryption.Encrypt(szRealName, ref szRealNameEncrypt);
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.AddUserRecord(szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
+					result = this.calverenWebService.AddUserRecord(szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.AddUserRecord(szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
+					result = this.blackbirdWebService.AddUserRecord(szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
 				}
 			}
 			catch (Exception ex)
@@ -204,11 +204,11 @@ namespace GartaLor.WebServiceInterface
 				Encryption.Encrypt(szMarketingNotification, ref szMarketingNotificationEncrypt);
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.DeleteUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
+					result = this.calverenWebService.DeleteUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.DeleteUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
+					result = this.blackbirdWebService.DeleteUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
 				}
 			}
 			catch (Exception ex)
@@ -249,11 +249,11 @@ namespace GartaLor.WebServiceInterface
 				}
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.DeleteUserRecord2(szEmailAddressEncrypt, szPassWordEncrypt);
+					result = this.calverenWebService.DeleteUserRecord2(szEmailAddressEncrypt, szPassWordEncrypt);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.DeleteUserRecord2(szEmailAddressEncrypt, szPassWordEncrypt);
+					result = this.blackbirdWebService.DeleteUserRecord2(szEmailAddressEncrypt, szPassWordEncrypt);
 				}
 			}
 			catch (Exception ex)
@@ -322,11 +322,11 @@ namespace GartaLor.WebServiceInterface
 				Encryption.Encrypt(szRealName, ref szRealNameEncrypt);
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.EditUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
+					result = this.calverenWebService.EditUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.EditUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
+					result = this.blackbirdWebService.EditUserRecord(nID, szEmailAddressEncrypt, szPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
 				}
 			}
 			catch (Exception ex)
@@ -406,11 +406,11 @@ namespace GartaLor.WebServiceInterface
 				Encryption.Encrypt(szRealName, ref szRealNameEncrypt);
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.EditUserRecord2(szOldEmailAddressEncrypt, szOldPassWordEncrypt, szNewEmailAddressEncrypt, szNewPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
+					result = this.calverenWebService.EditUserRecord2(szOldEmailAddressEncrypt, szOldPassWordEncrypt, szNewEmailAddressEncrypt, szNewPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.EditUserRecord2(szOldEmailAddressEncrypt, szOldPassWordEncrypt, szNewEmailAddressEncrypt, szNewPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
+					result = this.blackbirdWebService.EditUserRecord2(szOldEmailAddressEncrypt, szOldPassWordEncrypt, szNewEmailAddressEncrypt, szNewPassWordEncrypt, szRealNameEncrypt, szAccessEncrypt, szCompanyEncrypt, szAddressLine1Encrypt, szAddressLine2Encrypt, szPostCodeEncrypt, szCountyStateEncrypt, szCountryRegionEncrypt, szTelephoneNumberEncrypt, szMobileNumberEncrypt, szEcertCountEncrypt, szPrivilegeEncrypt, szNotificationEncrypt, szMarketingNotificationEncrypt);
 				}
 			}
 			catch (Exception ex)
@@ -465,11 +465,11 @@ namespace GartaLor.WebServiceInterface
 				}
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.GetUserRecord(ref szEmailAddressEncrypt, ref szPassWordEncrypt, ref szRealNameEncrypt, ref szAccessEncrypt, ref szCompanyEncrypt, ref szAddressLine1Encrypt, ref szAddressLine2Encrypt, ref szPostCodeEncrypt, ref szCountyStateEncrypt, ref szCountryRegionEncrypt, ref szTelephoneNumberEncrypt, ref szMobileNumberEncrypt, ref szEcertCountEncrypt, ref szPrivilegeEncrypt, ref szNotificationEncrypt, ref szMarketingNotificationEncrypt);
+					result = this.calverenWebService.GetUserRecord(ref szEmailAddressEncrypt, ref szPassWordEncrypt, ref szRealNameEncrypt, ref szAccessEncrypt, ref szCompanyEncrypt, ref szAddressLine1Encrypt, ref szAddressLine2Encrypt, ref szPostCodeEncrypt, ref szCountyStateEncrypt, ref szCountryRegionEncrypt, ref szTelephoneNumberEncrypt, ref szMobileNumberEncrypt, ref szEcertCountEncrypt, ref szPrivilegeEncrypt, ref szNotificationEncrypt, ref szMarketingNotificationEncrypt);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.GetUserRecord(ref szEmailAddressEncrypt, ref szPassWordEncrypt, ref szRealNameEncrypt, ref szAccessEncrypt, ref szCompanyEncrypt, ref szAddressLine1Encrypt, ref szAddressLine2Encrypt, ref szPostCodeEncrypt, ref szCountyStateEncrypt, ref szCountryRegionEncrypt, ref szTelephoneNumberEncrypt, ref szMobileNumberEncrypt, ref szEcertCountEncrypt, ref szPrivilegeEncrypt, ref szNotificationEncrypt, ref szMarketingNotificationEncrypt);
+					result = this.blackbirdWebService.GetUserRecord(ref szEmailAddressEncrypt, ref szPassWordEncrypt, ref szRealNameEncrypt, ref szAccessEncrypt, ref szCompanyEncrypt, ref szAddressLine1Encrypt, ref szAddressLine2Encrypt, ref szPostCodeEncrypt, ref szCountyStateEncrypt, ref szCountryRegionEncrypt, ref szTelephoneNumberEncrypt, ref szMobileNumberEncrypt, ref szEcertCountEncrypt, ref szPrivilegeEncrypt, ref szNotificationEncrypt, ref szMarketingNotificationEncrypt);
 				}
 				Encryption.Decrypt(szRealNameEncrypt, ref szRealName);
 				Encryption.Decrypt(szAccessEncrypt, ref szAccess);
@@ -508,11 +508,11 @@ namespace GartaLor.WebServiceInterface
 			{
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.GetAllUserRecords(ref dataTable);
+					result = this.calverenWebService.GetAllUserRecords(ref dataTable);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.GetAllUserRecords(ref dataTable);
+					result = this.blackbirdWebService.GetAllUserRecords(ref dataTable);
 				}
 				foreach (DataRow dataRow in dataTable.Rows)
 				{
@@ -592,11 +592,11 @@ namespace GartaLor.WebServiceInterface
 				}
 				if (WebServiceInterface.WebServiceConnected == WebServiceInterface.WebServiceConnectedEnum.CALVERENWebService)
 				{
-					result = this.c27a3451920acff48e2fef9d665578bda.UserExists(szEmailAddressEncrypt, szPassWordEncrypt, ref bExists);
+					result = this.calverenWebService.UserExists(szEmailAddressEncrypt, szPassWordEncrypt, ref bExists);
 				}
 				else
 				{
-					result = this.cca26690f6b9077fda474cab2c6f5f53d.UserExists(szEmailAddressEncrypt, szPassWordEncrypt, ref bExists);
+					result = this.blackbirdWebService.UserExists(szEmailAddressEncrypt, szPassWordEncrypt, ref bExists);
 				}
 			}
 			catch (Exception ex)

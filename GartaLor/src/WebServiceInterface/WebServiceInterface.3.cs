@@ -31,9 +31,9 @@ namespace GartaLor.WebServiceInterface
                 // The service named by WebServiceConnected receives the call. Any value other than
                 // the Calveren one routes to the second service.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-				    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.GetAllUserRecords(ref dataTable);
+				    nNumberOfRecords = calverenWebService.GetAllUserRecords(ref dataTable);
 		        else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.GetAllUserRecords(ref dataTable);
+					nNumberOfRecords = blackbirdWebService.GetAllUserRecords(ref dataTable);
 
                 // Iterate through the datatable and decrypt the user name
                 foreach (DataRow r in dataTable.Rows)
@@ -126,9 +126,9 @@ namespace GartaLor.WebServiceInterface
 
                 // Get the user name
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-		            c27a3451920acff48e2fef9d665578bda.GetUserIDFromUserName(szEncValue, ref nID);
+		            calverenWebService.GetUserIDFromUserName(szEncValue, ref nID);
                 else
-					cca26690f6b9077fda474cab2c6f5f53d.GetUserIDFromUserName(szEncValue, ref nID);
+					blackbirdWebService.GetUserIDFromUserName(szEncValue, ref nID);
             }
             catch (Exception exception)
             {
@@ -164,10 +164,10 @@ namespace GartaLor.WebServiceInterface
             {
                 // The arguments go to the service as they are, with no validation or encryption.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.AddExtendedWarrantyRecord(szUser, szSerialNumber,
+                    nNumberOfRecords = calverenWebService.AddExtendedWarrantyRecord(szUser, szSerialNumber,
                         szPurchaseDate, szRegistrationDate);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.AddExtendedWarrantyRecord(szUser, szSerialNumber,
+					nNumberOfRecords = blackbirdWebService.AddExtendedWarrantyRecord(szUser, szSerialNumber,
                         szPurchaseDate, szRegistrationDate);
             }
             catch (Exception exception)
@@ -202,10 +202,10 @@ namespace GartaLor.WebServiceInterface
                 // The id and all the record fields are sent together, so the service receives the
                 // full record as well as its id.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.DeleteExtendedWarrantyRecord(nID, szUser, szSerialNumber,
+                    nNumberOfRecords = calverenWebService.DeleteExtendedWarrantyRecord(nID, szUser, szSerialNumber,
                         szPurchaseDate, szRegistrationDate);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.DeleteExtendedWarrantyRecord(nID, szUser, szSerialNumber,
+					nNumberOfRecords = blackbirdWebService.DeleteExtendedWarrantyRecord(nID, szUser, szSerialNumber,
                         szPurchaseDate, szRegistrationDate);
             }
             catch (Exception exception)
@@ -238,9 +238,9 @@ namespace GartaLor.WebServiceInterface
                 // Every warranty record for szUser is removed in one call. szUser is not checked
                 // for null or empty.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.DeleteAllExtendedWarrantyRecordsForUser(szUser);
+                    nNumberOfRecords = calverenWebService.DeleteAllExtendedWarrantyRecordsForUser(szUser);
                 else
-                    nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.DeleteAllExtendedWarrantyRecordsForUser(szUser);
+                    nNumberOfRecords = blackbirdWebService.DeleteAllExtendedWarrantyRecordsForUser(szUser);
             }
             catch (Exception exception)
             {
@@ -272,10 +272,10 @@ namespace GartaLor.WebServiceInterface
             {
                 // The id is sent along with the new field values for the record being edited.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.EditExtendedWarrantyRecord(nID, szUser, szSerialNumber,
+                    nNumberOfRecords = calverenWebService.EditExtendedWarrantyRecord(nID, szUser, szSerialNumber,
                         szPurchaseDate, szRegistrationDate);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.EditExtendedWarrantyRecord(nID, szUser, szSerialNumber,
+					nNumberOfRecords = blackbirdWebService.EditExtendedWarrantyRecord(nID, szUser, szSerialNumber,
                         szPurchaseDate, szRegistrationDate);
             }
             catch (Exception exception)
@@ -308,9 +308,9 @@ namespace GartaLor.WebServiceInterface
                 // The existence result comes back through bExists. The return value is the
                 // service's record count.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.RegistrationExists(szUser, szSerialNumber, ref bExists);
+                    nNumberOfRecords = calverenWebService.RegistrationExists(szUser, szSerialNumber, ref bExists);
                 else
-                    nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.RegistrationExists(szUser, szSerialNumber, ref bExists);
+                    nNumberOfRecords = blackbirdWebService.RegistrationExists(szUser, szSerialNumber, ref bExists);
             }
             catch (Exception exception)
             {
@@ -340,20 +340,20 @@ namespace GartaLor.WebServiceInterface
             try
             {
 				// Create if delegates were disposed off
-				if (c27a3451920acff48e2fef9d665578bda == null)
-					c27a3451920acff48e2fef9d665578bda = new GartaLor.CalverenWebService.CalverenWebService();
+				if (calverenWebService == null)
+					calverenWebService = new GartaLor.CalverenWebService.CalverenWebService();
 				// Either service field may be null here, because the catch blocks call Dispose.
 				// Both are rebuilt before use because this method queries both services, whichever
 				// one was used to log in.
-				if (cca26690f6b9077fda474cab2c6f5f53d == null)
-					cca26690f6b9077fda474cab2c6f5f53d = new GartaLor.BlackbirdWebService.BlackbirdWebService();
+				if (blackbirdWebService == null)
+					blackbirdWebService = new GartaLor.BlackbirdWebService.BlackbirdWebService();
 
 				// Get the number of records from both webservices
-				nNumberOfRecords += c27a3451920acff48e2fef9d665578bda.GetAllExtendedWarrantyRecords(ref dataTable);
+				nNumberOfRecords += calverenWebService.GetAllExtendedWarrantyRecords(ref dataTable);
 				// Records from both services are appended to the same table, so the count returned
 				// is the sum of both calls. For example, 4 rows from the first service and 3 from
 				// the second give a return of 7.
-				nNumberOfRecords += cca26690f6b9077fda474cab2c6f5f53d.GetAllExtendedWarrantyRecords(ref dataTable);
+				nNumberOfRecords += blackbirdWebService.GetAllExtendedWarrantyRecords(ref dataTable);
 
 				// At the end, all we need is the webservice which was used for logging in
 				if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
@@ -361,15 +361,15 @@ namespace GartaLor.WebServiceInterface
 					// Only the service that matches WebServiceConnected is kept. The other is
 					// disposed and set to null, so later single-service calls find the expected
 					// field live. The next call to this method rebuilds it.
-					cca26690f6b9077fda474cab2c6f5f53d.Dispose();
-					cca26690f6b9077fda474cab2c6f5f53d = null;
+					blackbirdWebService.Dispose();
+					blackbirdWebService = null;
 				}
 				else
 				{
 					// This mirrors the branch above. When the second service is in use, the first
 					// one is released after its rows have been read.
-					c27a3451920acff48e2fef9d665578bda.Dispose();
-					c27a3451920acff48e2fef9d665578bda = null;
+					calverenWebService.Dispose();
+					calverenWebService = null;
 				}
             }
             catch (Exception exception)
@@ -409,9 +409,9 @@ namespace GartaLor.WebServiceInterface
             {
                 // nValue is passed through without a range check.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.AddMarkerRecord(szMarker, nValue);
+                    nNumberOfRecords = calverenWebService.AddMarkerRecord(szMarker, nValue);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.AddMarkerRecord(szMarker, nValue);
+					nNumberOfRecords = blackbirdWebService.AddMarkerRecord(szMarker, nValue);
             }
             catch (Exception exception)
             {
@@ -450,9 +450,9 @@ namespace GartaLor.WebServiceInterface
             try
             {
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.DeleteMarkerRecord(nID, szMarker, nValue);
+                    nNumberOfRecords = calverenWebService.DeleteMarkerRecord(nID, szMarker, nValue);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.DeleteMarkerRecord(nID, szMarker, nValue);
+					nNumberOfRecords = blackbirdWebService.DeleteMarkerRecord(nID, szMarker, nValue);
             }
             catch (Exception exception)
             {
@@ -491,9 +491,9 @@ namespace GartaLor.WebServiceInterface
             try
             {
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.EditMarkerRecord(nID, szMarker, nValue);
+                    nNumberOfRecords = calverenWebService.EditMarkerRecord(nID, szMarker, nValue);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.EditMarkerRecord(nID, szMarker, nValue);
+					nNumberOfRecords = blackbirdWebService.EditMarkerRecord(nID, szMarker, nValue);
             }
             catch (Exception exception)
             {
@@ -526,9 +526,9 @@ namespace GartaLor.WebServiceInterface
             try
             {
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.GetAllMarkerRecords(ref dataTable);
+                    nNumberOfRecords = calverenWebService.GetAllMarkerRecords(ref dataTable);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.GetAllMarkerRecords(ref dataTable);
+					nNumberOfRecords = blackbirdWebService.GetAllMarkerRecords(ref dataTable);
             }
             catch (Exception exception)
             {
@@ -559,9 +559,9 @@ namespace GartaLor.WebServiceInterface
             try
             {
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.GetMarkerIDFromName(szMarker, ref nId);
+                    nNumberOfRecords = calverenWebService.GetMarkerIDFromName(szMarker, ref nId);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.GetMarkerIDFromName(szMarker, ref nId);
+					nNumberOfRecords = blackbirdWebService.GetMarkerIDFromName(szMarker, ref nId);
             }
             catch (Exception exception)
             {
@@ -592,9 +592,9 @@ namespace GartaLor.WebServiceInterface
             {
                 // The ids and settings are sent with no validation.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.AddMarkerModeRecord(nModeID, nMarkerID, nAdcSample, nRepeatControl);
+                    nNumberOfRecords = calverenWebService.AddMarkerModeRecord(nModeID, nMarkerID, nAdcSample, nRepeatControl);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.AddMarkerModeRecord(nModeID, nMarkerID, nAdcSample, nRepeatControl);
+					nNumberOfRecords = blackbirdWebService.AddMarkerModeRecord(nModeID, nMarkerID, nAdcSample, nRepeatControl);
             }
             catch (Exception exception)
             {
@@ -633,9 +633,9 @@ namespace GartaLor.WebServiceInterface
             try
             {
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.DeleteMarkerModeRecord(nID, nModeID, nMarkerID, nAdcSample, nRepeatControl);
+                    nNumberOfRecords = calverenWebService.DeleteMarkerModeRecord(nID, nModeID, nMarkerID, nAdcSample, nRepeatControl);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.DeleteMarkerModeRecord(nID, nModeID, nMarkerID, nAdcSample, nRepeatControl);
+					nNumberOfRecords = blackbirdWebService.DeleteMarkerModeRecord(nID, nModeID, nMarkerID, nAdcSample, nRepeatControl);
             }
             catch (Exception exception)
             {
@@ -674,9 +674,9 @@ namespace GartaLor.WebServiceInterface
             try
             {
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.EditMarkerModeRecord(nID, nModeID, nMarkerID, nAdcSample, nRepeatControl);
+                    nNumberOfRecords = calverenWebService.EditMarkerModeRecord(nID, nModeID, nMarkerID, nAdcSample, nRepeatControl);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.EditMarkerModeRecord(nID, nModeID, nMarkerID, nAdcSample, nRepeatControl);
+					nNumberOfRecords = blackbirdWebService.EditMarkerModeRecord(nID, nModeID, nMarkerID, nAdcSample, nRepeatControl);
             }
             catch (Exception exception)
             {
@@ -709,9 +709,9 @@ namespace GartaLor.WebServiceInterface
             {
                 // The caller's table is filled by ref from the selected service only.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.GetAllMarkerModeRecords(ref dataTable);
+                    nNumberOfRecords = calverenWebService.GetAllMarkerModeRecords(ref dataTable);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.GetAllMarkerModeRecords(ref dataTable);
+					nNumberOfRecords = blackbirdWebService.GetAllMarkerModeRecords(ref dataTable);
             }
             catch (Exception exception)
             {
@@ -812,11 +812,11 @@ namespace GartaLor.WebServiceInterface
 
                 // The service assigns the new message id and returns it through nID.
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.AddMessageRecord(szEncValueUsername, szEncValueFrom,
+                    nNumberOfRecords = calverenWebService.AddMessageRecord(szEncValueUsername, szEncValueFrom,
                         nDay, nMonth, nYear, nHour, nMinute, nSecond, szEncValueSubjectName, szEncValueBodyName,
                         ref nID);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.AddMessageRecord(szEncValueUsername, szEncValueFrom,
+					nNumberOfRecords = blackbirdWebService.AddMessageRecord(szEncValueUsername, szEncValueFrom,
 						nDay, nMonth, nYear, nHour, nMinute, nSecond, szEncValueSubjectName, szEncValueBodyName,
                         ref nID);
             }
@@ -877,11 +877,11 @@ namespace GartaLor.WebServiceInterface
                 bool bEncBody = Encryption.Encryption.Encrypt(szBody, ref szEncValueBodyName);
 
                 if (WebServiceConnected == WebServiceConnectedEnum.USE_CALVEREN_WEBSERVICE)
-                    nNumberOfRecords = c27a3451920acff48e2fef9d665578bda.DeleteMessageRecord(nID, szEncValueUsername,
+                    nNumberOfRecords = calverenWebService.DeleteMessageRecord(nID, szEncValueUsername,
                         szEncValueFrom, nDay, nMonth, nYear, nHour, nMinute, nSecond, szEncValueSubject,
 					    szEncValueBodyName);
                 else
-					nNumberOfRecords = cca26690f6b9077fda474cab2c6f5f53d.DeleteMessageRecord(nID, szEncValueUsername,
+					nNumberOfRecords = blackbirdWebService.DeleteMessageRecord(nID, szEncValueUsername,
 						szEncValueFrom,	nDay, nMonth, nYear, nHour, nMinute, nSecond, szEncValueSubject,
 					    szEncValueBodyName);
             }

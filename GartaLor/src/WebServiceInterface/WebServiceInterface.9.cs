@@ -52,13 +52,13 @@ namespace GartaLor.WebServiceInterface
                 {
                     // dataTable is passed by ref, so the service call may replace the caller's
                     // table rather than fill the one passed in.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetAllConfigFIRBandwidthRecords(ref dataTable);
+                    retval = this.calverenWebService.GetAllConfigFIRBandwidthRecords(ref dataTable);
                 }
                 else
                 {
                     // The service's count is returned unchanged. A -1 here can also come from the
                     // service itself, and in that case szError is left untouched.
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetAllConfigFIRBandwidthRecords(ref dataTable);
+                    retval = this.blackbirdWebService.GetAllConfigFIRBandwidthRecords(ref dataTable);
                 }
             }
             catch (Exception e)
@@ -102,11 +102,11 @@ namespace GartaLor.WebServiceInterface
                 {
                     // No check is made on szBandwidth, so a null or empty name goes to the service
                     // as is. nId is only meaningful when the service reports success.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetConfigFIRBandwidthIDFromName(szBandwidth, ref nId);
+                    retval = this.calverenWebService.GetConfigFIRBandwidthIDFromName(szBandwidth, ref nId);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetConfigFIRBandwidthIDFromName(szBandwidth, ref nId);
+                    retval = this.blackbirdWebService.GetConfigFIRBandwidthIDFromName(szBandwidth, ref nId);
                 }
             }
             catch (Exception e)
@@ -152,11 +152,11 @@ namespace GartaLor.WebServiceInterface
                 {
                     // nValue is not range-checked here. Zero and negative values are forwarded
                     // unchanged.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.AddConfigSignalPathRecord(szSignal, nValue);
+                    retval = this.calverenWebService.AddConfigSignalPathRecord(szSignal, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.AddConfigSignalPathRecord(szSignal, nValue);
+                    retval = this.blackbirdWebService.AddConfigSignalPathRecord(szSignal, nValue);
                 }
             }
             catch (Exception e)
@@ -201,11 +201,11 @@ namespace GartaLor.WebServiceInterface
                 {
                     // The id, name and value are all forwarded. How the service matches them
                     // against the stored record is decided by the service, not here.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.DeleteConfigSignalPathRecord(nID, szSignal, nValue);
+                    retval = this.calverenWebService.DeleteConfigSignalPathRecord(nID, szSignal, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.DeleteConfigSignalPathRecord(nID, szSignal, nValue);
+                    retval = this.blackbirdWebService.DeleteConfigSignalPathRecord(nID, szSignal, nValue);
                 }
             }
             catch (Exception e)
@@ -250,11 +250,11 @@ namespace GartaLor.WebServiceInterface
                 {
                     // nValue is sent as given, so an edit can set any int, including negative
                     // values.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.EditConfigSignalPathRecord(nID, szSignal, nValue);
+                    retval = this.calverenWebService.EditConfigSignalPathRecord(nID, szSignal, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.EditConfigSignalPathRecord(nID, szSignal, nValue);
+                    retval = this.blackbirdWebService.EditConfigSignalPathRecord(nID, szSignal, nValue);
                 }
             }
             catch (Exception e)
@@ -289,11 +289,11 @@ namespace GartaLor.WebServiceInterface
                 {
                     // The table may come back replaced through the ref parameter. The return value
                     // is the service's result.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetAllConfigSignalPathRecords(ref dataTable);
+                    retval = this.calverenWebService.GetAllConfigSignalPathRecords(ref dataTable);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetAllConfigSignalPathRecords(ref dataTable);
+                    retval = this.blackbirdWebService.GetAllConfigSignalPathRecords(ref dataTable);
                 }
             }
             catch (Exception e)
@@ -327,11 +327,11 @@ namespace GartaLor.WebServiceInterface
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
                     // szSignal is not validated, so empty or null names reach the service.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetConfigSignalPathIDFromName(szSignal, ref nId);
+                    retval = this.calverenWebService.GetConfigSignalPathIDFromName(szSignal, ref nId);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetConfigSignalPathIDFromName(szSignal, ref nId);
+                    retval = this.blackbirdWebService.GetConfigSignalPathIDFromName(szSignal, ref nId);
                 }
             }
             catch (Exception e)
@@ -372,11 +372,11 @@ namespace GartaLor.WebServiceInterface
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
                     // nValue is forwarded without checks.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.AddConfigWaveformRecord(szWaveform, nValue);
+                    retval = this.calverenWebService.AddConfigWaveformRecord(szWaveform, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.AddConfigWaveformRecord(szWaveform, nValue);
+                    retval = this.blackbirdWebService.AddConfigWaveformRecord(szWaveform, nValue);
                 }
             }
             catch (Exception e)
@@ -417,11 +417,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.DeleteConfigWaveformRecord(nID, szWaveform, nValue);
+                    retval = this.calverenWebService.DeleteConfigWaveformRecord(nID, szWaveform, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.DeleteConfigWaveformRecord(nID, szWaveform, nValue);
+                    retval = this.blackbirdWebService.DeleteConfigWaveformRecord(nID, szWaveform, nValue);
                 }
             }
             catch (Exception e)
@@ -462,11 +462,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.EditConfigWaveformRecord(nID, szWaveform, nValue);
+                    retval = this.calverenWebService.EditConfigWaveformRecord(nID, szWaveform, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.EditConfigWaveformRecord(nID, szWaveform, nValue);
+                    retval = this.blackbirdWebService.EditConfigWaveformRecord(nID, szWaveform, nValue);
                 }
             }
             catch (Exception e)
@@ -498,11 +498,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetAllConfigWaveformRecords(ref dataTable);
+                    retval = this.calverenWebService.GetAllConfigWaveformRecords(ref dataTable);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetAllConfigWaveformRecords(ref dataTable);
+                    retval = this.blackbirdWebService.GetAllConfigWaveformRecords(ref dataTable);
                 }
             }
             catch (Exception e)
@@ -537,11 +537,11 @@ namespace GartaLor.WebServiceInterface
                 {
                     // nId is left as the service sets it; its value on failure is whatever the
                     // service wrote, or the caller's original value.
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetConfigWaveformIDFromName(szWaveform, ref nId);
+                    retval = this.calverenWebService.GetConfigWaveformIDFromName(szWaveform, ref nId);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetConfigWaveformIDFromName(szWaveform, ref nId);
+                    retval = this.blackbirdWebService.GetConfigWaveformIDFromName(szWaveform, ref nId);
                 }
             }
             catch (Exception e)
@@ -581,11 +581,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.AddConfigTransformRecord(szTransform, nValue);
+                    retval = this.calverenWebService.AddConfigTransformRecord(szTransform, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.AddConfigTransformRecord(szTransform, nValue);
+                    retval = this.blackbirdWebService.AddConfigTransformRecord(szTransform, nValue);
                 }
             }
             catch (Exception e)
@@ -625,11 +625,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.DeleteConfigTransformRecord(nID, szTransform, nValue);
+                    retval = this.calverenWebService.DeleteConfigTransformRecord(nID, szTransform, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.DeleteConfigTransformRecord(nID, szTransform, nValue);
+                    retval = this.blackbirdWebService.DeleteConfigTransformRecord(nID, szTransform, nValue);
                 }
             }
             catch (Exception e)
@@ -669,11 +669,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.EditConfigTransformRecord(nID, szTransform, nValue);
+                    retval = this.calverenWebService.EditConfigTransformRecord(nID, szTransform, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.EditConfigTransformRecord(nID, szTransform, nValue);
+                    retval = this.blackbirdWebService.EditConfigTransformRecord(nID, szTransform, nValue);
                 }
             }
             catch (Exception e)
@@ -705,11 +705,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetAllConfigTransformRecords(ref dataTable);
+                    retval = this.calverenWebService.GetAllConfigTransformRecords(ref dataTable);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetAllConfigTransformRecords(ref dataTable);
+                    retval = this.blackbirdWebService.GetAllConfigTransformRecords(ref dataTable);
                 }
             }
             catch (Exception e)
@@ -742,11 +742,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetConfigTransformIDFromName(szTransform, ref nId);
+                    retval = this.calverenWebService.GetConfigTransformIDFromName(szTransform, ref nId);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetConfigTransformIDFromName(szTransform, ref nId);
+                    retval = this.blackbirdWebService.GetConfigTransformIDFromName(szTransform, ref nId);
                 }
             }
             catch (Exception e)
@@ -785,11 +785,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.AddConfigAlphanumericRecord(szAlphanumeric, nValue);
+                    retval = this.calverenWebService.AddConfigAlphanumericRecord(szAlphanumeric, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.AddConfigAlphanumericRecord(szAlphanumeric, nValue);
+                    retval = this.blackbirdWebService.AddConfigAlphanumericRecord(szAlphanumeric, nValue);
                 }
             }
             catch (Exception e)
@@ -829,11 +829,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.DeleteConfigAlphanumericRecord(nID, szAlphanumeric, nValue);
+                    retval = this.calverenWebService.DeleteConfigAlphanumericRecord(nID, szAlphanumeric, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.DeleteConfigAlphanumericRecord(nID, szAlphanumeric, nValue);
+                    retval = this.blackbirdWebService.DeleteConfigAlphanumericRecord(nID, szAlphanumeric, nValue);
                 }
             }
             catch (Exception e)
@@ -873,11 +873,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.EditConfigAlphanumericRecord(nID, szAlphanumeric, nValue);
+                    retval = this.calverenWebService.EditConfigAlphanumericRecord(nID, szAlphanumeric, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.EditConfigAlphanumericRecord(nID, szAlphanumeric, nValue);
+                    retval = this.blackbirdWebService.EditConfigAlphanumericRecord(nID, szAlphanumeric, nValue);
                 }
             }
             catch (Exception e)
@@ -911,11 +911,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetAllConfigAlphanumericRecords(ref dataTable);
+                    retval = this.calverenWebService.GetAllConfigAlphanumericRecords(ref dataTable);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetAllConfigAlphanumericRecords(ref dataTable);
+                    retval = this.blackbirdWebService.GetAllConfigAlphanumericRecords(ref dataTable);
                 }
             }
             catch (Exception e)
@@ -948,11 +948,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.GetConfigAlphanumericIDFromName(szAlphanumeric, ref nId);
+                    retval = this.calverenWebService.GetConfigAlphanumericIDFromName(szAlphanumeric, ref nId);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.GetConfigAlphanumericIDFromName(szAlphanumeric, ref nId);
+                    retval = this.blackbirdWebService.GetConfigAlphanumericIDFromName(szAlphanumeric, ref nId);
                 }
             }
             catch (Exception e)
@@ -992,11 +992,11 @@ namespace GartaLor.WebServiceInterface
             {
                 if (WebServiceConnectedEnum.CalverenWebService == WebServiceConnected)
                 {
-                    retval = this.c27a3451920acff48e2fef9d665578bda.AddConfigSoundRecord(szSound, nValue);
+                    retval = this.calverenWebService.AddConfigSoundRecord(szSound, nValue);
                 }
                 else
                 {
-                    retval = this.cca26690f6b9077fda474cab2c6f5f53d.AddConfigSoundRecord(szSound, nValue);
+                    retval = this.blackbirdWebService.AddConfigSoundRecord(szSound, nValue);
                 }
             }
             catch (Exception e)
