@@ -104,6 +104,8 @@ namespace Tests
         [Fact]
         public void XlsxHoldsTheRowsWithDateCells()
         {
+            // A reference holding the list separator stays one cell.
+            mGrid.Rows[0].Cells["3027"].Value = "Main St" + CultureInfo.CurrentCulture.TextInfo.ListSeparator + " north";
             AssertWorkbook(Export(".xlsx"), '?');
         }
 

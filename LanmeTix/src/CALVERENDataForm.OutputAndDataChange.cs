@@ -154,7 +154,8 @@ namespace LanmeTix
                                     }
                                     else
                                     {
-                                        sLine = sLine + str + CultureInfo.CurrentCulture.TextInfo.ListSeparator;
+                                        // A cell holding the separator or a quote is quoted.
+                                        sLine = sLine + Utilities.QuoteCSVCell(str, CultureInfo.CurrentCulture.TextInfo.ListSeparator) + CultureInfo.CurrentCulture.TextInfo.ListSeparator;
                                     }
                                 }
                             }

@@ -569,7 +569,7 @@ namespace GartaLor.LanguageData
                 {
                     // The first line is the header; its cells become column names in file order,
                     // so the KEY column must come first for the level 1 filter to read keys.
-                    string[] szParselines = SplitCSVLine(szLine,
+                    string[] szParselines = Utilities.Utilities.SplitCSVLine(szLine,
                     System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator);
 
                     //создается таблица DataTable
@@ -633,43 +633,6 @@ namespace GartaLor.LanguageData
             {
                 ExceptionLog.ExceptionLog.Instance.Write("ReadCSV", ex);
             }
-        }
-
-        /// <summary>
-        /// Splits one csv line on the separator, honouring quoted cells.
-        /// </summary>
-        private static string[] SplitCSVLine(string szLine, string szSeparator)
-        {
-            List<string> cells = new List<string>();
-            System.Text.StringBuilder cell = new System.Text.StringBuilder();
-            bool bQuoted = false;
-            int i = 0;
-            while (i < szLine.Length)
-            {
-                if (szLine[i] == '"')
-                {
-                    if (bQuoted && i + 1 < szLine.Length && szLine[i + 1] == '"')
-                    {
-                        cell.Append('"');
-                        i += 2;
-                        continue;
-                    }
-                    bQuoted = !bQuoted;
-                    i++;
-                    continue;
-                }
-                if (!bQuoted && string.CompareOrdinal(szLine, i, szSeparator, 0, szSeparator.Length) == 0)
-                {
-                    cells.Add(cell.ToString());
-                    cell.Length = 0;
-                    i += szSeparator.Length;
-                    continue;
-                }
-                cell.Append(szLine[i]);
-                i++;
-            }
-            cells.Add(cell.ToString());
-            return cells.ToArray();
         }
 
         /// <summary>
@@ -848,13 +811,8 @@ namespace GartaLor.LanguageData
                     {
                         // Cell text holding the separator or a quote is quoted, with inner quotes
                         // doubled.
-                        string szCell = row[column.Ordinal].ToString();
-                        if (szCell.Contains(System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator)
-                        || szCell.Contains("\""))
-                        {
-                            szCell = "\"" + szCell.Replace("\"", "\"\"") + "\"";
-                        }
-                        szCSV += szCell;
+                        szCSV += Utilities.Utilities.QuoteCSVCell(row[column.Ordinal].ToString(),
+                        System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator);
 
                         if (column.Ordinal < dataTable.Columns.Count - 1)
                         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -153,6 +154,56 @@ namespace GartaLor.Utilities
         public static string StripEnd(this string szText, string szEnd)
         {
             return szText.EndsWith(szEnd) ? szText.Substring(0, szText.Length - szEnd.Length) : szText;
+        }
+
+        /// <summary>
+        /// Splits one csv line on the separator, honouring quoted cells.
+        /// </summary>
+        public static string[] SplitCSVLine(string szLine, string szSeparator)
+        {
+            List<string> cells = new List<string>();
+            System.Text.StringBuilder cell = new System.Text.StringBuilder();
+            bool bQuoted = false;
+            int i = 0;
+            while (i < szLine.Length)
+            {
+                if (szLine[i] == '"')
+                {
+                    if (bQuoted && i + 1 < szLine.Length && szLine[i + 1] == '"')
+                    {
+                        cell.Append('"');
+                        i += 2;
+                        continue;
+                    }
+                    bQuoted = !bQuoted;
+                    i++;
+                    continue;
+                }
+                if (!bQuoted && string.CompareOrdinal(szLine, i, szSeparator, 0, szSeparator.Length) == 0)
+                {
+                    cells.Add(cell.ToString());
+                    cell.Length = 0;
+                    i += szSeparator.Length;
+                    continue;
+                }
+                cell.Append(szLine[i]);
+                i++;
+            }
+            cells.Add(cell.ToString());
+            return cells.ToArray();
+        }
+
+        /// <summary>
+        /// The cell as a csv cell: quoted, with inner quotes doubled, when it holds the separator
+        /// or a quote.
+        /// </summary>
+        public static string QuoteCSVCell(string szCell, string szSeparator)
+        {
+            if (szCell.Contains(szSeparator) || szCell.Contains("\""))
+            {
+                return "\"" + szCell.Replace("\"", "\"\"") + "\"";
+            }
+            return szCell;
         }
     }
 }

@@ -26,7 +26,7 @@ namespace MRXExcel
             for (int irow = 0; irow < lines.Length; irow++)
             {
                 IRow row = sheet.CreateRow(irow);
-                string[] fields = lines[irow].Split(new string[] { CultureInfo.CurrentCulture.TextInfo.ListSeparator }, StringSplitOptions.None);
+                string[] fields = GartaLor.Utilities.Utilities.SplitCSVLine(lines[irow], CultureInfo.CurrentCulture.TextInfo.ListSeparator);
                 for (int icol = 0; icol < fields.Length; icol++)
                 {
                     row.CreateCell(icol).SetCellValue(fields[icol]);
