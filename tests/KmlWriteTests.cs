@@ -103,9 +103,10 @@ namespace Tests
                 XElement[] placemarks = Placemarks(szKml);
                 Assert.Equal(new[] { "06/04/2021 09:06:00", "05/04/2021 09:05:00", "Path" }, placemarks.Select(p => p.Element(Kml + "name").Value));
                 Assert.Equal(new[] { "6", "5" }, placemarks.Take(2).Select(p => p.Element(Kml + "satellites").Value));
-                Assert.Equal(new[] { "-6,56,16", "-5,55,15" }, placemarks.Take(2).Select(p => p.Element(Kml + "LookAt").Element(Kml + "coordinates").Value));
+                Assert.Equal(new[] { "-6,56,16", "-5,55,15" }, placemarks.Take(2).Select(p => p.Element(Kml + "Point").Element(Kml + "coordinates").Value));
                 Assert.Contains("kml6", placemarks[0].Element(Kml + "status").Value);
                 Assert.Equal("-6,56,16\n-5,55,15\n", placemarks[2].Descendants(Kml + "coordinates").Single().Value);
+                Assert.Equal("#lineStyle", placemarks[2].Element(Kml + "styleUrl").Value);
                 Assert.Equal("ff0080FF", XDocument.Parse(szKml).Descendants(Kml + "IconStyle").First().Element(Kml + "color").Value);
             }
             finally

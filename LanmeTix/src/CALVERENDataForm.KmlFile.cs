@@ -333,7 +333,7 @@ namespace LanmeTix
                                 double dHeight = double.Parse(oRow.Cells[altitudeColumn].Value.ToString(), System.Globalization.CultureInfo.CurrentCulture);
                                 string szHeight = dHeight.ToString(CultureInfo.InvariantCulture.NumberFormat);
 
-                                oXmlTextWriter.WriteStartElement("Point");
+                                oXmlTextWriter.WriteStartElement("LookAt");
 
                                 oXmlTextWriter.WriteElementString("latitude", szLatitude);
                                 oXmlTextWriter.WriteElementString("longitude", szLongitude);
@@ -344,7 +344,7 @@ namespace LanmeTix
                                 oXmlTextWriter.WriteElementString("altitudeMode", "clampToGround");
 
                                 oXmlTextWriter.WriteEndElement();
-                                oXmlTextWriter.WriteStartElement("LookAt");
+                                oXmlTextWriter.WriteStartElement("Point");
                                 // KML coordinate tuples are longitude first, then latitude, then
                                 // altitude.
                                 szCoordinates = szLongitude + "," + szLatitude + "," + szHeight;
@@ -369,7 +369,7 @@ namespace LanmeTix
                 {
                     oXmlTextWriter.WriteStartElement("Placemark");
                     oXmlTextWriter.WriteElementString("name", "Path");
-                    oXmlTextWriter.WriteElementString("styleUrl", "multiTrack");
+                    oXmlTextWriter.WriteElementString("styleUrl", "#lineStyle");
                     oXmlTextWriter.WriteStartElement("LineString");
                     oXmlTextWriter.WriteElementString("extrude", "1");
                     oXmlTextWriter.WriteElementString("coordinates", szPoints);
