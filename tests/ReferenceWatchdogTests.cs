@@ -79,10 +79,24 @@ namespace Tests
             }
         }
 
-        // UpdateData's question is a message box: a timer answers Yes once it is up.
+        // UpdateData's question is a message box: a timer answers Yes once it is up. Its text is
+        // the change's translation, then the question's.
         [Fact]
         public void LogChangedWhileTheWindowIsOpenIsOfferedAndReloadedOnYesAndTheWatchdogEndsWithTheWindow()
         {
+            // The only translation file, as the first one found decides the keys.
+            string szConfig = Path.Combine(GartaLorTests.DataFolder(), "Config");
+            if (Directory.Exists(Path.Combine(szConfig, "Translations")))
+            {
+                Directory.Delete(Path.Combine(szConfig, "Translations"), true);
+            }
+            Directory.CreateDirectory(Path.Combine(szConfig, "Translations", "English"));
+            File.WriteAllText(Path.Combine(szConfig, "Language.xml"), "<LanguageXml><Current><![CDATA[English]]></Current></LanguageXml>");
+            File.WriteAllText(Path.Combine(szConfig, "Translations", "English", "Translate.xml"), "<LanguageXml><Language><![CDATA[English]]></Language><Translations>"
+                + "<Translation Tag=\"DATACOL_DATA_CHANGE_REFLECTION\"><Value><![CDATA[The logs changed.]]></Value></Translation>"
+                + "<Translation Tag=\"DATACOL_DATA_CHANGE_REFLECTION_CONFIRM\"><Value><![CDATA[Show them?]]></Value></Translation></Translations></LanguageXml>");
+            GartaLor.LanguageData.LanguageData.Instance.CreateDataTable("ALL", "ALL");
+            string szQuestion = null;
             CALVERENDataForm form = LanmeTixFormTests.Open();
             using (form)
             {
@@ -96,6 +110,7 @@ namespace Tests
                     if (question != null)
                     {
                         timer.Stop();
+                        szQuestion = (string)question.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(question);
                         question.DialogResult = DialogResult.Yes;
                     }
                 };
@@ -106,6 +121,7 @@ namespace Tests
                 }
                 timer.Dispose();
                 Assert.NotNull(question);
+                Assert.Equal("The logs changed." + Environment.NewLine + Environment.NewLine + "Show them?", szQuestion);
                 Assert.Contains("XYZ77702/8", LanmeTixFormTests.Cells(form, Reference));
             }
             Assert.True(LanmeTixFormTests.Get<System.Threading.ManualResetEvent>(form, "exportDoneEvent").WaitOne(2000));

@@ -30,9 +30,9 @@ namespace LanmeTix
 
                 string szTitle = LanguageData.Instance.GetTagFromName("APP_HACCHU", "GRPNAM");
                 string szMessage = LanguageData.Instance.GetTagFromName("DATACOL_DATA_CHANGE_REFLECTION",
-                                                                        "DISPNAM" +
+                                                                        "DISPNAM") +
                                    System.Environment.NewLine + System.Environment.NewLine +
-                                                                        "DATACOL_DATA_CHANGE_REFLECTION_CONFIRM");
+                                   LanguageData.Instance.GetTagFromName("DATACOL_DATA_CHANGE_REFLECTION_CONFIRM", "DISPNAM");
                 // Data changes are applied only when the user answers Yes.
                 if (MessageBox.Show(this, szMessage, szTitle,
                                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
