@@ -322,6 +322,7 @@ namespace GartaLor.CALVERENCalibrationData
             {
                 FileStream serializationStream = new FileStream(szFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new StoreSerializationBinder();
                 if (serializationStream.Length > 0L)
                 {
                     data = (CALVERENCalibrationData)formatter.Deserialize(serializationStream);

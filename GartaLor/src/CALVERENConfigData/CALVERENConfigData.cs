@@ -177,6 +177,7 @@ namespace GartaLor.CALVERENConfigData {
             try {
                 FileStream fsIn = new System.IO.FileStream(szFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bfIn = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                bfIn.Binder = new GartaLor.Utilities.StoreSerializationBinder();
                 if (fsIn.Length > 0) {
                     data = (CALVERENConfigData)bfIn.Deserialize(fsIn);
                 }

@@ -181,6 +181,7 @@ namespace GartaLor.CALVERENLoggingData
             {
                 FileStream fs = new FileStream(szFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new StoreSerializationBinder();
                 if (fs.Length>0)
                     data = (CALVERENLoggingData)formatter.Deserialize(fs);
                 fs.Close();

@@ -86,6 +86,7 @@ namespace GartaLor.CALVERENOptionData
             {
                 FileStream fileStream = new FileStream(szFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new StoreSerializationBinder();
                 if (fileStream.Length > 0)
                 {
                     data = (CALVERENOptionData)binaryFormatter.Deserialize(fileStream);

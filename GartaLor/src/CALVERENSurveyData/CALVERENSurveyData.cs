@@ -226,6 +226,7 @@ namespace GartaLor.CALVERENSurveyData
             {
                 FileStream              file = new FileStream(szFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 BinaryFormatter         formatter = new BinaryFormatter();
+                formatter.Binder        = new StoreSerializationBinder();
 
                 if(file.Length > 0)
                 {
